@@ -1,0 +1,18 @@
+#!/usr/bin/env bash
+# Builds the solution and runs the xunit tests under Mono in Xvfb; prints "N passed, N failed".
+set -u
+cd "$(dirname "$0")/.."
+export MONO_IOMAP=all
+dotnet build SytaNix.sln -c Release -nologo -v q || exit 1
+runner=$(ls -d "${NUGET_PACKAGES:-$HOME/.nuget/packages}"/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe)
+out=$(mktemp -d)
+xvfb-run -a -s "-screen 0 1280x1024x24" mono --debug "$runner" tests/bin/Release/net48/Tests.dll \
+  -xml "$out/xunit.xml" -noshadow -parallel none
+python3 - "$out/xunit.xml" <<'PY'
+import sys, xml.etree.ElementTree as ET
+p = f = 0
+for a in ET.parse(sys.argv[1]).getroot().iter('assembly'):
+    p += int(a.get('passed', 0)); f += int(a.get('failed', 0)) + int(a.get('errors', 0))
+print("%d passed, %d failed" % (p, f))
+sys.exit(1 if f or not p else 0)
+PY
