@@ -120,7 +120,7 @@ namespace SytaNix
 							bool absenceCheck;
 							// If an absence reason already exists for this date and employee, PTO
 							// can't be added a second time, and insertUpdate is left unchanged.
-							absenceCheck = timecardfunction.CheckAbsenceReason(this.celldate,LorvirelGlobal.GlobalEmployeeId);
+							absenceCheck = timecardfunction.CheckAbsenceReason(this.celldate,GradienceGlobal.GlobalEmployeeId);
 							if(absenceCheck == true)
 							{
 								checkBoxPTO.Enabled=false;
@@ -212,7 +212,7 @@ namespace SytaNix
 					}
 					
 					bool absenceCheck;
-					absenceCheck = timecardfunction.CheckAbsenceReason(this.celldate,LorvirelGlobal.GlobalEmployeeId);
+					absenceCheck = timecardfunction.CheckAbsenceReason(this.celldate,GradienceGlobal.GlobalEmployeeId);
 					if(absenceCheck == true)
 					{
 						checkBoxPTO.Enabled=false;
@@ -319,7 +319,7 @@ namespace SytaNix
 							result=DateTime.Compare(inresult,outresult);
 							if(result<=0)
 							{
-								DialogResult dr=MessageBox.Show(BLLGBEUtilities.ErrorMsg(LorvirelGlobal.AppPath,"InTimeCantGrtrOutTime"),"Lorvirel",MessageBoxButtons.OK,MessageBoxIcon.Warning);
+								DialogResult dr=MessageBox.Show(BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath,"InTimeCantGrtrOutTime"),"Lorvirel",MessageBoxButtons.OK,MessageBoxIcon.Warning);
 								if(dr==DialogResult.OK)
 								{
 									dateTimePickerIntime.Text=celldate.ToShortDateString()+" "+check_in[0].ToLongTimeString();				
@@ -368,7 +368,7 @@ namespace SytaNix
 					}
 					else
 					{
-						MessageBox.Show(BLLGBEUtilities.ErrorMsg(LorvirelGlobal.AppPath,"InTimeCantEmpty"),"Lorvirel",MessageBoxButtons.OK,MessageBoxIcon.Warning);
+						MessageBox.Show(BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath,"InTimeCantEmpty"),"Lorvirel",MessageBoxButtons.OK,MessageBoxIcon.Warning);
 					}
 
 					// comparing In , OUT with other records.
@@ -389,7 +389,7 @@ namespace SytaNix
 							result=DateTime.Compare(inresult,oresult);
 							if(result<0)
 							{
-								DialogResult dr=MessageBox.Show(BLLGBEUtilities.ErrorMsg(LorvirelGlobal.AppPath,"InTimeCantLessOtherOutTime"),"Lorvirel",MessageBoxButtons.OK,MessageBoxIcon.Warning);
+								DialogResult dr=MessageBox.Show(BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath,"InTimeCantLessOtherOutTime"),"Lorvirel",MessageBoxButtons.OK,MessageBoxIcon.Warning);
 								if(dr==DialogResult.OK)
 								{
 									dateTimePickerIntime.Text=indate[0]+" "+intime[0];
@@ -427,7 +427,7 @@ namespace SytaNix
 							result=DateTime.Compare(inresult,iresult);
 							if(result<0)
 							{
-								DialogResult dr=MessageBox.Show(BLLGBEUtilities.ErrorMsg(LorvirelGlobal.AppPath,"InTimeCantGrtrthanotherInTime"),"Lorvirel",MessageBoxButtons.OK,MessageBoxIcon.Warning);
+								DialogResult dr=MessageBox.Show(BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath,"InTimeCantGrtrthanotherInTime"),"Lorvirel",MessageBoxButtons.OK,MessageBoxIcon.Warning);
 								if(dr==DialogResult.OK)
 								{
 									dateTimePickerIntime.Text=intime[0];
@@ -451,7 +451,7 @@ namespace SytaNix
 						else
 						{
 					
-							MessageBox.Show(BLLGBEUtilities.ErrorMsg(LorvirelGlobal.AppPath,"InTimeCantEmpty"),"Lorvirel",MessageBoxButtons.OK,MessageBoxIcon.Warning);
+							MessageBox.Show(BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath,"InTimeCantEmpty"),"Lorvirel",MessageBoxButtons.OK,MessageBoxIcon.Warning);
 					
 						}
 
@@ -478,22 +478,22 @@ namespace SytaNix
 			catch (System.Data.SqlTypes.SqlTypeException typeexception)
 			{	
 				ExceptionPolicy.HandleException(typeexception,"SQL_Exception");
-				MessageBox.Show(BLLGBEUtilities.ErrorMsg(LorvirelGlobal.AppPath,"SQLException" , typeexception.Message), msgboxcaption ,MessageBoxButtons.OK,MessageBoxIcon.Information);
+				MessageBox.Show(BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath,"SQLException" , typeexception.Message), msgboxcaption ,MessageBoxButtons.OK,MessageBoxIcon.Information);
 			}
 			catch(InvalidCastException castexception)
 			{
 				ExceptionPolicy.HandleException(castexception,"InvalidCast");
-				MessageBox.Show(BLLGBEUtilities.ErrorMsg(LorvirelGlobal.AppPath,"InvalidCastException" , castexception.Message), msgboxcaption ,MessageBoxButtons.OK,MessageBoxIcon.Information);
+				MessageBox.Show(BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath,"InvalidCastException" , castexception.Message), msgboxcaption ,MessageBoxButtons.OK,MessageBoxIcon.Information);
 			}
 			catch(IndexOutOfRangeException indexexception)
 			{
 				ExceptionPolicy.HandleException(indexexception,"IndexOutOfRangeException");
-				MessageBox.Show(BLLGBEUtilities.ErrorMsg(LorvirelGlobal.AppPath,"IndexOutOfRange" , indexexception.Message), msgboxcaption ,MessageBoxButtons.OK,MessageBoxIcon.Information);
+				MessageBox.Show(BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath,"IndexOutOfRange" , indexexception.Message), msgboxcaption ,MessageBoxButtons.OK,MessageBoxIcon.Information);
 			}
 			catch (DivideByZeroException divideexception)
 			{
 				ExceptionPolicy.HandleException(divideexception,"DivideByZeroException");
-				MessageBox.Show(BLLGBEUtilities.ErrorMsg(LorvirelGlobal.AppPath,"DivideByZeroException", divideexception.Message), msgboxcaption ,MessageBoxButtons.OK,MessageBoxIcon.Information);
+				MessageBox.Show(BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath,"DivideByZeroException", divideexception.Message), msgboxcaption ,MessageBoxButtons.OK,MessageBoxIcon.Information);
 			}
 			catch(Exception NEWUIW1)
 			{

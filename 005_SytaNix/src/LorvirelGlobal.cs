@@ -2,7 +2,7 @@ using System;
 
 namespace SytaNix
 {
-    public class LorvirelGlobal
+    public class GradienceGlobal
     {
         #region Common codes for "Employee Life Cycle Control" Applications
 

@@ -14,7 +14,6 @@ using CrystalDecisions.Windows.Forms;
 using CrystalDecisions.CrystalReports;
 using CrystalDecisions.CrystalReports.Engine;
 using BLLSytaNix;
-using RKLib.ExportData;
 
 namespace SytaNix
 {

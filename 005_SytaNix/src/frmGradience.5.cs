@@ -2,13 +2,10 @@ using System;
 using System.Windows.Forms;
 using CrystalDecisions.CrystalReports.Engine;
 using CrystalDecisions.Shared;
-using RKLib.ExportData;
 //-------------------------------
 using BLLSytaNix;
-using ActiveUserControl;
 using CustomPanel;
 using Joaqs.UI;
-using GradienceUpdateCheck;
 using Microsoft.Practices.EnterpriseLibrary.ExceptionHandling;
 using System.Data.SqlTypes;
 

@@ -2,9 +2,6 @@ using System;
 using System.Windows.Forms;
 using System.Data.SqlTypes;
 using BLLSytaNix;
-using GradienceData.BLLAccess;
-using GradienceData.BLLAccess.MasterAccess;
-using SytaNix.Reports;
 
 namespace SytaNix
 {

@@ -6,8 +6,6 @@ using System.Windows.Forms;
 using System.IO;
 using BLLSytaNix;
 using QuaviVik;
-using Gradience.Context;
-using RKLib.ExportData;
 
 
 namespace SytaNix

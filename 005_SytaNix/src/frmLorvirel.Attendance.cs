@@ -11,7 +11,7 @@ namespace SytaNix
     /// are assembled or pieced together.
     /// </summary>
     
-    public partial class frmLorvirel : Form
+    public partial class frmGradience : Form
     {
         #region MISCELLANEOUS FUNCTIONS & EVENTS
 
@@ -36,14 +36,14 @@ namespace SytaNix
                 // The policy name passed above ("SQL_Exception") and the message key here
                 // ("SQLException") are separate strings. Each must match its own lookup, so they
                 // are not interchangeable.
-                MessageBox.Show(BLLGBEUtilities.ErrorMsg(LorvirelGlobal.AppPath, 
+                MessageBox.Show(BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, 
                     "SQLException", exSQL.Message), msgBoxCaption, 
                     MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (InvalidCastException exCast)
             {
                 ExceptionPolicy.HandleException(exCast, "InvalidCast");
-                MessageBox.Show(BLLGBEUtilities.ErrorMsg(LorvirelGlobal.AppPath, 
+                MessageBox.Show(BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, 
                     "InvalidCastException", exCast.Message), msgBoxCaption, 
                     MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
@@ -52,14 +52,14 @@ namespace SytaNix
                 // This catch only takes IndexOutOfRangeException, as thrown by array indexing.
                 // ArgumentOutOfRangeException is a different type and falls to the general catch.
                 ExceptionPolicy.HandleException(exIndex, "IndexOutOfRangeException");
-                MessageBox.Show(BLLGBEUtilities.ErrorMsg(LorvirelGlobal.AppPath, 
+                MessageBox.Show(BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, 
                     "IndexOutOfRange", exIndex.Message), msgBoxCaption, 
                     MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (DivideByZeroException exDivide)
             {
                 ExceptionPolicy.HandleException(exDivide, "DivideByZeroException");
-                MessageBox.Show(BLLGBEUtilities.ErrorMsg(LorvirelGlobal.AppPath, 
+                MessageBox.Show(BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, 
                     "DivideByZeroException", exDivide.Message), msgBoxCaption, 
                     MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
@@ -93,28 +93,28 @@ namespace SytaNix
             catch (SqlTypeException exSQL)
             {
                 ExceptionPolicy.HandleException(exSQL, "SQL_Exception");
-                MessageBox.Show(BLLGBEUtilities.ErrorMsg(LorvirelGlobal.AppPath, 
+                MessageBox.Show(BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, 
                     "SQLException", exSQL.Message), msgBoxCaption, 
                     MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (InvalidCastException exCast)
             {
                 ExceptionPolicy.HandleException(exCast, "InvalidCast");
-                MessageBox.Show(BLLGBEUtilities.ErrorMsg(LorvirelGlobal.AppPath, 
+                MessageBox.Show(BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, 
                     "InvalidCastException", exCast.Message), msgBoxCaption, 
                     MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (IndexOutOfRangeException exIndex)
             {
                 ExceptionPolicy.HandleException(exIndex, "IndexOutOfRangeException");
-                MessageBox.Show(BLLGBEUtilities.ErrorMsg(LorvirelGlobal.AppPath, 
+                MessageBox.Show(BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, 
                     "IndexOutOfRange", exIndex.Message), msgBoxCaption, 
                     MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (DivideByZeroException exDivide)
             {
                 ExceptionPolicy.HandleException(exDivide, "DivideByZeroException");
-                MessageBox.Show(BLLGBEUtilities.ErrorMsg(LorvirelGlobal.AppPath, 
+                MessageBox.Show(BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, 
                     "DivideByZeroException", exDivide.Message), msgBoxCaption, 
                     MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
@@ -136,28 +136,28 @@ namespace SytaNix
             catch (SqlTypeException exSQL)
             {
                 ExceptionPolicy.HandleException(exSQL, "SQL_Exception");
-                MessageBox.Show(BLLGBEUtilities.ErrorMsg(LorvirelGlobal.AppPath, 
+                MessageBox.Show(BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, 
                     "SQLException", exSQL.Message), msgBoxCaption, 
                     MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (InvalidCastException exCast)
             {
                 ExceptionPolicy.HandleException(exCast, "InvalidCast");
-                MessageBox.Show(BLLGBEUtilities.ErrorMsg(LorvirelGlobal.AppPath, 
+                MessageBox.Show(BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, 
                     "InvalidCastException", exCast.Message), msgBoxCaption, 
                     MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (IndexOutOfRangeException exIndex)
             {
                 ExceptionPolicy.HandleException(exIndex, "IndexOutOfRangeException");
-                MessageBox.Show(BLLGBEUtilities.ErrorMsg(LorvirelGlobal.AppPath, 
+                MessageBox.Show(BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, 
                     "IndexOutOfRange", exIndex.Message), msgBoxCaption, 
                     MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (DivideByZeroException exDivide)
             {
                 ExceptionPolicy.HandleException(exDivide, "DivideByZeroException");
-                MessageBox.Show(BLLGBEUtilities.ErrorMsg(LorvirelGlobal.AppPath, 
+                MessageBox.Show(BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, 
                     "DivideByZeroException", exDivide.Message), msgBoxCaption, 
                     MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
@@ -178,28 +178,28 @@ namespace SytaNix
             catch (SqlTypeException exSQL)
             {
                 ExceptionPolicy.HandleException(exSQL, "SQL_Exception");
-                MessageBox.Show(BLLGBEUtilities.ErrorMsg(LorvirelGlobal.AppPath, 
+                MessageBox.Show(BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, 
                     "SQLException", exSQL.Message), msgBoxCaption, 
                     MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (InvalidCastException exCast)
             {
                 ExceptionPolicy.HandleException(exCast, "InvalidCast");
-                MessageBox.Show(BLLGBEUtilities.ErrorMsg(LorvirelGlobal.AppPath, 
+                MessageBox.Show(BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, 
                     "InvalidCastException", exCast.Message), msgBoxCaption, 
                     MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (IndexOutOfRangeException exIndex)
             {
                 ExceptionPolicy.HandleException(exIndex, "IndexOutOfRangeException");
-                MessageBox.Show(BLLGBEUtilities.ErrorMsg(LorvirelGlobal.AppPath, 
+                MessageBox.Show(BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, 
                     "IndexOutOfRange", exIndex.Message), msgBoxCaption, 
                     MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (DivideByZeroException exDivide)
             {
                 ExceptionPolicy.HandleException(exDivide, "DivideByZeroException");
-                MessageBox.Show(BLLGBEUtilities.ErrorMsg(LorvirelGlobal.AppPath, 
+                MessageBox.Show(BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, 
                     "DivideByZeroException", exDivide.Message), msgBoxCaption, 
                     MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
@@ -357,28 +357,28 @@ namespace SytaNix
             catch (SqlTypeException exSQL)
             {
                 ExceptionPolicy.HandleException(exSQL, "SQL_Exception");
-                MessageBox.Show(BLLGBEUtilities.ErrorMsg(LorvirelGlobal.AppPath, 
+                MessageBox.Show(BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, 
                     "SQLException", exSQL.Message), msgBoxCaption, 
                     MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (InvalidCastException exCast)
             {
                 ExceptionPolicy.HandleException(exCast, "InvalidCast");
-                MessageBox.Show(BLLGBEUtilities.ErrorMsg(LorvirelGlobal.AppPath, 
+                MessageBox.Show(BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, 
                     "InvalidCastException", exCast.Message), msgBoxCaption, 
                     MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (IndexOutOfRangeException exIndex)
             {
                 ExceptionPolicy.HandleException(exIndex, "IndexOutOfRangeException");
-                MessageBox.Show(BLLGBEUtilities.ErrorMsg(LorvirelGlobal.AppPath, 
+                MessageBox.Show(BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, 
                     "IndexOutOfRange", exIndex.Message), msgBoxCaption, 
                     MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (DivideByZeroException exDivide)
             {
                 ExceptionPolicy.HandleException(exDivide, "DivideByZeroException");
-                MessageBox.Show(BLLGBEUtilities.ErrorMsg(LorvirelGlobal.AppPath, 
+                MessageBox.Show(BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, 
                     "DivideByZeroException", exDivide.Message), msgBoxCaption, 
                     MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
@@ -399,28 +399,28 @@ namespace SytaNix
             catch (SqlTypeException exSQL)
             {
                 ExceptionPolicy.HandleException(exSQL, "SQL_Exception");
-                MessageBox.Show(BLLGBEUtilities.ErrorMsg(LorvirelGlobal.AppPath, 
+                MessageBox.Show(BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, 
                     "SQLException", exSQL.Message), msgBoxCaption, 
                     MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (InvalidCastException exCast)
             {
                 ExceptionPolicy.HandleException(exCast, "InvalidCast");
-                MessageBox.Show(BLLGBEUtilities.ErrorMsg(LorvirelGlobal.AppPath, 
+                MessageBox.Show(BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, 
                     "InvalidCastException", exCast.Message), msgBoxCaption, 
                     MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (IndexOutOfRangeException exIndex)
             {
                 ExceptionPolicy.HandleException(exIndex, "IndexOutOfRangeException");
-                MessageBox.Show(BLLGBEUtilities.ErrorMsg(LorvirelGlobal.AppPath, 
+                MessageBox.Show(BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, 
                     "IndexOutOfRange", exIndex.Message), msgBoxCaption, 
                     MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (DivideByZeroException exDivide)
             {
                 ExceptionPolicy.HandleException(exDivide, "DivideByZeroException");
-                MessageBox.Show(BLLGBEUtilities.ErrorMsg(LorvirelGlobal.AppPath, 
+                MessageBox.Show(BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, 
                     "DivideByZeroException", exDivide.Message), msgBoxCaption, 
                     MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
@@ -464,28 +464,28 @@ namespace SytaNix
             catch (SqlTypeException exSQL)
             {
                 ExceptionPolicy.HandleException(exSQL, "SQL_Exception");
-                MessageBox.Show(BLLGBEUtilities.ErrorMsg(LorvirelGlobal.AppPath, 
+                MessageBox.Show(BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, 
                     "SQLException", exSQL.Message), msgBoxCaption, 
                     MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (InvalidCastException exCast)
             {
                 ExceptionPolicy.HandleException(exCast, "InvalidCast");
-                MessageBox.Show(BLLGBEUtilities.ErrorMsg(LorvirelGlobal.AppPath, 
+                MessageBox.Show(BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, 
                     "InvalidCastException", exCast.Message), msgBoxCaption, 
                     MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (IndexOutOfRangeException exIndex)
             {
                 ExceptionPolicy.HandleException(exIndex, "IndexOutOfRangeException");
-                MessageBox.Show(BLLGBEUtilities.ErrorMsg(LorvirelGlobal.AppPath, 
+                MessageBox.Show(BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, 
                     "IndexOutOfRange", exIndex.Message), msgBoxCaption, 
                     MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (DivideByZeroException exDivide)
             {
                 ExceptionPolicy.HandleException(exDivide, "DivideByZeroException");
-                MessageBox.Show(BLLGBEUtilities.ErrorMsg(LorvirelGlobal.AppPath, 
+                MessageBox.Show(BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, 
                     "DivideByZeroException", exDivide.Message), msgBoxCaption, 
                     MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
@@ -510,28 +510,28 @@ namespace SytaNix
             catch (SqlTypeException exSQL)
             {
                 ExceptionPolicy.HandleException(exSQL, "SQL_Exception");
-                MessageBox.Show(BLLGBEUtilities.ErrorMsg(LorvirelGlobal.AppPath, 
+                MessageBox.Show(BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, 
                     "SQLException", exSQL.Message), msgBoxCaption, 
                     MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (InvalidCastException exCast)
             {
                 ExceptionPolicy.HandleException(exCast, "InvalidCast");
-                MessageBox.Show(BLLGBEUtilities.ErrorMsg(LorvirelGlobal.AppPath, 
+                MessageBox.Show(BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, 
                     "InvalidCastException", exCast.Message), msgBoxCaption, 
                     MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (IndexOutOfRangeException exIndex)
             {
                 ExceptionPolicy.HandleException(exIndex, "IndexOutOfRangeException");
-                MessageBox.Show(BLLGBEUtilities.ErrorMsg(LorvirelGlobal.AppPath, 
+                MessageBox.Show(BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, 
                     "IndexOutOfRange", exIndex.Message), msgBoxCaption, 
                     MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (DivideByZeroException exDivide)
             {
                 ExceptionPolicy.HandleException(exDivide, "DivideByZeroException");
-                MessageBox.Show(BLLGBEUtilities.ErrorMsg(LorvirelGlobal.AppPath, 
+                MessageBox.Show(BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, 
                     "DivideByZeroException", exDivide.Message), msgBoxCaption, 
                     MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
@@ -623,28 +623,28 @@ namespace SytaNix
              catch (SqlTypeException exSQL)
              {
                  ExceptionPolicy.HandleException(exSQL, "SQL_Exception");
-                 MessageBox.Show(BLLGBEUtilities.ErrorMsg(LorvirelGlobal.AppPath, 
+                 MessageBox.Show(BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, 
                      "SQLException", exSQL.Message), msgBoxCaption, 
                      MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
              }
              catch (InvalidCastException exCast)
              {
                  ExceptionPolicy.HandleException(exCast, "InvalidCast");
-                 MessageBox.Show(BLLGBEUtilities.ErrorMsg(LorvirelGlobal.AppPath, 
+                 MessageBox.Show(BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, 
                      "InvalidCastException", exCast.Message), msgBoxCaption, 
                      MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
              }
              catch (IndexOutOfRangeException exIndex)
              {
                  ExceptionPolicy.HandleException(exIndex, "IndexOutOfRangeException");
-                 MessageBox.Show(BLLGBEUtilities.ErrorMsg(LorvirelGlobal.AppPath, 
+                 MessageBox.Show(BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, 
                      "IndexOutOfRange", exIndex.Message), msgBoxCaption, 
                      MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
              }
              catch (DivideByZeroException exDivide)
              {
                  ExceptionPolicy.HandleException(exDivide, "DivideByZeroException");
-                 MessageBox.Show(BLLGBEUtilities.ErrorMsg(LorvirelGlobal.AppPath, 
+                 MessageBox.Show(BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, 
                      "DivideByZeroException", exDivide.Message), msgBoxCaption, 
                      MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
              }

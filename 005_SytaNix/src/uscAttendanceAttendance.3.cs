@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using CrystalDecisions.Shared;
 using EnhancedGlassButton;
 using Joaqs.UI;
-using RKLib.ExportData;
 using BLLSytaNix;
 using Microsoft.Practices.EnterpriseLibrary.ExceptionHandling;
 

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using System.Data;
 using System.Data.SqlClient;
 using System.Data.SqlTypes;
-using RKLib.ExportData;
 using System.Resources;
 using BLLSytaNix;
 using System.Drawing;

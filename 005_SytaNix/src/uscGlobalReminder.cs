@@ -11,15 +11,15 @@ namespace SytaNix
     /// <summary>
     /// Reminder panel shared by the attendance, records and time-clock modules. It owns four tab
     /// pages whose order is rebuilt per module, and it keeps the Save, Cancel, Add, Delete and
-    /// Dismiss items of all three module menus on frmLorvirel matching its own buttons.
+    /// Dismiss items of all three module menus on frmGradience matching its own buttons.
     /// </summary>
     public class uscGlobalReminder : UserControl
     {
         /// <summary>
         /// Set in the Load handler from ParentForm. Every method that syncs menu items dereferences
-        /// it, so those methods require the control to be hosted in frmLorvirel and to have loaded.
+        /// it, so those methods require the control to be hosted in frmGradience and to have loaded.
         /// </summary>
-        private frmLorvirel objform;
+        private frmGradience objform;
         /// <summary>
         /// Only the delegate constructor sets this. It is invoked with an empty argument array
         /// after every insert, update, delete and dismiss, so its target must take no parameters.
@@ -80,32 +80,32 @@ namespace SytaNix
            {
                // A hard cast, so a parent of any other type lands in the InvalidCastException
                // handler below and objform stays unset.
-               objform = (frmLorvirel)this.ParentForm;
+               objform = (frmGradience)this.ParentForm;
                // The picker's Text in this format is parsed back with Convert.ToDateTime when
                // saving, so the format must be readable under the current culture.
-               dtpEventDate.CustomFormat = LorvirelGlobal.GlobalDateFormat;
+               dtpEventDate.CustomFormat = GradienceGlobal.GlobalDateFormat;
            }
            catch (System.Data.SqlTypes.SqlTypeException e1)
            {
                 // Each typed catch logs through the named Exception Handling policy and shows the
                 // text from ErrorMsg. The policy names must match those in the configuration.
                 ExceptionPolicy.HandleException(e1, "SQL_Exception");
-                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(LorvirelGlobal.AppPath, "SQLException", e1.Message),msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "SQLException", e1.Message),msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
            }
            catch (System.InvalidCastException e2)
            {
                ExceptionPolicy.HandleException(e2, "InvalidCast");
-               MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(LorvirelGlobal.AppPath, "InvalidCastException", e2.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+               MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "InvalidCastException", e2.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
            }
            catch (System.IndexOutOfRangeException e3)
            {
                ExceptionPolicy.HandleException(e3, "IndexOutOfRangeException");
-               MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(LorvirelGlobal.AppPath, "IndexOutOfRange", e3.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+               MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "IndexOutOfRange", e3.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
            }
            catch (System.DivideByZeroException e4)
            {
                ExceptionPolicy.HandleException(e4, "DivideByZeroException");
-               MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(LorvirelGlobal.AppPath, "DivideByZeroException", e4.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+               MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "DivideByZeroException", e4.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
            }
            catch (Exception ex)
            {
@@ -580,22 +580,22 @@ namespace SytaNix
            catch (System.Data.SqlTypes.SqlTypeException e1)
            {
                 ExceptionPolicy.HandleException(e1, "SQL_Exception");
-                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(LorvirelGlobal.AppPath, "SQLException", e1.Message),msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "SQLException", e1.Message),msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
            }
            catch (System.InvalidCastException e2)
            {
                ExceptionPolicy.HandleException(e2, "InvalidCast");
-               MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(LorvirelGlobal.AppPath, "InvalidCastException", e2.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+               MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "InvalidCastException", e2.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
            }
            catch (System.IndexOutOfRangeException e3)
            {
                ExceptionPolicy.HandleException(e3, "IndexOutOfRangeException");
-               MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(LorvirelGlobal.AppPath, "IndexOutOfRange", e3.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+               MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "IndexOutOfRange", e3.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
            }
            catch (System.DivideByZeroException e4)
            {
                ExceptionPolicy.HandleException(e4, "DivideByZeroException");
-               MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(LorvirelGlobal.AppPath, "DivideByZeroException", e4.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+               MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "DivideByZeroException", e4.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
            }
            catch (Exception ex)
            {
@@ -612,22 +612,22 @@ namespace SytaNix
             catch (System.Data.SqlTypes.SqlTypeException e1)
             {
                 ExceptionPolicy.HandleException(e1, "SQL_Exception");
-                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(LorvirelGlobal.AppPath, "SQLException", e1.Message),msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "SQLException", e1.Message),msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (System.InvalidCastException e2)
             {
                 ExceptionPolicy.HandleException(e2, "InvalidCast");
-                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(LorvirelGlobal.AppPath, "InvalidCastException", e2.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "InvalidCastException", e2.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (System.IndexOutOfRangeException e3)
             {
                 ExceptionPolicy.HandleException(e3, "IndexOutOfRangeException");
-                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(LorvirelGlobal.AppPath, "IndexOutOfRange", e3.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "IndexOutOfRange", e3.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (System.DivideByZeroException e4)
             {
                 ExceptionPolicy.HandleException(e4, "DivideByZeroException");
-                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(LorvirelGlobal.AppPath, "DivideByZeroException", e4.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "DivideByZeroException", e4.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (Exception ex)
             {
@@ -645,22 +645,22 @@ namespace SytaNix
             catch (System.Data.SqlTypes.SqlTypeException e1)
             {
                 ExceptionPolicy.HandleException(e1, "SQL_Exception");
-                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(LorvirelGlobal.AppPath, "SQLException", e1.Message),msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "SQLException", e1.Message),msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (System.InvalidCastException e2)
             {
                 ExceptionPolicy.HandleException(e2, "InvalidCast");
-                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(LorvirelGlobal.AppPath, "InvalidCastException", e2.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "InvalidCastException", e2.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (System.IndexOutOfRangeException e3)
             {
                 ExceptionPolicy.HandleException(e3, "IndexOutOfRangeException");
-                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(LorvirelGlobal.AppPath, "IndexOutOfRange", e3.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "IndexOutOfRange", e3.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (System.DivideByZeroException e4)
             {
                 ExceptionPolicy.HandleException(e4, "DivideByZeroException");
-                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(LorvirelGlobal.AppPath, "DivideByZeroException", e4.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "DivideByZeroException", e4.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (Exception ex)
             {
@@ -680,22 +680,22 @@ namespace SytaNix
             catch (System.Data.SqlTypes.SqlTypeException e1)
             {
                 ExceptionPolicy.HandleException(e1, "SQL_Exception");
-                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(LorvirelGlobal.AppPath, "SQLException", e1.Message),msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "SQLException", e1.Message),msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (System.InvalidCastException e2)
             {
                 ExceptionPolicy.HandleException(e2, "InvalidCast");
-                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(LorvirelGlobal.AppPath, "InvalidCastException", e2.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "InvalidCastException", e2.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (System.IndexOutOfRangeException e3)
             {
                 ExceptionPolicy.HandleException(e3, "IndexOutOfRangeException");
-                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(LorvirelGlobal.AppPath, "IndexOutOfRange", e3.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "IndexOutOfRange", e3.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (System.DivideByZeroException e4)
             {
                 ExceptionPolicy.HandleException(e4, "DivideByZeroException");
-                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(LorvirelGlobal.AppPath, "DivideByZeroException", e4.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "DivideByZeroException", e4.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (Exception ex)
             {
@@ -744,22 +744,22 @@ namespace SytaNix
             catch (System.Data.SqlTypes.SqlTypeException e1)
             {
                 ExceptionPolicy.HandleException(e1, "SQL_Exception");
-                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(LorvirelGlobal.AppPath, "SQLException", e1.Message),msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "SQLException", e1.Message),msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (System.InvalidCastException e2)
             {
                 ExceptionPolicy.HandleException(e2, "InvalidCast");
-                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(LorvirelGlobal.AppPath, "InvalidCastException", e2.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "InvalidCastException", e2.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (System.IndexOutOfRangeException e3)
             {
                 ExceptionPolicy.HandleException(e3, "IndexOutOfRangeException");
-                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(LorvirelGlobal.AppPath, "IndexOutOfRange", e3.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "IndexOutOfRange", e3.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (System.DivideByZeroException e4)
             {
                 ExceptionPolicy.HandleException(e4, "DivideByZeroException");
-                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(LorvirelGlobal.AppPath, "DivideByZeroException", e4.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "DivideByZeroException", e4.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (Exception ex)
             {
@@ -881,22 +881,22 @@ namespace SytaNix
             catch (System.Data.SqlTypes.SqlTypeException e1)
             {
                 ExceptionPolicy.HandleException(e1, "SQL_Exception");
-                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(LorvirelGlobal.AppPath, "SQLException", e1.Message),msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "SQLException", e1.Message),msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (System.InvalidCastException e2)
             {
                 ExceptionPolicy.HandleException(e2, "InvalidCast");
-                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(LorvirelGlobal.AppPath, "InvalidCastException", e2.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "InvalidCastException", e2.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (System.IndexOutOfRangeException e3)
             {
                 ExceptionPolicy.HandleException(e3, "IndexOutOfRangeException");
-                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(LorvirelGlobal.AppPath, "IndexOutOfRange", e3.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "IndexOutOfRange", e3.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (System.DivideByZeroException e4)
             {
                 ExceptionPolicy.HandleException(e4, "DivideByZeroException");
-                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(LorvirelGlobal.AppPath, "DivideByZeroException", e4.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "DivideByZeroException", e4.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (Exception ex)
             {
@@ -936,22 +936,22 @@ namespace SytaNix
             catch (System.Data.SqlTypes.SqlTypeException e1)
             {
                 ExceptionPolicy.HandleException(e1, "SQL_Exception");
-                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(LorvirelGlobal.AppPath, "SQLException", e1.Message),msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "SQLException", e1.Message),msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (System.InvalidCastException e2)
             {
                 ExceptionPolicy.HandleException(e2, "InvalidCast");
-                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(LorvirelGlobal.AppPath, "InvalidCastException", e2.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "InvalidCastException", e2.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (System.IndexOutOfRangeException e3)
             {
                 ExceptionPolicy.HandleException(e3, "IndexOutOfRangeException");
-                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(LorvirelGlobal.AppPath, "IndexOutOfRange", e3.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "IndexOutOfRange", e3.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (System.DivideByZeroException e4)
             {
                 ExceptionPolicy.HandleException(e4, "DivideByZeroException");
-                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(LorvirelGlobal.AppPath, "DivideByZeroException", e4.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "DivideByZeroException", e4.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (Exception ex)
             {
@@ -984,22 +984,22 @@ namespace SytaNix
             catch (System.Data.SqlTypes.SqlTypeException e1)
             {
                 ExceptionPolicy.HandleException(e1, "SQL_Exception");
-                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(LorvirelGlobal.AppPath, "SQLException", e1.Message),msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "SQLException", e1.Message),msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (System.InvalidCastException e2)
             {
                 ExceptionPolicy.HandleException(e2, "InvalidCast");
-                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(LorvirelGlobal.AppPath, "InvalidCastException", e2.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "InvalidCastException", e2.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (System.IndexOutOfRangeException e3)
             {
                 ExceptionPolicy.HandleException(e3, "IndexOutOfRangeException");
-                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(LorvirelGlobal.AppPath, "IndexOutOfRange", e3.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "IndexOutOfRange", e3.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (System.DivideByZeroException e4)
             {
                 ExceptionPolicy.HandleException(e4, "DivideByZeroException");
-                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(LorvirelGlobal.AppPath, "DivideByZeroException", e4.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "DivideByZeroException", e4.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (Exception ex)
             {
@@ -1047,22 +1047,22 @@ namespace SytaNix
             catch (System.Data.SqlTypes.SqlTypeException e1)
             {
                 ExceptionPolicy.HandleException(e1, "SQL_Exception");
-                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(LorvirelGlobal.AppPath, "SQLException", e1.Message),msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "SQLException", e1.Message),msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (System.InvalidCastException e2)
             {
                 ExceptionPolicy.HandleException(e2, "InvalidCast");
-                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(LorvirelGlobal.AppPath, "InvalidCastException", e2.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "InvalidCastException", e2.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (System.IndexOutOfRangeException e3)
             {
                 ExceptionPolicy.HandleException(e3, "IndexOutOfRangeException");
-                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(LorvirelGlobal.AppPath, "IndexOutOfRange", e3.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "IndexOutOfRange", e3.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (System.DivideByZeroException e4)
             {
                 ExceptionPolicy.HandleException(e4, "DivideByZeroException");
-                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(LorvirelGlobal.AppPath, "DivideByZeroException", e4.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "DivideByZeroException", e4.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (Exception ex)
             {
@@ -1117,22 +1117,22 @@ namespace SytaNix
             catch (System.Data.SqlTypes.SqlTypeException e1)
             {
                 ExceptionPolicy.HandleException(e1, "SQL_Exception");
-                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(LorvirelGlobal.AppPath, "SQLException", e1.Message),msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "SQLException", e1.Message),msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (System.InvalidCastException e2)
             {
                 ExceptionPolicy.HandleException(e2, "InvalidCast");
-                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(LorvirelGlobal.AppPath, "InvalidCastException", e2.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "InvalidCastException", e2.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (System.IndexOutOfRangeException e3)
             {
                 ExceptionPolicy.HandleException(e3, "IndexOutOfRangeException");
-                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(LorvirelGlobal.AppPath, "IndexOutOfRange", e3.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "IndexOutOfRange", e3.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (System.DivideByZeroException e4)
             {
                 ExceptionPolicy.HandleException(e4, "DivideByZeroException");
-                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(LorvirelGlobal.AppPath, "DivideByZeroException", e4.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "DivideByZeroException", e4.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (Exception ex)
             {
@@ -1152,22 +1152,22 @@ namespace SytaNix
             catch (System.Data.SqlTypes.SqlTypeException e1)
             {
                 ExceptionPolicy.HandleException(e1, "SQL_Exception");
-                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(LorvirelGlobal.AppPath, "SQLException", e1.Message),msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "SQLException", e1.Message),msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (System.InvalidCastException e2)
             {
                 ExceptionPolicy.HandleException(e2, "InvalidCast");
-                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(LorvirelGlobal.AppPath, "InvalidCastException", e2.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "InvalidCastException", e2.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (System.IndexOutOfRangeException e3)
             {
                 ExceptionPolicy.HandleException(e3, "IndexOutOfRangeException");
-                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(LorvirelGlobal.AppPath, "IndexOutOfRange", e3.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "IndexOutOfRange", e3.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (System.DivideByZeroException e4)
             {
                 ExceptionPolicy.HandleException(e4, "DivideByZeroException");
-                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(LorvirelGlobal.AppPath, "DivideByZeroException", e4.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "DivideByZeroException", e4.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (Exception ex)
             {
@@ -1187,22 +1187,22 @@ namespace SytaNix
             catch (System.Data.SqlTypes.SqlTypeException e1)
             {
                 ExceptionPolicy.HandleException(e1, "SQL_Exception");
-                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(LorvirelGlobal.AppPath, "SQLException", e1.Message),msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "SQLException", e1.Message),msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (System.InvalidCastException e2)
             {
                 ExceptionPolicy.HandleException(e2, "InvalidCast");
-                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(LorvirelGlobal.AppPath, "InvalidCastException", e2.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "InvalidCastException", e2.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (System.IndexOutOfRangeException e3)
             {
                 ExceptionPolicy.HandleException(e3, "IndexOutOfRangeException");
-                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(LorvirelGlobal.AppPath, "IndexOutOfRange", e3.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "IndexOutOfRange", e3.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (System.DivideByZeroException e4)
             {
                 ExceptionPolicy.HandleException(e4, "DivideByZeroException");
-                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(LorvirelGlobal.AppPath, "DivideByZeroException", e4.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "DivideByZeroException", e4.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (Exception ex)
             {
@@ -1222,22 +1222,22 @@ namespace SytaNix
             catch (System.Data.SqlTypes.SqlTypeException e1)
             {
                 ExceptionPolicy.HandleException(e1, "SQL_Exception");
-                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(LorvirelGlobal.AppPath, "SQLException", e1.Message),msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "SQLException", e1.Message),msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (System.InvalidCastException e2)
             {
                 ExceptionPolicy.HandleException(e2, "InvalidCast");
-                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(LorvirelGlobal.AppPath, "InvalidCastException", e2.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "InvalidCastException", e2.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (System.IndexOutOfRangeException e3)
             {
                 ExceptionPolicy.HandleException(e3, "IndexOutOfRangeException");
-                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(LorvirelGlobal.AppPath, "IndexOutOfRange", e3.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "IndexOutOfRange", e3.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (System.DivideByZeroException e4)
             {
                 ExceptionPolicy.HandleException(e4, "DivideByZeroException");
-                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(LorvirelGlobal.AppPath, "DivideByZeroException", e4.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "DivideByZeroException", e4.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (Exception ex)
             {
@@ -1257,22 +1257,22 @@ namespace SytaNix
             catch (System.Data.SqlTypes.SqlTypeException e1)
             {
                 ExceptionPolicy.HandleException(e1, "SQL_Exception");
-                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(LorvirelGlobal.AppPath, "SQLException", e1.Message),msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "SQLException", e1.Message),msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (System.InvalidCastException e2)
             {
                 ExceptionPolicy.HandleException(e2, "InvalidCast");
-                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(LorvirelGlobal.AppPath, "InvalidCastException", e2.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "InvalidCastException", e2.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (System.IndexOutOfRangeException e3)
             {
                 ExceptionPolicy.HandleException(e3, "IndexOutOfRangeException");
-                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(LorvirelGlobal.AppPath, "IndexOutOfRange", e3.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "IndexOutOfRange", e3.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (System.DivideByZeroException e4)
             {
                 ExceptionPolicy.HandleException(e4, "DivideByZeroException");
-                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(LorvirelGlobal.AppPath, "DivideByZeroException", e4.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "DivideByZeroException", e4.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (Exception ex)
             {

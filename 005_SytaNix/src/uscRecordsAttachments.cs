@@ -24,7 +24,7 @@ namespace SytaNix
         /// InsertFiles.
         /// </summary>
         WELVITRARecordAttachment attachment = new WELVITRARecordAttachment();
-        frmLorvirel objform;
+        frmGradience objform;
         int rowNum;
         string filename = "";
         string destinationpath = "";
@@ -75,28 +75,28 @@ namespace SytaNix
             try
             {
                 // objform is used by RetrieveFolders and databind to toggle menu items. The
-                // control must sit on a frmLorvirel before those run.
-                objform = (frmLorvirel)ParentForm;
+                // control must sit on a frmGradience before those run.
+                objform = (frmGradience)ParentForm;
             }
             catch (SqlTypeException ex)
             {
                 ExceptionPolicy.HandleException(ex, "SQL_Exception");
-                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg( LorvirelGlobal.AppPath,"SQLException" , ex.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg( GradienceGlobal.AppPath,"SQLException" , ex.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (InvalidCastException ex)
             {
                 ExceptionPolicy.HandleException(ex, "InvalidCast");
-                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg( LorvirelGlobal.AppPath,"InvalidCastException" , ex.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg( GradienceGlobal.AppPath,"InvalidCastException" , ex.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (IndexOutOfRangeException ex)
             {
                 ExceptionPolicy.HandleException(ex, "IndexOutOfRangeException");
-                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg( LorvirelGlobal.AppPath,"IndexOutOfRange" , ex.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg( GradienceGlobal.AppPath,"IndexOutOfRange" , ex.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (DivideByZeroException ex)
             {
                 ExceptionPolicy.HandleException(ex, "DivideByZeroException");
-                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg( LorvirelGlobal.AppPath,"DivideByZeroException" , ex.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg( GradienceGlobal.AppPath,"DivideByZeroException" , ex.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (Exception ex)
             {
@@ -179,11 +179,11 @@ namespace SytaNix
             {
                 // With no employee selected there is nothing to list or attach to, so every action
                 // button is disabled.
-                if (LorvirelGlobal.GlobalEmployeeId != null)
+                if (GradienceGlobal.GlobalEmployeeId != null)
                 {
                     // Each rebind starts again at page 1.
                     pagenumb = 1;
-                    dsfolder = BLLRecordAttachment.RetrieveFiles(LorvirelGlobal.GlobalEmployeeId);
+                    dsfolder = BLLRecordAttachment.RetrieveFiles(GradienceGlobal.GlobalEmployeeId);
                     dscombo = BLLRecordAttachment.RetrieveFolders();
                     // An empty result set and an empty table both leave the grid unbound with
                     // actions disabled.
@@ -353,22 +353,22 @@ namespace SytaNix
             catch (SqlTypeException ex)
             {
                 ExceptionPolicy.HandleException(ex, "SQL_Exception");
-                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg( LorvirelGlobal.AppPath,"SQLException", ex.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg( GradienceGlobal.AppPath,"SQLException", ex.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (InvalidCastException ex)
             {
                 ExceptionPolicy.HandleException(ex, "InvalidCast");
-                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg( LorvirelGlobal.AppPath,"InvalidCastException", ex.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg( GradienceGlobal.AppPath,"InvalidCastException", ex.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (IndexOutOfRangeException ex)
             {
                 ExceptionPolicy.HandleException(ex, "IndexOutOfRangeException");
-                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg( LorvirelGlobal.AppPath,"IndexOutOfRange", ex.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg( GradienceGlobal.AppPath,"IndexOutOfRange", ex.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (DivideByZeroException ex)
             {
                 ExceptionPolicy.HandleException(ex, "DivideByZeroException");
-                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg( LorvirelGlobal.AppPath,"DivideByZeroException", ex.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg( GradienceGlobal.AppPath,"DivideByZeroException", ex.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (Exception ex)
             {
@@ -422,7 +422,7 @@ namespace SytaNix
                         if (!System.IO.File.Exists(destinationpath))
                         {
                             System.IO.File.Copy(sourcepath, destinationpath);
-                            attachment.EmployeeId = LorvirelGlobal.GlobalEmployeeId;
+                            attachment.EmployeeId = GradienceGlobal.GlobalEmployeeId;
                             attachment.AttachmentDate = System.DateTime.Now;
                             // SelectedValue is Folder_Id through the ValueMember set in
                             // RetrieveFolders.
@@ -433,7 +433,7 @@ namespace SytaNix
                         }
                         else
                         {
-                            MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg( LorvirelGlobal.AppPath,"FileExistsName"), "Warning", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                            MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg( GradienceGlobal.AppPath,"FileExistsName"), "Warning", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         }
                     }
                     else
@@ -442,7 +442,7 @@ namespace SytaNix
                         // created and is empty.
                         System.IO.Directory.CreateDirectory(D);
                         System.IO.File.Copy(sourcepath, destinationpath);
-                        attachment.EmployeeId = LorvirelGlobal.GlobalEmployeeId;
+                        attachment.EmployeeId = GradienceGlobal.GlobalEmployeeId;
                         attachment.AttachmentDate = System.DateTime.Now;
                         attachment.FolderId = Convert.ToInt32(comboFolder.SelectedValue);
                         attachment.FileName = filename;
@@ -473,22 +473,22 @@ namespace SytaNix
             catch (SqlTypeException ex)
             {
                 ExceptionPolicy.HandleException(ex, "SQL_Exception");
-                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg( LorvirelGlobal.AppPath,"SQLException", ex.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg( GradienceGlobal.AppPath,"SQLException", ex.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (InvalidCastException ex)
             {
                 ExceptionPolicy.HandleException(ex, "InvalidCast");
-                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg( LorvirelGlobal.AppPath,"InvalidCastException", ex.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg( GradienceGlobal.AppPath,"InvalidCastException", ex.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (IndexOutOfRangeException ex)
             {
                 ExceptionPolicy.HandleException(ex, "IndexOutOfRangeException");
-                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg( LorvirelGlobal.AppPath,"IndexOutOfRange", ex.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg( GradienceGlobal.AppPath,"IndexOutOfRange", ex.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (DivideByZeroException ex)
             {
                 ExceptionPolicy.HandleException(ex, "DivideByZeroException");
-                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg( LorvirelGlobal.AppPath,"DivideByZeroException", ex.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg( GradienceGlobal.AppPath,"DivideByZeroException", ex.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (Exception ex)
             {
@@ -512,12 +512,12 @@ namespace SytaNix
                     }
                     catch (Win32Exception)
                     {
-                        MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg( LorvirelGlobal.AppPath,"FileNotOpen"), "Lorvirel", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg( GradienceGlobal.AppPath,"FileNotOpen"), "Lorvirel", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     }
                 }
                 else
                 {
-                    MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg( LorvirelGlobal.AppPath,"FileNotExists"), "Lorvirel", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg( GradienceGlobal.AppPath,"FileNotExists"), "Lorvirel", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 }
             }
             catch
@@ -535,22 +535,22 @@ namespace SytaNix
             catch (SqlTypeException ex)
             {
                 ExceptionPolicy.HandleException(ex, "SQL_Exception");
-                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg( LorvirelGlobal.AppPath,"SQLException", ex.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg( GradienceGlobal.AppPath,"SQLException", ex.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (InvalidCastException ex)
             {
                 ExceptionPolicy.HandleException(ex, "InvalidCast");
-                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg( LorvirelGlobal.AppPath,"InvalidCastException", ex.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg( GradienceGlobal.AppPath,"InvalidCastException", ex.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (IndexOutOfRangeException ex)
             {
                 ExceptionPolicy.HandleException(ex, "IndexOutOfRangeException");
-                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg( LorvirelGlobal.AppPath,"IndexOutOfRange", ex.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg( GradienceGlobal.AppPath,"IndexOutOfRange", ex.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (DivideByZeroException ex)
             {
                 ExceptionPolicy.HandleException(ex, "DivideByZeroException");
-                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg( LorvirelGlobal.AppPath,"DivideByZeroException", ex.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg( GradienceGlobal.AppPath,"DivideByZeroException", ex.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (Exception ex)
             {
@@ -576,7 +576,7 @@ namespace SytaNix
                 }
                 catch (Win32Exception)
                 {
-                    MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg( LorvirelGlobal.AppPath,"FileNotPrinting"), "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg( GradienceGlobal.AppPath,"FileNotPrinting"), "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
             }
             catch
@@ -595,22 +595,22 @@ namespace SytaNix
             catch (SqlTypeException ex)
             {
                 ExceptionPolicy.HandleException(ex, "SQL_Exception");
-                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg( LorvirelGlobal.AppPath,"SQLException", ex.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg( GradienceGlobal.AppPath,"SQLException", ex.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (InvalidCastException ex)
             {
                 ExceptionPolicy.HandleException(ex, "InvalidCast");
-                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg( LorvirelGlobal.AppPath,"InvalidCastException", ex.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg( GradienceGlobal.AppPath,"InvalidCastException", ex.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (IndexOutOfRangeException ex)
             {
                 ExceptionPolicy.HandleException(ex, "IndexOutOfRangeException");
-                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg( LorvirelGlobal.AppPath,"IndexOutOfRange", ex.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg( GradienceGlobal.AppPath,"IndexOutOfRange", ex.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (DivideByZeroException ex)
             {
                 ExceptionPolicy.HandleException(ex, "DivideByZeroException");
-                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg( LorvirelGlobal.AppPath,"DivideByZeroException", ex.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg( GradienceGlobal.AppPath,"DivideByZeroException", ex.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (Exception ex)
             {
@@ -626,7 +626,7 @@ namespace SytaNix
                 // row index is used directly as the array index.
                 int id = attid[rowindex];
                 string files = dgvAttachments[3, rowindex].Value.ToString();
-                DialogResult dres = MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg( LorvirelGlobal.AppPath,"ConfirmDelete"), "Warning", MessageBoxButtons.YesNo, MessageBoxIcon.Warning);
+                DialogResult dres = MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg( GradienceGlobal.AppPath,"ConfirmDelete"), "Warning", MessageBoxButtons.YesNo, MessageBoxIcon.Warning);
                 if (dres == DialogResult.Yes)
                 {
                     // A missing file does not block removal of the record.
@@ -647,22 +647,22 @@ namespace SytaNix
             catch (SqlTypeException ex)
             {
                 ExceptionPolicy.HandleException(ex, "SQL_Exception");
-                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg( LorvirelGlobal.AppPath,"SQLException", ex.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg( GradienceGlobal.AppPath,"SQLException", ex.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (InvalidCastException ex)
             {
                 ExceptionPolicy.HandleException(ex, "InvalidCast");
-                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg( LorvirelGlobal.AppPath,"InvalidCastException", ex.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg( GradienceGlobal.AppPath,"InvalidCastException", ex.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (IndexOutOfRangeException ex)
             {
                 ExceptionPolicy.HandleException(ex, "IndexOutOfRangeException");
-                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg( LorvirelGlobal.AppPath,"IndexOutOfRange", ex.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg( GradienceGlobal.AppPath,"IndexOutOfRange", ex.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (DivideByZeroException ex)
             {
                 ExceptionPolicy.HandleException(ex, "DivideByZeroException");
-                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg( LorvirelGlobal.AppPath,"DivideByZeroException", ex.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg( GradienceGlobal.AppPath,"DivideByZeroException", ex.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (Exception ex)
             {
@@ -752,7 +752,7 @@ namespace SytaNix
             {
                 // The global id drives databind and the attachment insert. It must be set before
                 // databind runs, which is why navigation calls databind after this.
-                LorvirelGlobal.GlobalEmployeeId = objAttEmployee.EmployeeId;
+                GradienceGlobal.GlobalEmployeeId = objAttEmployee.EmployeeId;
                 // Long values are cut to fit the labels: 10 characters for names, 20 for title and
                 // department, followed by "...".
                 if (objAttEmployee.EmployeeFirstName.Length > 10)
@@ -912,9 +912,9 @@ namespace SytaNix
                 // the list, rowNum keeps its previous value.
                 foreach (WELVITRAAttendanceEmployee objEmp in CollEmpNames)
                 {
-                    if (LorvirelGlobal.GlobalEmployeeId != null)
+                    if (GradienceGlobal.GlobalEmployeeId != null)
                     {
-                        if (objEmp.EmployeeId == LorvirelGlobal.GlobalEmployeeId)
+                        if (objEmp.EmployeeId == GradienceGlobal.GlobalEmployeeId)
                         {
                             rowNum = objEmp.RowNum;
                             break;
@@ -924,7 +924,7 @@ namespace SytaNix
                     {
                         if (objEmp.RowNum == 1)
                         {
-                            LorvirelGlobal.GlobalEmployeeId = objEmp.EmployeeId;
+                            GradienceGlobal.GlobalEmployeeId = objEmp.EmployeeId;
                             rowNum = objEmp.RowNum;
                             break;
                         }
@@ -971,22 +971,22 @@ namespace SytaNix
             catch (SqlTypeException ex)
             {
                 ExceptionPolicy.HandleException(ex, "SQL_Exception");
-                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg( LorvirelGlobal.AppPath,"SQLException", ex.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg( GradienceGlobal.AppPath,"SQLException", ex.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (InvalidCastException ex)
             {
                 ExceptionPolicy.HandleException(ex, "InvalidCast");
-                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg( LorvirelGlobal.AppPath,"InvalidCastException", ex.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg( GradienceGlobal.AppPath,"InvalidCastException", ex.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (IndexOutOfRangeException ex)
             {
                 ExceptionPolicy.HandleException(ex, "IndexOutOfRangeException");
-                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg( LorvirelGlobal.AppPath,"IndexOutOfRange", ex.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg( GradienceGlobal.AppPath,"IndexOutOfRange", ex.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (DivideByZeroException ex)
             {
                 ExceptionPolicy.HandleException(ex, "DivideByZeroException");
-                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg( LorvirelGlobal.AppPath,"DivideByZeroException", ex.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg( GradienceGlobal.AppPath,"DivideByZeroException", ex.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (Exception ex)
             {
@@ -1008,22 +1008,22 @@ namespace SytaNix
             catch (SqlTypeException ex)
             {
                 ExceptionPolicy.HandleException(ex, "SQL_Exception");
-                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg( LorvirelGlobal.AppPath,"SQLException", ex.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg( GradienceGlobal.AppPath,"SQLException", ex.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (InvalidCastException ex)
             {
                 ExceptionPolicy.HandleException(ex, "InvalidCast");
-                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg( LorvirelGlobal.AppPath,"InvalidCastException", ex.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg( GradienceGlobal.AppPath,"InvalidCastException", ex.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (IndexOutOfRangeException ex)
             {
                 ExceptionPolicy.HandleException(ex, "IndexOutOfRangeException");
-                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg( LorvirelGlobal.AppPath,"IndexOutOfRange", ex.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg( GradienceGlobal.AppPath,"IndexOutOfRange", ex.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (DivideByZeroException ex)
             {
                 ExceptionPolicy.HandleException(ex, "DivideByZeroException");
-                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg( LorvirelGlobal.AppPath,"DivideByZeroException", ex.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg( GradienceGlobal.AppPath,"DivideByZeroException", ex.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (Exception ex)
             {
@@ -1040,22 +1040,22 @@ namespace SytaNix
             catch (SqlTypeException ex)
             {
                 ExceptionPolicy.HandleException(ex, "SQL_Exception");
-                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg( LorvirelGlobal.AppPath,"SQLException", ex.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg( GradienceGlobal.AppPath,"SQLException", ex.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (InvalidCastException ex)
             {
                 ExceptionPolicy.HandleException(ex, "InvalidCast");
-                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg( LorvirelGlobal.AppPath,"InvalidCastException", ex.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg( GradienceGlobal.AppPath,"InvalidCastException", ex.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (IndexOutOfRangeException ex)
             {
                 ExceptionPolicy.HandleException(ex, "IndexOutOfRangeException");
-                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg( LorvirelGlobal.AppPath,"IndexOutOfRange", ex.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg( GradienceGlobal.AppPath,"IndexOutOfRange", ex.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (DivideByZeroException ex)
             {
                 ExceptionPolicy.HandleException(ex, "DivideByZeroException");
-                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg( LorvirelGlobal.AppPath,"DivideByZeroException", ex.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg( GradienceGlobal.AppPath,"DivideByZeroException", ex.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (Exception ex)
             {
@@ -1108,22 +1108,22 @@ namespace SytaNix
             catch (SqlTypeException ex)
             {
                 ExceptionPolicy.HandleException(ex, "SQL_Exception");
-                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg( LorvirelGlobal.AppPath,"SQLException", ex.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg( GradienceGlobal.AppPath,"SQLException", ex.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (InvalidCastException ex)
             {
                 ExceptionPolicy.HandleException(ex, "InvalidCast");
-                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg( LorvirelGlobal.AppPath,"InvalidCastException", ex.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg( GradienceGlobal.AppPath,"InvalidCastException", ex.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (IndexOutOfRangeException ex)
             {
                 ExceptionPolicy.HandleException(ex, "IndexOutOfRangeException");
-                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg( LorvirelGlobal.AppPath,"IndexOutOfRange", ex.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg( GradienceGlobal.AppPath,"IndexOutOfRange", ex.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (DivideByZeroException ex)
             {
                 ExceptionPolicy.HandleException(ex, "DivideByZeroException");
-                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg( LorvirelGlobal.AppPath,"DivideByZeroException", ex.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg( GradienceGlobal.AppPath,"DivideByZeroException", ex.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (Exception ex)
             {
@@ -1145,22 +1145,22 @@ namespace SytaNix
             catch (SqlTypeException ex)
             {
                 ExceptionPolicy.HandleException(ex, "SQL_Exception");
-                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg( LorvirelGlobal.AppPath,"SQLException", ex.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg( GradienceGlobal.AppPath,"SQLException", ex.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (InvalidCastException ex)
             {
                 ExceptionPolicy.HandleException(ex, "InvalidCast");
-                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg( LorvirelGlobal.AppPath,"InvalidCastException", ex.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg( GradienceGlobal.AppPath,"InvalidCastException", ex.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (IndexOutOfRangeException ex)
             {
                 ExceptionPolicy.HandleException(ex, "IndexOutOfRangeException");
-                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg( LorvirelGlobal.AppPath,"IndexOutOfRange", ex.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg( GradienceGlobal.AppPath,"IndexOutOfRange", ex.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (DivideByZeroException ex)
             {
                 ExceptionPolicy.HandleException(ex, "DivideByZeroException");
-                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg( LorvirelGlobal.AppPath,"DivideByZeroException", ex.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg( GradienceGlobal.AppPath,"DivideByZeroException", ex.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (Exception ex)
             {
@@ -1210,7 +1210,7 @@ namespace SytaNix
                         if (!System.IO.Directory.Exists(destfolder_))
                         {
                             System.IO.Directory.CreateDirectory(destfolder_);
-                            DialogResult dres = MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg( LorvirelGlobal.AppPath,"Recatagorize"), "Warning", MessageBoxButtons.OKCancel, MessageBoxIcon.Warning);
+                            DialogResult dres = MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg( GradienceGlobal.AppPath,"Recatagorize"), "Warning", MessageBoxButtons.OKCancel, MessageBoxIcon.Warning);
                             if (dres == DialogResult.OK)
                             {
                                 // The file is moved before the record is updated. If Move throws,
@@ -1226,7 +1226,7 @@ namespace SytaNix
                         }
                         else if (System.IO.Directory.Exists(destfolder_))
                         {
-                            DialogResult dres = MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg( LorvirelGlobal.AppPath,"Recatagorize"), "Warning", MessageBoxButtons.OKCancel, MessageBoxIcon.Warning);
+                            DialogResult dres = MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg( GradienceGlobal.AppPath,"Recatagorize"), "Warning", MessageBoxButtons.OKCancel, MessageBoxIcon.Warning);
                             if (dres == DialogResult.OK)
                             {
                                 // The target folder already exists, so a file of the same name may
@@ -1243,14 +1243,14 @@ namespace SytaNix
                                 }
                                 else
                                 {
-                                    MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg( LorvirelGlobal.AppPath,"FileExistsName"), "Warning", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                                    MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg( GradienceGlobal.AppPath,"FileExistsName"), "Warning", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                                 }
                             }
                         }
                     }
                     else
                     {
-                        MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg( LorvirelGlobal.AppPath,"FileNotExists"), "Warning", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                        MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg( GradienceGlobal.AppPath,"FileNotExists"), "Warning", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     }
                 }
             }

@@ -9,7 +9,6 @@ using CustomPanel;
 using BLLSytaNix;
 using Microsoft.Practices.EnterpriseLibrary.ExceptionHandling;
 using System.Data.SqlTypes;
-using RKLib.ExportData;
 
 
 namespace SytaNix

@@ -5,9 +5,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Data;
 using BLLGBE = BLLSytaNix.BLLGBEUtilities;
-using BLLDataSet = BLLSytaNix.BLLDataSetTableAdapters;
-using DocsDataSet = QuaviVik.QuaviVikDataSetTableAdapters;
-using BLLDocsDataSet = QuaviVik.QuaviVikDataSet;
 
 #region Notes
 /*
@@ -17,7 +14,7 @@ using BLLDocsDataSet = QuaviVik.QuaviVikDataSet;
  *1.  Ctrl + Space for Intellisense
  *2.  Safe casting is as (testcast as DataTable)
  *3.  Unsafe casting is (DataTable)
- *4.  Do not use LorvirelGlobal.AppPath as the path to get the error message from XmlMessage.xml; 
+ *4.  Do not use GradienceGlobal.AppPath as the path to get the error message from XmlMessage.xml; 
  *    Only use BLLGBE.ErrorMsg() for consistency  
  *5.  This is the same as uscAddNewEmployee, except this control does not have ImageSave, ImageList,
  *    AddButton and FormLoad() event handler.
@@ -99,27 +96,27 @@ namespace SytaNix
                 ExceptionPolicy.HandleException(x, "SQL_Exception");
                 // The key picks the text from the message file, and x.Message is passed in along
                 // with it. The box uses the Asterisk icon for every error, not an error icon.
-                MessageBox.Show(BLLGBE.ErrorMsg(LorvirelGlobal.AppPath, "SQLException", x.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLGBE.ErrorMsg(GradienceGlobal.AppPath, "SQLException", x.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (InvalidCastException s)
             {
                 // Policy "InvalidCast" and message key "InvalidCastException" are different
                 // strings, and each has to match its own configuration.
                 ExceptionPolicy.HandleException(s, "InvalidCast");
-                MessageBox.Show(BLLGBE.ErrorMsg(LorvirelGlobal.AppPath, "InvalidCastException", s.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLGBE.ErrorMsg(GradienceGlobal.AppPath, "InvalidCastException", s.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (IndexOutOfRangeException i)
             {
                 // Here the policy name is the full exception name, and the message key is the
                 // short "IndexOutOfRange".
                 ExceptionPolicy.HandleException(i, "IndexOutOfRangeException");
-                MessageBox.Show(BLLGBE.ErrorMsg(LorvirelGlobal.AppPath, "IndexOutOfRange", i.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLGBE.ErrorMsg(GradienceGlobal.AppPath, "IndexOutOfRange", i.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (DivideByZeroException v)
             {
                 // For this type, the policy name and the message key are the same string.
                 ExceptionPolicy.HandleException(v, "DivideByZeroException");
-                MessageBox.Show(BLLGBE.ErrorMsg(LorvirelGlobal.AppPath, "DivideByZeroException", v.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLGBE.ErrorMsg(GradienceGlobal.AppPath, "DivideByZeroException", v.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (Exception g)
             {
@@ -150,22 +147,22 @@ namespace SytaNix
                 // The policy name and the message key have to stay in step with the personal tab's
                 // handler.
                 ExceptionPolicy.HandleException(x, "SQL_Exception");
-                MessageBox.Show(BLLGBE.ErrorMsg(LorvirelGlobal.AppPath, "SQLException", x.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLGBE.ErrorMsg(GradienceGlobal.AppPath, "SQLException", x.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (InvalidCastException s)
             {
                 ExceptionPolicy.HandleException(s, "InvalidCast");
-                MessageBox.Show(BLLGBE.ErrorMsg(LorvirelGlobal.AppPath, "InvalidCastException", s.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLGBE.ErrorMsg(GradienceGlobal.AppPath, "InvalidCastException", s.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (IndexOutOfRangeException i)
             {
                 ExceptionPolicy.HandleException(i, "IndexOutOfRangeException");
-                MessageBox.Show(BLLGBE.ErrorMsg(LorvirelGlobal.AppPath, "IndexOutOfRange", i.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLGBE.ErrorMsg(GradienceGlobal.AppPath, "IndexOutOfRange", i.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (DivideByZeroException v)
             {
                 ExceptionPolicy.HandleException(v, "DivideByZeroException");
-                MessageBox.Show(BLLGBE.ErrorMsg(LorvirelGlobal.AppPath, "DivideByZeroException", v.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLGBE.ErrorMsg(GradienceGlobal.AppPath, "DivideByZeroException", v.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (Exception g)
             {
@@ -191,22 +188,22 @@ namespace SytaNix
             catch (SqlTypeException x)
             {
                 ExceptionPolicy.HandleException(x, "SQL_Exception");
-                MessageBox.Show(BLLGBE.ErrorMsg(LorvirelGlobal.AppPath, "SQLException", x.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLGBE.ErrorMsg(GradienceGlobal.AppPath, "SQLException", x.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (InvalidCastException s)
             {
                 ExceptionPolicy.HandleException(s, "InvalidCast");
-                MessageBox.Show(BLLGBE.ErrorMsg(LorvirelGlobal.AppPath, "InvalidCastException", s.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLGBE.ErrorMsg(GradienceGlobal.AppPath, "InvalidCastException", s.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (IndexOutOfRangeException i)
             {
                 ExceptionPolicy.HandleException(i, "IndexOutOfRangeException");
-                MessageBox.Show(BLLGBE.ErrorMsg(LorvirelGlobal.AppPath, "IndexOutOfRange", i.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLGBE.ErrorMsg(GradienceGlobal.AppPath, "IndexOutOfRange", i.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (DivideByZeroException v)
             {
                 ExceptionPolicy.HandleException(v, "DivideByZeroException");
-                MessageBox.Show(BLLGBE.ErrorMsg(LorvirelGlobal.AppPath, "DivideByZeroException", v.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLGBE.ErrorMsg(GradienceGlobal.AppPath, "DivideByZeroException", v.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (Exception g)
             {
@@ -231,22 +228,22 @@ namespace SytaNix
             catch (SqlTypeException x)
             {
                 ExceptionPolicy.HandleException(x, "SQL_Exception");
-                MessageBox.Show(BLLGBE.ErrorMsg(LorvirelGlobal.AppPath, "SQLException", x.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLGBE.ErrorMsg(GradienceGlobal.AppPath, "SQLException", x.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (InvalidCastException s)
             {
                 ExceptionPolicy.HandleException(s, "InvalidCast");
-                MessageBox.Show(BLLGBE.ErrorMsg(LorvirelGlobal.AppPath, "InvalidCastException", s.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLGBE.ErrorMsg(GradienceGlobal.AppPath, "InvalidCastException", s.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (IndexOutOfRangeException i)
             {
                 ExceptionPolicy.HandleException(i, "IndexOutOfRangeException");
-                MessageBox.Show(BLLGBE.ErrorMsg(LorvirelGlobal.AppPath, "IndexOutOfRange", i.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLGBE.ErrorMsg(GradienceGlobal.AppPath, "IndexOutOfRange", i.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (DivideByZeroException v)
             {
                 ExceptionPolicy.HandleException(v, "DivideByZeroException");
-                MessageBox.Show(BLLGBE.ErrorMsg(LorvirelGlobal.AppPath, "DivideByZeroException", v.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLGBE.ErrorMsg(GradienceGlobal.AppPath, "DivideByZeroException", v.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (Exception g)
             {
@@ -271,22 +268,22 @@ namespace SytaNix
             catch (SqlTypeException x)
             {
                 ExceptionPolicy.HandleException(x, "SQL_Exception");
-                MessageBox.Show(BLLGBE.ErrorMsg(LorvirelGlobal.AppPath, "SQLException", x.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLGBE.ErrorMsg(GradienceGlobal.AppPath, "SQLException", x.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (InvalidCastException s)
             {
                 ExceptionPolicy.HandleException(s, "InvalidCast");
-                MessageBox.Show(BLLGBE.ErrorMsg(LorvirelGlobal.AppPath, "InvalidCastException", s.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLGBE.ErrorMsg(GradienceGlobal.AppPath, "InvalidCastException", s.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (IndexOutOfRangeException i)
             {
                 ExceptionPolicy.HandleException(i, "IndexOutOfRangeException");
-                MessageBox.Show(BLLGBE.ErrorMsg(LorvirelGlobal.AppPath, "IndexOutOfRange", i.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLGBE.ErrorMsg(GradienceGlobal.AppPath, "IndexOutOfRange", i.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (DivideByZeroException v)
             {
                 ExceptionPolicy.HandleException(v, "DivideByZeroException");
-                MessageBox.Show(BLLGBE.ErrorMsg(LorvirelGlobal.AppPath, "DivideByZeroException", v.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLGBE.ErrorMsg(GradienceGlobal.AppPath, "DivideByZeroException", v.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (Exception g)
             {
@@ -310,22 +307,22 @@ namespace SytaNix
             catch (SqlTypeException x)
             {
                 ExceptionPolicy.HandleException(x, "SQL_Exception");
-                MessageBox.Show(BLLGBE.ErrorMsg(LorvirelGlobal.AppPath, "SQLException", x.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLGBE.ErrorMsg(GradienceGlobal.AppPath, "SQLException", x.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (InvalidCastException s)
             {
                 ExceptionPolicy.HandleException(s, "InvalidCast");
-                MessageBox.Show(BLLGBE.ErrorMsg(LorvirelGlobal.AppPath, "InvalidCastException", s.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLGBE.ErrorMsg(GradienceGlobal.AppPath, "InvalidCastException", s.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (IndexOutOfRangeException i)
             {
                 ExceptionPolicy.HandleException(i, "IndexOutOfRangeException");
-                MessageBox.Show(BLLGBE.ErrorMsg(LorvirelGlobal.AppPath, "IndexOutOfRange", i.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLGBE.ErrorMsg(GradienceGlobal.AppPath, "IndexOutOfRange", i.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (DivideByZeroException v)
             {
                 ExceptionPolicy.HandleException(v, "DivideByZeroException");
-                MessageBox.Show(BLLGBE.ErrorMsg(LorvirelGlobal.AppPath, "DivideByZeroException", v.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLGBE.ErrorMsg(GradienceGlobal.AppPath, "DivideByZeroException", v.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (Exception g)
             {
@@ -350,22 +347,22 @@ namespace SytaNix
             catch (SqlTypeException x)
             {
                 ExceptionPolicy.HandleException(x, "SQL_Exception");
-                MessageBox.Show(BLLGBE.ErrorMsg(LorvirelGlobal.AppPath, "SQLException", x.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLGBE.ErrorMsg(GradienceGlobal.AppPath, "SQLException", x.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (InvalidCastException s)
             {
                 ExceptionPolicy.HandleException(s, "InvalidCast");
-                MessageBox.Show(BLLGBE.ErrorMsg(LorvirelGlobal.AppPath, "InvalidCastException", s.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLGBE.ErrorMsg(GradienceGlobal.AppPath, "InvalidCastException", s.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (IndexOutOfRangeException i)
             {
                 ExceptionPolicy.HandleException(i, "IndexOutOfRangeException");
-                MessageBox.Show(BLLGBE.ErrorMsg(LorvirelGlobal.AppPath, "IndexOutOfRange", i.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLGBE.ErrorMsg(GradienceGlobal.AppPath, "IndexOutOfRange", i.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (DivideByZeroException v)
             {
                 ExceptionPolicy.HandleException(v, "DivideByZeroException");
-                MessageBox.Show(BLLGBE.ErrorMsg(LorvirelGlobal.AppPath, "DivideByZeroException", v.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLGBE.ErrorMsg(GradienceGlobal.AppPath, "DivideByZeroException", v.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (Exception g)
             {
@@ -389,22 +386,22 @@ namespace SytaNix
             catch (SqlTypeException x)
             {
                 ExceptionPolicy.HandleException(x, "SQL_Exception");
-                MessageBox.Show(BLLGBE.ErrorMsg(LorvirelGlobal.AppPath, "SQLException", x.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLGBE.ErrorMsg(GradienceGlobal.AppPath, "SQLException", x.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (InvalidCastException s)
             {
                 ExceptionPolicy.HandleException(s, "InvalidCast");
-                MessageBox.Show(BLLGBE.ErrorMsg(LorvirelGlobal.AppPath, "InvalidCastException", s.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLGBE.ErrorMsg(GradienceGlobal.AppPath, "InvalidCastException", s.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (IndexOutOfRangeException i)
             {
                 ExceptionPolicy.HandleException(i, "IndexOutOfRangeException");
-                MessageBox.Show(BLLGBE.ErrorMsg(LorvirelGlobal.AppPath, "IndexOutOfRange", i.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLGBE.ErrorMsg(GradienceGlobal.AppPath, "IndexOutOfRange", i.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (DivideByZeroException v)
             {
                 ExceptionPolicy.HandleException(v, "DivideByZeroException");
-                MessageBox.Show(BLLGBE.ErrorMsg(LorvirelGlobal.AppPath, "DivideByZeroException", v.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLGBE.ErrorMsg(GradienceGlobal.AppPath, "DivideByZeroException", v.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (Exception g)
             {
@@ -429,22 +426,22 @@ namespace SytaNix
             catch (SqlTypeException x)
             {
                 ExceptionPolicy.HandleException(x, "SQL_Exception");
-                MessageBox.Show(BLLGBE.ErrorMsg(LorvirelGlobal.AppPath, "SQLException", x.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLGBE.ErrorMsg(GradienceGlobal.AppPath, "SQLException", x.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (InvalidCastException s)
             {
                 ExceptionPolicy.HandleException(s, "InvalidCast");
-                MessageBox.Show(BLLGBE.ErrorMsg(LorvirelGlobal.AppPath, "InvalidCastException", s.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLGBE.ErrorMsg(GradienceGlobal.AppPath, "InvalidCastException", s.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (IndexOutOfRangeException i)
             {
                 ExceptionPolicy.HandleException(i, "IndexOutOfRangeException");
-                MessageBox.Show(BLLGBE.ErrorMsg(LorvirelGlobal.AppPath, "IndexOutOfRange", i.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLGBE.ErrorMsg(GradienceGlobal.AppPath, "IndexOutOfRange", i.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (DivideByZeroException v)
             {
                 ExceptionPolicy.HandleException(v, "DivideByZeroException");
-                MessageBox.Show(BLLGBE.ErrorMsg(LorvirelGlobal.AppPath, "DivideByZeroException", v.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLGBE.ErrorMsg(GradienceGlobal.AppPath, "DivideByZeroException", v.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (Exception g)
             {
@@ -468,22 +465,22 @@ namespace SytaNix
             catch (SqlTypeException x)
             {
                 ExceptionPolicy.HandleException(x, "SQL_Exception");
-                MessageBox.Show(BLLGBE.ErrorMsg(LorvirelGlobal.AppPath, "SQLException", x.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLGBE.ErrorMsg(GradienceGlobal.AppPath, "SQLException", x.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (InvalidCastException s)
             {
                 ExceptionPolicy.HandleException(s, "InvalidCast");
-                MessageBox.Show(BLLGBE.ErrorMsg(LorvirelGlobal.AppPath, "InvalidCastException", s.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLGBE.ErrorMsg(GradienceGlobal.AppPath, "InvalidCastException", s.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (IndexOutOfRangeException i)
             {
                 ExceptionPolicy.HandleException(i, "IndexOutOfRangeException");
-                MessageBox.Show(BLLGBE.ErrorMsg(LorvirelGlobal.AppPath, "IndexOutOfRange", i.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLGBE.ErrorMsg(GradienceGlobal.AppPath, "IndexOutOfRange", i.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (DivideByZeroException v)
             {
                 ExceptionPolicy.HandleException(v, "DivideByZeroException");
-                MessageBox.Show(BLLGBE.ErrorMsg(LorvirelGlobal.AppPath, "DivideByZeroException", v.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLGBE.ErrorMsg(GradienceGlobal.AppPath, "DivideByZeroException", v.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (Exception g)
             {
@@ -508,22 +505,22 @@ namespace SytaNix
             catch (SqlTypeException x)
             {
                 ExceptionPolicy.HandleException(x, "SQL_Exception");
-                MessageBox.Show(BLLGBE.ErrorMsg(LorvirelGlobal.AppPath, "SQLException", x.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLGBE.ErrorMsg(GradienceGlobal.AppPath, "SQLException", x.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (InvalidCastException s)
             {
                 ExceptionPolicy.HandleException(s, "InvalidCast");
-                MessageBox.Show(BLLGBE.ErrorMsg(LorvirelGlobal.AppPath, "InvalidCastException", s.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLGBE.ErrorMsg(GradienceGlobal.AppPath, "InvalidCastException", s.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (IndexOutOfRangeException i)
             {
                 ExceptionPolicy.HandleException(i, "IndexOutOfRangeException");
-                MessageBox.Show(BLLGBE.ErrorMsg(LorvirelGlobal.AppPath, "IndexOutOfRange", i.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLGBE.ErrorMsg(GradienceGlobal.AppPath, "IndexOutOfRange", i.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (DivideByZeroException v)
             {
                 ExceptionPolicy.HandleException(v, "DivideByZeroException");
-                MessageBox.Show(BLLGBE.ErrorMsg(LorvirelGlobal.AppPath, "DivideByZeroException", v.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLGBE.ErrorMsg(GradienceGlobal.AppPath, "DivideByZeroException", v.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (Exception g)
             {

@@ -8,8 +8,6 @@ using CrystalDecisions.CrystalReports.Engine;
 using CrystalDecisions.Shared;
 using CrystalDecisions.ReportSource;
 using CrystalDecisions.Windows.Forms;
-using ExceptionHandler;
-using RKLib.ExportData;
 
 #endregion
 

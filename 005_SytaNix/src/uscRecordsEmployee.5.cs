@@ -3,11 +3,8 @@ using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using RKLib.ExportData;
 using QuaviVik;
-using QuaviVik.EmployeeManagement;
 using BLLSytaNix;
-using BLLSytaNix.EmployeeManagement;
 using Microsoft.Practices.EnterpriseLibrary.ExceptionHandling;
 using System.Data.SqlTypes;
 

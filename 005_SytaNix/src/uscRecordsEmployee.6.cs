@@ -84,7 +84,7 @@ namespace SytaNix
                         // picker still showing only the space.
                         if (drow["Insurance_Medical_Self_Date_Eligible"] != System.DBNull.Value)
                         {
-                            dtpInsuranceMedicalSelfDateEligible.CustomFormat = BLLSytaNix.LorvirelGlobal.GlobalDateFormat;
+                            dtpInsuranceMedicalSelfDateEligible.CustomFormat = GradienceGlobal.GlobalDateFormat;
                             // Text is parsed back into a date by the picker. A stored value whose
                             // text form the picker cannot parse throws, and the catch below
                             // rethrows it.
@@ -99,7 +99,7 @@ namespace SytaNix
 
                         if (drow["Insurance_Medical_Self_Date_Joined"] != System.DBNull.Value)
                         {
-                            dtpInsuranceMedicalSelfDateJoined.CustomFormat = BLLSytaNix.LorvirelGlobal.GlobalDateFormat;
+                            dtpInsuranceMedicalSelfDateJoined.CustomFormat = GradienceGlobal.GlobalDateFormat;
                             dtpInsuranceMedicalSelfDateJoined.Text = drow["Insurance_Medical_Self_Date_Joined"].ToString();
                         }
                         else 
@@ -109,7 +109,7 @@ namespace SytaNix
 
                         if (drow["Insurance_Medical_Self_Date_Withdrawn"] != System.DBNull.Value)
                         {
-                            dtpInsuranceMedicalSelfDateWithdrawn.CustomFormat = BLLSytaNix.LorvirelGlobal.GlobalDateFormat;
+                            dtpInsuranceMedicalSelfDateWithdrawn.CustomFormat = GradienceGlobal.GlobalDateFormat;
                             dtpInsuranceMedicalSelfDateWithdrawn.Text = drow["Insurance_Medical_Self_Date_Withdrawn"].ToString();
                         }
                         else 
@@ -121,7 +121,7 @@ namespace SytaNix
                         // "Dependent". Both names must stay as they are to match their sources.
                         if (drow["Insurance_Medical_Dependant_Date_Eligible"] != System.DBNull.Value)
                         {
-                            dtpInsuranceMedicalDependentDateEligible.CustomFormat = BLLSytaNix.LorvirelGlobal.GlobalDateFormat;
+                            dtpInsuranceMedicalDependentDateEligible.CustomFormat = GradienceGlobal.GlobalDateFormat;
                             dtpInsuranceMedicalDependentDateEligible.Text = drow["Insurance_Medical_Dependant_Date_Eligible"].ToString();
                         }
                         else 
@@ -131,7 +131,7 @@ namespace SytaNix
 
                         if (drow["Insurance_Medical_Dependant_Date_Joined"] != System.DBNull.Value)
                         {
-                            dtpInsuranceMedicalDependentDateJoined.CustomFormat = BLLSytaNix.LorvirelGlobal.GlobalDateFormat;
+                            dtpInsuranceMedicalDependentDateJoined.CustomFormat = GradienceGlobal.GlobalDateFormat;
                             dtpInsuranceMedicalDependentDateJoined.Text = drow["Insurance_Medical_Dependant_Date_Joined"].ToString();
                         }
                         else 
@@ -141,7 +141,7 @@ namespace SytaNix
 
                         if (drow["Insurance_Medical_Dependant_Date_Withdrawn"] != System.DBNull.Value)
                         {
-                            dtpInsuranceMedicalDependentDateWithdrawn.CustomFormat = BLLSytaNix.LorvirelGlobal.GlobalDateFormat;
+                            dtpInsuranceMedicalDependentDateWithdrawn.CustomFormat = GradienceGlobal.GlobalDateFormat;
                             dtpInsuranceMedicalDependentDateWithdrawn.Text = drow["Insurance_Medical_Dependant_Date_Withdrawn"].ToString();
                         }
                         else 
@@ -153,7 +153,7 @@ namespace SytaNix
                         // one picker.
                         if (drow["Insurance_AD_D_Self_Date_Eligible"] != System.DBNull.Value)
                         {
-                            dtpInsuranceADDSelfDateEligible.CustomFormat = BLLSytaNix.LorvirelGlobal.GlobalDateFormat;
+                            dtpInsuranceADDSelfDateEligible.CustomFormat = GradienceGlobal.GlobalDateFormat;
                             dtpInsuranceADDSelfDateEligible.Text = drow["Insurance_AD_D_Self_Date_Eligible"].ToString();
                         }
                         else 
@@ -163,7 +163,7 @@ namespace SytaNix
 
                         if (drow["Insurance_AD_D_Self_Date_Joined"] != System.DBNull.Value)
                         {
-                            dtpInsuranceADDSelfDateJoined.CustomFormat = BLLSytaNix.LorvirelGlobal.GlobalDateFormat;
+                            dtpInsuranceADDSelfDateJoined.CustomFormat = GradienceGlobal.GlobalDateFormat;
                             dtpInsuranceADDSelfDateJoined.Text = drow["Insurance_AD_D_Self_Date_Joined"].ToString();
                         }
                         else 
@@ -173,7 +173,7 @@ namespace SytaNix
 
                         if (drow["Insurance_AD_D_Self_Date_Withdrawn"] != System.DBNull.Value)
                         {
-                            dtpInsuranceADDSelfDateWithdrawn.CustomFormat = BLLSytaNix.LorvirelGlobal.GlobalDateFormat;
+                            dtpInsuranceADDSelfDateWithdrawn.CustomFormat = GradienceGlobal.GlobalDateFormat;
                             dtpInsuranceADDSelfDateWithdrawn.Text = drow["Insurance_AD_D_Self_Date_Withdrawn"].ToString();
                         }
                         else 
@@ -183,7 +183,7 @@ namespace SytaNix
 
                         if (drow["Insurance_AD_D_Dependant_Date_Eligible"] != System.DBNull.Value)
                         {
-                            dtpInsuranceADDDependantDateEligible.CustomFormat = BLLSytaNix.LorvirelGlobal.GlobalDateFormat;
+                            dtpInsuranceADDDependantDateEligible.CustomFormat = GradienceGlobal.GlobalDateFormat;
                             dtpInsuranceADDDependantDateEligible.Text = drow["Insurance_AD_D_Dependant_Date_Eligible"].ToString();
                         }
                         else 
@@ -193,7 +193,7 @@ namespace SytaNix
 
                         if (drow["Insurance_AD_D_Dependant_Date_Joined"] != System.DBNull.Value)
                         {
-                            dtpInsuranceADDDependantDateJoined.CustomFormat = BLLSytaNix.LorvirelGlobal.GlobalDateFormat;
+                            dtpInsuranceADDDependantDateJoined.CustomFormat = GradienceGlobal.GlobalDateFormat;
                             dtpInsuranceADDDependantDateJoined.Text = drow["Insurance_AD_D_Dependant_Date_Joined"].ToString();
                         }
                         else 
@@ -203,7 +203,7 @@ namespace SytaNix
 
                         if (drow["Insurance_AD_D_Dependant_Date_Withdrawn"] != System.DBNull.Value)
                         {
-                            dtpInsuranceADDDependantDateWithdrawn.CustomFormat = BLLSytaNix.LorvirelGlobal.GlobalDateFormat;
+                            dtpInsuranceADDDependantDateWithdrawn.CustomFormat = GradienceGlobal.GlobalDateFormat;
                             dtpInsuranceADDDependantDateWithdrawn.Text = drow["Insurance_AD_D_Dependant_Date_Withdrawn"].ToString();
                         }
                         else 
@@ -213,7 +213,7 @@ namespace SytaNix
 
                         if (drow["Insurance_Dental_Self_Date_Eligible"] != System.DBNull.Value)
                         {
-                            dtpInsuranceDentalSelfDateEligible.CustomFormat = BLLSytaNix.LorvirelGlobal.GlobalDateFormat;
+                            dtpInsuranceDentalSelfDateEligible.CustomFormat = GradienceGlobal.GlobalDateFormat;
                             dtpInsuranceDentalSelfDateEligible.Text = drow["Insurance_Dental_Self_Date_Eligible"].ToString();
                         }
                         else 
@@ -223,7 +223,7 @@ namespace SytaNix
 
                         if (drow["Insurance_Dental_Self_Date_Joined"] != System.DBNull.Value)
                         {
-                            dtpInsuranceDentalSelfDateJoined.CustomFormat = BLLSytaNix.LorvirelGlobal.GlobalDateFormat;
+                            dtpInsuranceDentalSelfDateJoined.CustomFormat = GradienceGlobal.GlobalDateFormat;
                             dtpInsuranceDentalSelfDateJoined.Text = drow["Insurance_Dental_Self_Date_Joined"].ToString();
                         }
                         else 
@@ -233,7 +233,7 @@ namespace SytaNix
 
                         if (drow["Insurance_Dental_Self_Date_Withdrawn"] != System.DBNull.Value)
                         {
-                            dtpInsuranceDentalSelfDateWithdrawn.CustomFormat = BLLSytaNix.LorvirelGlobal.GlobalDateFormat;
+                            dtpInsuranceDentalSelfDateWithdrawn.CustomFormat = GradienceGlobal.GlobalDateFormat;
                             dtpInsuranceDentalSelfDateWithdrawn.Text = drow["Insurance_Dental_Self_Date_Withdrawn"].ToString();
                         }
                         else 
@@ -243,7 +243,7 @@ namespace SytaNix
 
                         if (drow["Insurance_Dental_Dependant_Date_Eligible"] != System.DBNull.Value)
                         {
-                            dtpInsuranceDentalDependentDateEligible.CustomFormat = BLLSytaNix.LorvirelGlobal.GlobalDateFormat;
+                            dtpInsuranceDentalDependentDateEligible.CustomFormat = GradienceGlobal.GlobalDateFormat;
                             dtpInsuranceDentalDependentDateEligible.Text = drow["Insurance_Dental_Dependant_Date_Eligible"].ToString();
                         }
                         else 
@@ -253,7 +253,7 @@ namespace SytaNix
 
                         if (drow["Insurance_Dental_Dependant_Date_Joined"] != System.DBNull.Value)
                         {
-                            dtpInsuranceDentalDependentDateJoined.CustomFormat = BLLSytaNix.LorvirelGlobal.GlobalDateFormat;
+                            dtpInsuranceDentalDependentDateJoined.CustomFormat = GradienceGlobal.GlobalDateFormat;
                             dtpInsuranceDentalDependentDateJoined.Text = drow["Insurance_Dental_Dependant_Date_Joined"].ToString();
                         }
                         else 
@@ -263,7 +263,7 @@ namespace SytaNix
 
                         if (drow["Insurance_Dental_Dependant_Date_Withdrawn"] != System.DBNull.Value)
                         {
-                            dtpInsuranceDentalDependentDateWithdrawn.CustomFormat = BLLSytaNix.LorvirelGlobal.GlobalDateFormat;
+                            dtpInsuranceDentalDependentDateWithdrawn.CustomFormat = GradienceGlobal.GlobalDateFormat;
                             dtpInsuranceDentalDependentDateWithdrawn.Text = drow["Insurance_Dental_Dependant_Date_Withdrawn"].ToString();
                         }
                         else 
@@ -303,7 +303,7 @@ namespace SytaNix
                         // the indexer throws.
                         if (drow["Benifits_Pension_Plan_Eligible"] != System.DBNull.Value)
                         {
-                            dtpBenefitsPensionPlanDateEligible.CustomFormat = BLLSytaNix.LorvirelGlobal.GlobalDateFormat;
+                            dtpBenefitsPensionPlanDateEligible.CustomFormat = GradienceGlobal.GlobalDateFormat;
                             dtpBenefitsPensionPlanDateEligible.Text = drow["Benifits_Pension_Plan_Eligible"].ToString();
                         }
                         else
@@ -313,7 +313,7 @@ namespace SytaNix
 
                         if (drow["Benifits_Pension_Plan_Joined"] != System.DBNull.Value)
                         {
-                            dtpBenefitsPensionPlanDateJoined.CustomFormat = BLLSytaNix.LorvirelGlobal.GlobalDateFormat;
+                            dtpBenefitsPensionPlanDateJoined.CustomFormat = GradienceGlobal.GlobalDateFormat;
                             dtpBenefitsPensionPlanDateJoined.Text = drow["Benifits_Pension_Plan_Joined"].ToString();
                         }
                         else
@@ -325,7 +325,7 @@ namespace SytaNix
                         {
                             // This picker's name has "Plans" while its siblings use "Plan". The
                             // name is used as it stands.
-                            dtpBenefitsPensionPlansDateWithdrawn.CustomFormat = BLLSytaNix.LorvirelGlobal.GlobalDateFormat;
+                            dtpBenefitsPensionPlansDateWithdrawn.CustomFormat = GradienceGlobal.GlobalDateFormat;
                             dtpBenefitsPensionPlansDateWithdrawn.Text = drow["Benifits_Pension_Plan_Withdrawn"].ToString();
                         }
                         else
@@ -335,7 +335,7 @@ namespace SytaNix
 
                         if (drow["Benifits_401k_403b_Eligible"] != System.DBNull.Value)
                         {
-                            dtpBenefitsPension401k403bDateEligible.CustomFormat = BLLSytaNix.LorvirelGlobal.GlobalDateFormat;
+                            dtpBenefitsPension401k403bDateEligible.CustomFormat = GradienceGlobal.GlobalDateFormat;
                             dtpBenefitsPension401k403bDateEligible.Text = drow["Benifits_401k_403b_Eligible"].ToString();
                         }
                         else
@@ -345,7 +345,7 @@ namespace SytaNix
 
                         if (drow["Benifits_401k_403b_Joined"] != System.DBNull.Value)
                         {
-                            dtpBenefitsPension401k403bDateJoined.CustomFormat = BLLSytaNix.LorvirelGlobal.GlobalDateFormat;
+                            dtpBenefitsPension401k403bDateJoined.CustomFormat = GradienceGlobal.GlobalDateFormat;
                             dtpBenefitsPension401k403bDateJoined.Text = drow["Benifits_401k_403b_Joined"].ToString();
                         }
                         else
@@ -355,7 +355,7 @@ namespace SytaNix
 
                         if (drow["Benifits_401k_403b_Withdrawn"] != System.DBNull.Value)
                         {
-                            dtpBenefitsPension401k403bDateWithdrawn.CustomFormat = BLLSytaNix.LorvirelGlobal.GlobalDateFormat;
+                            dtpBenefitsPension401k403bDateWithdrawn.CustomFormat = GradienceGlobal.GlobalDateFormat;
                             dtpBenefitsPension401k403bDateWithdrawn.Text = drow["Benifits_401k_403b_Withdrawn"].ToString();
                         }
                         else
@@ -365,7 +365,7 @@ namespace SytaNix
 
                         if (drow["Benifits_Credit_Union_Eligible"] != System.DBNull.Value)
                         {
-                            dtpBenefitsCreditUnionDateEligible.CustomFormat = BLLSytaNix.LorvirelGlobal.GlobalDateFormat;
+                            dtpBenefitsCreditUnionDateEligible.CustomFormat = GradienceGlobal.GlobalDateFormat;
                             dtpBenefitsCreditUnionDateEligible.Text = drow["Benifits_Credit_Union_Eligible"].ToString();
                         }
                         else
@@ -375,7 +375,7 @@ namespace SytaNix
 
                         if (drow["Benifits_Credit_Union_Joined"] != System.DBNull.Value)
                         {
-                            dtpBenefitsCreditUnionDateJoined.CustomFormat = BLLSytaNix.LorvirelGlobal.GlobalDateFormat;
+                            dtpBenefitsCreditUnionDateJoined.CustomFormat = GradienceGlobal.GlobalDateFormat;
                             dtpBenefitsCreditUnionDateJoined.Text = drow["Benifits_Credit_Union_Joined"].ToString();
                         }
                         else
@@ -385,7 +385,7 @@ namespace SytaNix
 
                         if (drow["Benifits_Credit_Union_Withdrawn"] != System.DBNull.Value)
                         {
-                            dtpBenefitsCreditUnionDateWithdrawn.CustomFormat = BLLSytaNix.LorvirelGlobal.GlobalDateFormat;
+                            dtpBenefitsCreditUnionDateWithdrawn.CustomFormat = GradienceGlobal.GlobalDateFormat;
                             dtpBenefitsCreditUnionDateWithdrawn.Text = drow["Benifits_Credit_Union_Withdrawn"].ToString();
                         }
                         else
@@ -395,7 +395,7 @@ namespace SytaNix
 
                         if (drow["Benifits_Profit_Sharing_Eligible"] != System.DBNull.Value)
                         {
-                            dtpBenefitsProfitSharingDateEligible.CustomFormat = BLLSytaNix.LorvirelGlobal.GlobalDateFormat;
+                            dtpBenefitsProfitSharingDateEligible.CustomFormat = GradienceGlobal.GlobalDateFormat;
                             dtpBenefitsProfitSharingDateEligible.Text = drow["Benifits_Profit_Sharing_Eligible"].ToString();
                         }
                         else
@@ -405,7 +405,7 @@ namespace SytaNix
 
                         if (drow["Benifits_Profit_Sharing_Joined"] != System.DBNull.Value)
                         {
-                            dtpBenefitsProfitSharingDateJoined.CustomFormat = BLLSytaNix.LorvirelGlobal.GlobalDateFormat;
+                            dtpBenefitsProfitSharingDateJoined.CustomFormat = GradienceGlobal.GlobalDateFormat;
                             dtpBenefitsProfitSharingDateJoined.Text = drow["Benifits_Profit_Sharing_Joined"].ToString();
                         }
                         else
@@ -415,7 +415,7 @@ namespace SytaNix
 
                         if (drow["Benifits_Profit_Sharing_Withdrawn"] != System.DBNull.Value)
                         {
-                            dtpBenefitsProfitSharingDateWithdrawn.CustomFormat = BLLSytaNix.LorvirelGlobal.GlobalDateFormat;
+                            dtpBenefitsProfitSharingDateWithdrawn.CustomFormat = GradienceGlobal.GlobalDateFormat;
                             dtpBenefitsProfitSharingDateWithdrawn.Text = drow["Benifits_Profit_Sharing_Withdrawn"].ToString();
                         }
                         else
@@ -451,7 +451,7 @@ namespace SytaNix
                     {
                         if (drow["Cobra_Employer_Benefits_Ending_Date"] != System.DBNull.Value)
                         {
-                            dtpCobraBenifitEndingDateEmployer.CustomFormat = BLLSytaNix.LorvirelGlobal.GlobalDateFormat;
+                            dtpCobraBenifitEndingDateEmployer.CustomFormat = GradienceGlobal.GlobalDateFormat;
                             dtpCobraBenifitEndingDateEmployer.Text = drow["Cobra_Employer_Benefits_Ending_Date"].ToString();
                         }
                         else 
@@ -461,7 +461,7 @@ namespace SytaNix
 
                         if (drow["Cobra_Cobra_Benefits_Ending_Date"] != System.DBNull.Value)
                         {
-                            dtpCobraBenifitEndingDateCobra.CustomFormat = BLLSytaNix.LorvirelGlobal.GlobalDateFormat;
+                            dtpCobraBenifitEndingDateCobra.CustomFormat = GradienceGlobal.GlobalDateFormat;
                             dtpCobraBenifitEndingDateCobra.Text = drow["Cobra_Cobra_Benefits_Ending_Date"].ToString();
                         }
                         else 
@@ -472,7 +472,7 @@ namespace SytaNix
 
                         if (drow["Cobra_Empoyee_Notified_Benefits_Ending_Date"] != System.DBNull.Value)
                         {
-                            dtpCobraBenifitEndingDateEmpNotified.CustomFormat = BLLSytaNix.LorvirelGlobal.GlobalDateFormat;
+                            dtpCobraBenifitEndingDateEmpNotified.CustomFormat = GradienceGlobal.GlobalDateFormat;
                             dtpCobraBenifitEndingDateEmpNotified.Text = drow["Cobra_Empoyee_Notified_Benefits_Ending_Date"].ToString();
                         }
                         else 
@@ -532,7 +532,7 @@ namespace SytaNix
                     {
                         if (drow["Withholdings_Date"] != System.DBNull.Value)
                         {
-                            dtpWithholdingsDate.CustomFormat = BLLSytaNix.LorvirelGlobal.GlobalDateFormat;
+                            dtpWithholdingsDate.CustomFormat = GradienceGlobal.GlobalDateFormat;
                             dtpWithholdingsDate.Text = drow["Withholdings_Date"].ToString();
                         }
                         else 

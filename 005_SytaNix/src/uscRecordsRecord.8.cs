@@ -26,7 +26,7 @@ namespace SytaNix
             {
                 // The arguments are the view to open, the record section and an optional field
                 // name. Null means no particular field is selected.
-                this.evtShowEmployeeData.DynamicInvoke("RECORDSEMPLOYEES", LorvirelGlobal.StrRecPerformance.ToUpper(), null);
+                this.evtShowEmployeeData.DynamicInvoke("RECORDSEMPLOYEES", GradienceGlobal.StrRecPerformance.ToUpper(), null);
             }
             catch (SqlTypeException exc)
             {
@@ -36,22 +36,22 @@ namespace SytaNix
                 // "SQL_Exception" and "SQLException", so both must be kept in step with the
                 // configuration.
                 ExceptionPolicy.HandleException(exc, "SQL_Exception");
-                MessageBox.Show(BLLGBEUtilities.ErrorMsg(LorvirelGlobal.AppPath, "SQLException", exc.Message), this.msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "SQLException", exc.Message), this.msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (InvalidCastException exc1)
             {
                 ExceptionPolicy.HandleException(exc1, "InvalidCast");
-                MessageBox.Show(BLLGBEUtilities.ErrorMsg(LorvirelGlobal.AppPath, "InvalidCastException", exc1.Message), this.msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "InvalidCastException", exc1.Message), this.msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (IndexOutOfRangeException exc2)
             {
                 ExceptionPolicy.HandleException(exc2, "IndexOutOfRangeException");
-                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(LorvirelGlobal.AppPath, "IndexOutOfRange", exc2.Message), this.msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "IndexOutOfRange", exc2.Message), this.msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (DivideByZeroException exc3)
             {
                 ExceptionPolicy.HandleException(exc3, "DivideByZeroException");
-                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(LorvirelGlobal.AppPath, "DivideByZeroException", exc3.Message), this.msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "DivideByZeroException", exc3.Message), this.msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (Exception exc4)
             {
@@ -69,27 +69,27 @@ namespace SytaNix
         {
             try
             {
-                this.evtShowEmployeeData.DynamicInvoke("RECORDSEMPLOYEES", LorvirelGlobal.StrRecPerformance.ToUpper(), null);
+                this.evtShowEmployeeData.DynamicInvoke("RECORDSEMPLOYEES", GradienceGlobal.StrRecPerformance.ToUpper(), null);
             }
             catch (SqlTypeException exc)
             {
                 ExceptionPolicy.HandleException(exc, "SQL_Exception");
-                MessageBox.Show(BLLGBEUtilities.ErrorMsg(LorvirelGlobal.AppPath, "SQLException", exc.Message), this.msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "SQLException", exc.Message), this.msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (InvalidCastException exc1)
             {
                 ExceptionPolicy.HandleException(exc1, "InvalidCast");
-                MessageBox.Show(BLLGBEUtilities.ErrorMsg(LorvirelGlobal.AppPath, "InvalidCastException", exc1.Message), this.msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "InvalidCastException", exc1.Message), this.msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (IndexOutOfRangeException exc2)
             {
                 ExceptionPolicy.HandleException(exc2, "IndexOutOfRangeException");
-                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(LorvirelGlobal.AppPath, "IndexOutOfRange", exc2.Message), this.msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "IndexOutOfRange", exc2.Message), this.msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (DivideByZeroException exc3)
             {
                 ExceptionPolicy.HandleException(exc3, "DivideByZeroException");
-                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(LorvirelGlobal.AppPath, "DivideByZeroException", exc3.Message), this.msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "DivideByZeroException", exc3.Message), this.msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (Exception exc4)
             {
@@ -104,27 +104,27 @@ namespace SytaNix
         {
             try
             {
-                this.evtShowEmployeeData.DynamicInvoke("RECORDSEMPLOYEES", LorvirelGlobal.StrRecPerformance.ToUpper(), null);
+                this.evtShowEmployeeData.DynamicInvoke("RECORDSEMPLOYEES", GradienceGlobal.StrRecPerformance.ToUpper(), null);
             }
             catch (SqlTypeException exc)
             {
                 ExceptionPolicy.HandleException(exc, "SQL_Exception");
-                MessageBox.Show(BLLGBEUtilities.ErrorMsg(LorvirelGlobal.AppPath, "SQLException", exc.Message), this.msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "SQLException", exc.Message), this.msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (InvalidCastException exc1)
             {
                 ExceptionPolicy.HandleException(exc1, "InvalidCast");
-                MessageBox.Show(BLLGBEUtilities.ErrorMsg(LorvirelGlobal.AppPath, "InvalidCastException", exc1.Message), this.msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "InvalidCastException", exc1.Message), this.msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (IndexOutOfRangeException exc2)
             {
                 ExceptionPolicy.HandleException(exc2, "IndexOutOfRangeException");
-                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(LorvirelGlobal.AppPath, "IndexOutOfRange", exc2.Message), this.msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "IndexOutOfRange", exc2.Message), this.msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (DivideByZeroException exc3)
             {
                 ExceptionPolicy.HandleException(exc3, "DivideByZeroException");
-                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(LorvirelGlobal.AppPath, "DivideByZeroException", exc3.Message), this.msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "DivideByZeroException", exc3.Message), this.msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (Exception exc4)
             {
@@ -201,22 +201,22 @@ namespace SytaNix
             catch (SqlTypeException exc)
             {
                 ExceptionPolicy.HandleException(exc, "SQL_Exception");
-                MessageBox.Show(BLLGBEUtilities.ErrorMsg(LorvirelGlobal.AppPath, "SQLException", exc.Message), this.msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "SQLException", exc.Message), this.msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (InvalidCastException exc1)
             {
                 ExceptionPolicy.HandleException(exc1, "InvalidCast");
-                MessageBox.Show(BLLGBEUtilities.ErrorMsg(LorvirelGlobal.AppPath, "InvalidCastException", exc1.Message), this.msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "InvalidCastException", exc1.Message), this.msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (IndexOutOfRangeException exc2)
             {
                 ExceptionPolicy.HandleException(exc2, "IndexOutOfRangeException");
-                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(LorvirelGlobal.AppPath, "IndexOutOfRange", exc2.Message), this.msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "IndexOutOfRange", exc2.Message), this.msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (DivideByZeroException exc3)
             {
                 ExceptionPolicy.HandleException(exc3, "DivideByZeroException");
-                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(LorvirelGlobal.AppPath, "DivideByZeroException", exc3.Message), this.msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "DivideByZeroException", exc3.Message), this.msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (Exception exc4)
             {
@@ -254,28 +254,28 @@ namespace SytaNix
                 {
                     // The section key is upper-cased so it matches the upper-case view names that
                     // the owner receives, such as "RECORDSEMPLOYEES".
-                    this.evtShowEmployeeData.DynamicInvoke("RECORDSEMPLOYEES", LorvirelGlobal.StrRecEducation.ToUpper(), null);
+                    this.evtShowEmployeeData.DynamicInvoke("RECORDSEMPLOYEES", GradienceGlobal.StrRecEducation.ToUpper(), null);
                 }
             }
             catch (SqlTypeException exc)
             {
                 ExceptionPolicy.HandleException(exc, "SQL_Exception");
-                MessageBox.Show(BLLGBEUtilities.ErrorMsg(LorvirelGlobal.AppPath, "SQLException", exc.Message), this.msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "SQLException", exc.Message), this.msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (InvalidCastException exc1)
             {
                 ExceptionPolicy.HandleException(exc1, "InvalidCast");
-                MessageBox.Show(BLLGBEUtilities.ErrorMsg(LorvirelGlobal.AppPath, "InvalidCastException", exc1.Message), this.msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "InvalidCastException", exc1.Message), this.msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (IndexOutOfRangeException exc2)
             {
                 ExceptionPolicy.HandleException(exc2, "IndexOutOfRangeException");
-                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(LorvirelGlobal.AppPath, "IndexOutOfRange", exc2.Message), this.msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "IndexOutOfRange", exc2.Message), this.msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (DivideByZeroException exc3)
             {
                 ExceptionPolicy.HandleException(exc3, "DivideByZeroException");
-                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(LorvirelGlobal.AppPath, "DivideByZeroException", exc3.Message), this.msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "DivideByZeroException", exc3.Message), this.msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (Exception exc4)
             {
@@ -295,22 +295,22 @@ namespace SytaNix
             catch (SqlTypeException exc)
             {
                 ExceptionPolicy.HandleException(exc, "SQL_Exception");
-                MessageBox.Show(BLLGBEUtilities.ErrorMsg(LorvirelGlobal.AppPath, "SQLException", exc.Message), this.msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "SQLException", exc.Message), this.msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (InvalidCastException exc1)
             {
                 ExceptionPolicy.HandleException(exc1, "InvalidCast");
-                MessageBox.Show(BLLGBEUtilities.ErrorMsg(LorvirelGlobal.AppPath, "InvalidCastException", exc1.Message), this.msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "InvalidCastException", exc1.Message), this.msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (IndexOutOfRangeException exc2)
             {
                 ExceptionPolicy.HandleException(exc2, "IndexOutOfRangeException");
-                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(LorvirelGlobal.AppPath, "IndexOutOfRange", exc2.Message), this.msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "IndexOutOfRange", exc2.Message), this.msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (DivideByZeroException exc3)
             {
                 ExceptionPolicy.HandleException(exc3, "DivideByZeroException");
-                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(LorvirelGlobal.AppPath, "DivideByZeroException", exc3.Message), this.msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "DivideByZeroException", exc3.Message), this.msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (Exception exc4)
             {
@@ -326,27 +326,27 @@ namespace SytaNix
         {
             try
             {
-                this.evtShowEmployeeData.DynamicInvoke("RECORDSEMPLOYEES", LorvirelGlobal.StrRecEducation.ToUpper(), null);
+                this.evtShowEmployeeData.DynamicInvoke("RECORDSEMPLOYEES", GradienceGlobal.StrRecEducation.ToUpper(), null);
             }
             catch (SqlTypeException exc)
             {
                 ExceptionPolicy.HandleException(exc, "SQL_Exception");
-                MessageBox.Show(BLLGBEUtilities.ErrorMsg(LorvirelGlobal.AppPath, "SQLException", exc.Message), this.msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "SQLException", exc.Message), this.msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (InvalidCastException exc1)
             {
                 ExceptionPolicy.HandleException(exc1, "InvalidCast");
-                MessageBox.Show(BLLGBEUtilities.ErrorMsg(LorvirelGlobal.AppPath, "InvalidCastException", exc1.Message), this.msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "InvalidCastException", exc1.Message), this.msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (IndexOutOfRangeException exc2)
             {
                 ExceptionPolicy.HandleException(exc2, "IndexOutOfRangeException");
-                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(LorvirelGlobal.AppPath, "IndexOutOfRange", exc2.Message), this.msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "IndexOutOfRange", exc2.Message), this.msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (DivideByZeroException exc3)
             {
                 ExceptionPolicy.HandleException(exc3, "DivideByZeroException");
-                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(LorvirelGlobal.AppPath, "DivideByZeroException", exc3.Message), this.msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "DivideByZeroException", exc3.Message), this.msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (Exception exc4)
             {
@@ -358,27 +358,27 @@ namespace SytaNix
         {
             try
             {
-                this.evtShowEmployeeData.DynamicInvoke("RECORDSEMPLOYEES", LorvirelGlobal.StrRecEducation.ToUpper(), null);
+                this.evtShowEmployeeData.DynamicInvoke("RECORDSEMPLOYEES", GradienceGlobal.StrRecEducation.ToUpper(), null);
             }
             catch (SqlTypeException exc)
             {
                 ExceptionPolicy.HandleException(exc, "SQL_Exception");
-                MessageBox.Show(BLLGBEUtilities.ErrorMsg(LorvirelGlobal.AppPath, "SQLException", exc.Message), this.msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "SQLException", exc.Message), this.msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (InvalidCastException exc1)
             {
                 ExceptionPolicy.HandleException(exc1, "InvalidCast");
-                MessageBox.Show(BLLGBEUtilities.ErrorMsg(LorvirelGlobal.AppPath, "InvalidCastException", exc1.Message), this.msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "InvalidCastException", exc1.Message), this.msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (IndexOutOfRangeException exc2)
             {
                 ExceptionPolicy.HandleException(exc2, "IndexOutOfRangeException");
-                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(LorvirelGlobal.AppPath, "IndexOutOfRange", exc2.Message), this.msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "IndexOutOfRange", exc2.Message), this.msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (DivideByZeroException exc3)
             {
                 ExceptionPolicy.HandleException(exc3, "DivideByZeroException");
-                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(LorvirelGlobal.AppPath, "DivideByZeroException", exc3.Message), this.msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "DivideByZeroException", exc3.Message), this.msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (Exception exc4)
             {
@@ -390,27 +390,27 @@ namespace SytaNix
         {
             try
             {
-                this.evtShowEmployeeData.DynamicInvoke("RECORDSEMPLOYEES", LorvirelGlobal.StrRecEducation.ToUpper(), null);
+                this.evtShowEmployeeData.DynamicInvoke("RECORDSEMPLOYEES", GradienceGlobal.StrRecEducation.ToUpper(), null);
             }
             catch (SqlTypeException exc)
             {
                 ExceptionPolicy.HandleException(exc, "SQL_Exception");
-                MessageBox.Show(BLLGBEUtilities.ErrorMsg(LorvirelGlobal.AppPath, "SQLException", exc.Message), this.msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "SQLException", exc.Message), this.msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (InvalidCastException exc1)
             {
                 ExceptionPolicy.HandleException(exc1, "InvalidCast");
-                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(LorvirelGlobal.AppPath, "InvalidCastException", exc1.Message), this.msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "InvalidCastException", exc1.Message), this.msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (IndexOutOfRangeException exc2)
             {
                 ExceptionPolicy.HandleException(exc2, "IndexOutOfRangeException");
-                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(LorvirelGlobal.AppPath, "IndexOutOfRange", exc2.Message), this.msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "IndexOutOfRange", exc2.Message), this.msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (DivideByZeroException exc3)
             {
                 ExceptionPolicy.HandleException(exc3, "DivideByZeroException");
-                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(LorvirelGlobal.AppPath, "DivideByZeroException", exc3.Message), this.msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "DivideByZeroException", exc3.Message), this.msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (Exception exc4)
             {
@@ -426,27 +426,27 @@ namespace SytaNix
         {
             try
             {
-                this.evtShowEmployeeData.DynamicInvoke("RECORDSEMPLOYEES", LorvirelGlobal.StrRecEducation.ToUpper(), null);
+                this.evtShowEmployeeData.DynamicInvoke("RECORDSEMPLOYEES", GradienceGlobal.StrRecEducation.ToUpper(), null);
             }
             catch (SqlTypeException exc)
             {
                 ExceptionPolicy.HandleException(exc, "SQL_Exception");
-                MessageBox.Show(BLLGBEUtilities.ErrorMsg(LorvirelGlobal.AppPath, "SQLException", exc.Message), this.msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "SQLException", exc.Message), this.msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (InvalidCastException exc1)
             {
                 ExceptionPolicy.HandleException(exc1, "InvalidCast");
-                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(LorvirelGlobal.AppPath, "InvalidCastException", exc1.Message), this.msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "InvalidCastException", exc1.Message), this.msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (IndexOutOfRangeException exc2)
             {
                 ExceptionPolicy.HandleException(exc2, "IndexOutOfRangeException");
-                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(LorvirelGlobal.AppPath, "IndexOutOfRange", exc2.Message), this.msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "IndexOutOfRange", exc2.Message), this.msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (DivideByZeroException exc3)
             {
                 ExceptionPolicy.HandleException(exc3, "DivideByZeroException");
-                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(LorvirelGlobal.AppPath, "DivideByZeroException", exc3.Message), this.msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "DivideByZeroException", exc3.Message), this.msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (Exception exc4)
             {

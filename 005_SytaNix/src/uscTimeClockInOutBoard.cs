@@ -4,7 +4,6 @@ using System.Data.SqlTypes;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Data;
-using RKLib.ExportData;
 using BLLSytaNix;
 using Microsoft.Practices.EnterpriseLibrary.ExceptionHandling;
 using System.Drawing.Text;

@@ -17,7 +17,7 @@ namespace SytaNix
 
         string msgBoxCaption = "Lorvirel";
 
-        private frmLorvirel objform;
+        private frmGradience objform;
 
         /// <summary>
         /// oDs is rebuilt on each run. It holds the data layer's table(s), then the built report
@@ -51,9 +51,9 @@ namespace SytaNix
         #region uscTimeClockReports_Load
         private void uscTimeClockReports_Load(object sender, System.EventArgs e)
         {
-            // The control must sit on a frmLorvirel. The cast throws on any other parent, and
+            // The control must sit on a frmGradience. The cast throws on any other parent, and
             // enableReportMenu needs objform, so LoadTimeClockReports must run after Load.
-            objform = (frmLorvirel)this.ParentForm;
+            objform = (frmGradience)this.ParentForm;
         }
 
         #endregion
@@ -179,22 +179,22 @@ namespace SytaNix
             catch (System.Data.SqlTypes.SqlTypeException ex)
             {
                 Microsoft.Practices.EnterpriseLibrary.ExceptionHandling.ExceptionPolicy.HandleException(ex, "SQL_Exception");//SQLEXCEPTION POLICY
-                MessageBox.Show(BLLGBEUtilities.ErrorMsg(LorvirelGlobal.AppPath, "SQLException", ex.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "SQLException", ex.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (System.InvalidCastException ex)
             {
                 Microsoft.Practices.EnterpriseLibrary.ExceptionHandling.ExceptionPolicy.HandleException(ex, "InvalidCast");
-                MessageBox.Show(BLLGBEUtilities.ErrorMsg(LorvirelGlobal.AppPath, "InvalidCastException", ex.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "InvalidCastException", ex.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (System.IndexOutOfRangeException ex)
             {
                 Microsoft.Practices.EnterpriseLibrary.ExceptionHandling.ExceptionPolicy.HandleException(ex, "IndexOutOfRangeException");
-                MessageBox.Show(BLLGBEUtilities.ErrorMsg(LorvirelGlobal.AppPath, "IndexOutOfRange", ex.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "IndexOutOfRange", ex.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (System.DivideByZeroException ex)
             {
                 Microsoft.Practices.EnterpriseLibrary.ExceptionHandling.ExceptionPolicy.HandleException(ex, "DivideByZeroException");
-                MessageBox.Show(BLLGBEUtilities.ErrorMsg(LorvirelGlobal.AppPath, "DivideByZeroException", ex.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "DivideByZeroException", ex.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (Exception ex)
             {
@@ -230,22 +230,22 @@ namespace SytaNix
             catch (System.Data.SqlTypes.SqlTypeException ex)
             {
                 Microsoft.Practices.EnterpriseLibrary.ExceptionHandling.ExceptionPolicy.HandleException(ex, "SQL_Exception");//SQLEXCEPTION POLICY
-                MessageBox.Show(BLLGBEUtilities.ErrorMsg(LorvirelGlobal.AppPath, "SQLException", ex.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "SQLException", ex.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (System.InvalidCastException ex)
             {
                 Microsoft.Practices.EnterpriseLibrary.ExceptionHandling.ExceptionPolicy.HandleException(ex, "InvalidCast");
-                MessageBox.Show(BLLGBEUtilities.ErrorMsg(LorvirelGlobal.AppPath, "InvalidCastException", ex.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "InvalidCastException", ex.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (System.IndexOutOfRangeException ex)
             {
                 Microsoft.Practices.EnterpriseLibrary.ExceptionHandling.ExceptionPolicy.HandleException(ex, "IndexOutOfRangeException");
-                MessageBox.Show(BLLGBEUtilities.ErrorMsg(LorvirelGlobal.AppPath, "IndexOutOfRange", ex.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "IndexOutOfRange", ex.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (System.DivideByZeroException ex)
             {
                 Microsoft.Practices.EnterpriseLibrary.ExceptionHandling.ExceptionPolicy.HandleException(ex, "DivideByZeroException");
-                MessageBox.Show(BLLGBEUtilities.ErrorMsg(LorvirelGlobal.AppPath, "DivideByZeroException", ex.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "DivideByZeroException", ex.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (Exception ex)
             {
@@ -274,22 +274,22 @@ namespace SytaNix
             catch (System.Data.SqlTypes.SqlTypeException ex)
             {
                 Microsoft.Practices.EnterpriseLibrary.ExceptionHandling.ExceptionPolicy.HandleException(ex, "SQL_Exception");//SQLEXCEPTION POLICY
-                MessageBox.Show(BLLGBEUtilities.ErrorMsg(LorvirelGlobal.AppPath, "SQLException", ex.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "SQLException", ex.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (System.InvalidCastException ex)
             {
                 Microsoft.Practices.EnterpriseLibrary.ExceptionHandling.ExceptionPolicy.HandleException(ex, "InvalidCast");
-                MessageBox.Show(BLLGBEUtilities.ErrorMsg(LorvirelGlobal.AppPath, "InvalidCastException", ex.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "InvalidCastException", ex.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (System.IndexOutOfRangeException ex)
             {
                 Microsoft.Practices.EnterpriseLibrary.ExceptionHandling.ExceptionPolicy.HandleException(ex, "IndexOutOfRangeException");
-                MessageBox.Show(BLLGBEUtilities.ErrorMsg(LorvirelGlobal.AppPath, "IndexOutOfRange", ex.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "IndexOutOfRange", ex.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (System.DivideByZeroException ex)
             {
                 Microsoft.Practices.EnterpriseLibrary.ExceptionHandling.ExceptionPolicy.HandleException(ex, "DivideByZeroException");
-                MessageBox.Show(BLLGBEUtilities.ErrorMsg(LorvirelGlobal.AppPath, "DivideByZeroException", ex.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "DivideByZeroException", ex.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (Exception ex)
             {
@@ -341,7 +341,7 @@ namespace SytaNix
                 // to equal the start date.
                 if (result > 0)
                 {
-                    DialogResult msg = MessageBox.Show(BLLGBEUtilities.ErrorMsg(LorvirelGlobal.AppPath, "EndDateComparision"), "Warning", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    DialogResult msg = MessageBox.Show(BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "EndDateComparision"), "Warning", MessageBoxButtons.OK, MessageBoxIcon.Warning);
 
                     if (msg == DialogResult.OK)
                     {
@@ -424,14 +424,14 @@ namespace SytaNix
                         if (dtpStartDate.Text != " " && dtpEndDate.Text != " ")
                         {
                             GetEmployeeWorkedHours();
-                            reportpath = Path.Combine(LorvirelGlobal.AppPath, "Reports//RptTimeClock//rptHoursWorked.rpt");
+                            reportpath = Path.Combine(GradienceGlobal.AppPath, "Reports//RptTimeClock//rptHoursWorked.rpt");
                         }
                         break;
                     case 1:
                         if (dtpStartDate.Text != " " && dtpEndDate.Text != " ")
                         {
                             GetTimeCardDetails();
-                            reportpath = Path.Combine(LorvirelGlobal.AppPath, "Reports//RptTimeClock//rptTimeCard.rpt");
+                            reportpath = Path.Combine(GradienceGlobal.AppPath, "Reports//RptTimeClock//rptTimeCard.rpt");
                         }
                         break;
                 }
@@ -602,7 +602,7 @@ namespace SytaNix
                 }
                 else
                 {
-                    MessageBox.Show(BLLGBEUtilities.ErrorMsg(LorvirelGlobal.AppPath, "EmployeeCheck"), "Warning", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    MessageBox.Show(BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "EmployeeCheck"), "Warning", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 }
             }
             catch
@@ -624,22 +624,22 @@ namespace SytaNix
                 // Each known exception type is passed to its named Enterprise Library policy
                 // before its message is shown. Any other exception is only shown.
                 Microsoft.Practices.EnterpriseLibrary.ExceptionHandling.ExceptionPolicy.HandleException(ex, "SQL_Exception");//SQLEXCEPTION POLICY
-                MessageBox.Show(BLLGBEUtilities.ErrorMsg(LorvirelGlobal.AppPath, "SQLException", ex.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "SQLException", ex.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (System.InvalidCastException ex)
             {
                 Microsoft.Practices.EnterpriseLibrary.ExceptionHandling.ExceptionPolicy.HandleException(ex, "InvalidCast");
-                MessageBox.Show(BLLGBEUtilities.ErrorMsg(LorvirelGlobal.AppPath, "InvalidCastException", ex.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "InvalidCastException", ex.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (System.IndexOutOfRangeException ex)
             {
                 Microsoft.Practices.EnterpriseLibrary.ExceptionHandling.ExceptionPolicy.HandleException(ex, "IndexOutOfRangeException");
-                MessageBox.Show(BLLGBEUtilities.ErrorMsg(LorvirelGlobal.AppPath, "IndexOutOfRange", ex.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "IndexOutOfRange", ex.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (System.DivideByZeroException ex)
             {
                 Microsoft.Practices.EnterpriseLibrary.ExceptionHandling.ExceptionPolicy.HandleException(ex, "DivideByZeroException");
-                MessageBox.Show(BLLGBEUtilities.ErrorMsg(LorvirelGlobal.AppPath, "DivideByZeroException", ex.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "DivideByZeroException", ex.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (Exception ex)
             {
@@ -1148,7 +1148,7 @@ namespace SytaNix
                 }
                 else
                 {
-                    MessageBox.Show(BLLGBEUtilities.ErrorMsg(LorvirelGlobal.AppPath, "EmployeeCheck"), "Warning", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    MessageBox.Show(BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "EmployeeCheck"), "Warning", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 }
             }
             catch
@@ -1178,22 +1178,22 @@ namespace SytaNix
             catch (System.Data.SqlTypes.SqlTypeException ex)
             {
                 Microsoft.Practices.EnterpriseLibrary.ExceptionHandling.ExceptionPolicy.HandleException(ex, "SQL_Exception");//SQLEXCEPTION POLICY
-                MessageBox.Show(BLLGBEUtilities.ErrorMsg(LorvirelGlobal.AppPath, "SQLException", ex.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "SQLException", ex.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (System.InvalidCastException ex)
             {
                 Microsoft.Practices.EnterpriseLibrary.ExceptionHandling.ExceptionPolicy.HandleException(ex, "InvalidCast");
-                MessageBox.Show(BLLGBEUtilities.ErrorMsg(LorvirelGlobal.AppPath, "InvalidCastException", ex.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "InvalidCastException", ex.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (System.IndexOutOfRangeException ex)
             {
                 Microsoft.Practices.EnterpriseLibrary.ExceptionHandling.ExceptionPolicy.HandleException(ex, "IndexOutOfRangeException");
-                MessageBox.Show(BLLGBEUtilities.ErrorMsg(LorvirelGlobal.AppPath, "IndexOutOfRange", ex.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "IndexOutOfRange", ex.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (System.DivideByZeroException ex)
             {
                 Microsoft.Practices.EnterpriseLibrary.ExceptionHandling.ExceptionPolicy.HandleException(ex, "DivideByZeroException");
-                MessageBox.Show(BLLGBEUtilities.ErrorMsg(LorvirelGlobal.AppPath, "DivideByZeroException", ex.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "DivideByZeroException", ex.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (Exception ex)
             {
@@ -1250,7 +1250,7 @@ namespace SytaNix
 
                         Report.Export(exportOptions);
                         // The success text is looked up under the ExportReport key.
-                        MessageBox.Show(BLLGBEUtilities.ErrorMsg(LorvirelGlobal.AppPath, "ExportReport"), "Message", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                        MessageBox.Show(BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "ExportReport"), "Message", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 
                     }
                 }
@@ -1271,7 +1271,7 @@ namespace SytaNix
                
                 // Switching to the real format turns Text from " " into a date, which is what the
                 // unset checks test.
-                dtpStartDate.CustomFormat = LorvirelGlobal.GlobalDateFormat;
+                dtpStartDate.CustomFormat = GradienceGlobal.GlobalDateFormat;
                 // start_date takes Value, including the time of day. It changes only here or on
                 // Delete.
                 start_date = dtpStartDate.Value;
@@ -1283,7 +1283,7 @@ namespace SytaNix
             catch (System.InvalidCastException ex)
             {
                 Microsoft.Practices.EnterpriseLibrary.ExceptionHandling.ExceptionPolicy.HandleException(ex, "InvalidCast");
-                MessageBox.Show(BLLGBEUtilities.ErrorMsg(LorvirelGlobal.AppPath, "InvalidCastException", ex.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "InvalidCastException", ex.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (Exception ex)
             {
@@ -1315,7 +1315,7 @@ namespace SytaNix
             catch (System.InvalidCastException ex)
             {
                 Microsoft.Practices.EnterpriseLibrary.ExceptionHandling.ExceptionPolicy.HandleException(ex, "InvalidCast");
-                MessageBox.Show(BLLGBEUtilities.ErrorMsg(LorvirelGlobal.AppPath, "InvalidCastException", ex.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "InvalidCastException", ex.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (Exception ex)
             {
@@ -1331,7 +1331,7 @@ namespace SytaNix
                 
                 // end_date takes Value, including the time of day. It changes only here or on
                 // Delete.
-                dtpEndDate.CustomFormat = LorvirelGlobal.GlobalDateFormat;
+                dtpEndDate.CustomFormat = GradienceGlobal.GlobalDateFormat;
                 end_date = dtpEndDate.Value;
                 if (dtpStartDate.Text != " " && dtpEndDate.Text != " ")
                 {
@@ -1341,7 +1341,7 @@ namespace SytaNix
             catch (System.InvalidCastException ex)
             {
                 Microsoft.Practices.EnterpriseLibrary.ExceptionHandling.ExceptionPolicy.HandleException(ex, "InvalidCast");
-                MessageBox.Show(BLLGBEUtilities.ErrorMsg(LorvirelGlobal.AppPath, "InvalidCastException", ex.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "InvalidCastException", ex.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (Exception ex)
             {
@@ -1369,7 +1369,7 @@ namespace SytaNix
             catch (System.InvalidCastException ex)
             {
                 Microsoft.Practices.EnterpriseLibrary.ExceptionHandling.ExceptionPolicy.HandleException(ex, "InvalidCast");
-                MessageBox.Show(BLLGBEUtilities.ErrorMsg(LorvirelGlobal.AppPath, "InvalidCastException", ex.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "InvalidCastException", ex.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (Exception ex)
             {
@@ -1443,7 +1443,7 @@ namespace SytaNix
                 }
                 else
                 {
-                    MessageBox.Show(BLLGBEUtilities.ErrorMsg(LorvirelGlobal.AppPath, "EmployeeCheck"), "Warning", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    MessageBox.Show(BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "EmployeeCheck"), "Warning", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 }
             }
             catch
@@ -1471,22 +1471,22 @@ namespace SytaNix
             catch (System.Data.SqlTypes.SqlTypeException ex)
             {
                 Microsoft.Practices.EnterpriseLibrary.ExceptionHandling.ExceptionPolicy.HandleException(ex, "SQL_Exception");//SQLEXCEPTION POLICY
-                MessageBox.Show(BLLGBEUtilities.ErrorMsg(LorvirelGlobal.AppPath, "SQLException", ex.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "SQLException", ex.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (System.InvalidCastException ex)
             {
                 Microsoft.Practices.EnterpriseLibrary.ExceptionHandling.ExceptionPolicy.HandleException(ex, "InvalidCast");
-                MessageBox.Show(BLLGBEUtilities.ErrorMsg(LorvirelGlobal.AppPath, "InvalidCastException", ex.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "InvalidCastException", ex.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (System.IndexOutOfRangeException ex)
             {
                 Microsoft.Practices.EnterpriseLibrary.ExceptionHandling.ExceptionPolicy.HandleException(ex, "IndexOutOfRangeException");
-                MessageBox.Show(BLLGBEUtilities.ErrorMsg(LorvirelGlobal.AppPath, "IndexOutOfRange", ex.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "IndexOutOfRange", ex.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (System.DivideByZeroException ex)
             {
                 Microsoft.Practices.EnterpriseLibrary.ExceptionHandling.ExceptionPolicy.HandleException(ex, "DivideByZeroException");
-                MessageBox.Show(BLLGBEUtilities.ErrorMsg(LorvirelGlobal.AppPath, "DivideByZeroException", ex.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "DivideByZeroException", ex.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (Exception ex)
             {

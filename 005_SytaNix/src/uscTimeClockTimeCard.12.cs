@@ -1,9 +1,7 @@
 using System;
 using System.Windows.Forms;
 using System.Drawing;
-using BusinessRules;
 using CrystalDecisions.Shared;
-using RKLib.ExportData;
 using System.ComponentModel;
 using System.Drawing.Drawing2D;
 using CrystalDecisions.CrystalReports.Engine;

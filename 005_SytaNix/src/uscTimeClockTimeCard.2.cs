@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using System.Drawing;
 using System.Data.SqlClient;
 
-using RKLib.ExportData;
 
 using BLLSytaNix;
 

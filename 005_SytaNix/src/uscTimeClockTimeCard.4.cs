@@ -4,10 +4,7 @@ using System.Data.SqlClient;
 using System.Data.SqlTypes;
 using CrystalDecisions.CrystalReports.Engine;
 using CrystalDecisions.Shared;
-using RKLib.ExportData;
-using SytaNix.GL;
 using BLLSytaNix;
-using BLLSytaNix.GDL_DSTableAdapters;
 using Microsoft.Practices.EnterpriseLibrary.ExceptionHandling;
 
 namespace SytaNix

@@ -88,7 +88,7 @@ namespace SytaNix
                 // only when the clicked date is on or after the hire date.
                 if (res >= 0)
                 {
-                    if (LorvirelGlobal.GlobalEmployeeId != null)
+                    if (GradienceGlobal.GlobalEmployeeId != null)
                     {
                         win.ShowDialog(this.ParentForm);
                     }
@@ -98,12 +98,12 @@ namespace SytaNix
             catch (InvalidCastException iEx)
             {
                 ExceptionPolicy.HandleException(iEx, "InvalidCast");
-                MessageBox.Show(BLLGBEUtilities.ErrorMsg(LorvirelGlobal.AppPath, "InvalidCastException", iEx.Message), msgboxcaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "InvalidCastException", iEx.Message), msgboxcaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (IndexOutOfRangeException iEx)
             {
                 ExceptionPolicy.HandleException(iEx, "IndexOutOfRangeException");
-                MessageBox.Show(BLLGBEUtilities.ErrorMsg(LorvirelGlobal.AppPath, "IndexOutOfRange", iEx.Message), msgboxcaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "IndexOutOfRange", iEx.Message), msgboxcaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (Exception ex)
             {
@@ -123,7 +123,7 @@ namespace SytaNix
 
                     biweekly = Convert.ToBoolean(dsTimeClockPreferences.Tables[0].Rows[0]["Pay_Period"].ToString());
 
-                    timecard.FillDates(LorvirelGlobal.ApplicationInstallDate, startindex, selectedDate, biweekly);
+                    timecard.FillDates(GradienceGlobal.ApplicationInstallDate, startindex, selectedDate, biweekly);
 
                    firstDay = timecard.allDates[1, 0];
                    lastDay = timecard.allDates[6, 1];
