@@ -1,0 +1,33 @@
+using System;
+
+namespace QuaviVik
+{
+    /// <summary>
+    /// One standard absence reason. AbsenceReasonName and AbsenceReasonId are bound to a
+    /// list box as its DisplayMember and ValueMember; Hide holds the hidden flag as text ("True"/"False").
+    /// </summary>
+    public class WELVITRAAttendanceAbsenceReason
+    {
+        private string _absenceReasonId;
+        private string _absenceReasonName;
+        private string _hide;
+
+        public string AbsenceReasonId
+        {
+            get { return _absenceReasonId; }
+            set { _absenceReasonId = value; }
+        }
+
+        public string AbsenceReasonName
+        {
+            get { return _absenceReasonName; }
+            set { _absenceReasonName = value; }
+        }
+
+        public string Hide
+        {
+            get { return _hide; }
+            set { _hide = value; }
+        }
+    }
+}
