@@ -11,6 +11,8 @@ namespace CrystalDecisions.Windows.Forms
     public class CrystalReportViewer : UserControl
     {
         private readonly Panel page;
+        private readonly Font titleFont;
+        private readonly Font headingFont;
         private object reportSource;
 
         public CrystalReportViewer()
@@ -20,6 +22,8 @@ namespace CrystalDecisions.Windows.Forms
             page.AutoScroll = true;
             page.BackColor = Color.White;
             Controls.Add(page);
+            titleFont = new Font(Font.FontFamily, 14f, FontStyle.Bold);
+            headingFont = new Font(Font, FontStyle.Bold);
         }
 
         /// <summary>The ReportDocument shown.</summary>
@@ -43,13 +47,23 @@ namespace CrystalDecisions.Windows.Forms
                 foreach (Table table in ReportWriter.BoundTables(report).Reverse())
                 {
                     page.Controls.Add(Grid(table.Data));
-                    page.Controls.Add(Heading(table.Name, new Font(Font, FontStyle.Bold), 6));
+                    page.Controls.Add(Heading(table.Name, headingFont, 6));
                 }
                 foreach (string line in ReportWriter.ParameterLines(report).Reverse())
                     page.Controls.Add(Heading(line, Font, 2));
-                page.Controls.Add(Heading(report.Title, new Font(Font.FontFamily, 14f, FontStyle.Bold), 8));
+                page.Controls.Add(Heading(report.Title, titleFont, 8));
             }
             page.ResumeLayout();
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+            {
+                titleFont.Dispose();
+                headingFont.Dispose();
+            }
+            base.Dispose(disposing);
         }
 
         private static Label Heading(string text, Font font, int space)
