@@ -8,7 +8,7 @@ CREATE PROCEDURE Employee_DepartmentId(IN p_Department VARCHAR(100), IN p_Depart
 BEGIN
   SET p_Id = NULL;
   IF TRIM(IFNULL(p_Department, '')) <> '' THEN
-    SELECT DepartmentId INTO p_Id FROM Department WHERE DepartmentName = TRIM(p_Department) LIMIT 1;
+    SET p_Id = (SELECT DepartmentId FROM Department WHERE DepartmentName = TRIM(p_Department) LIMIT 1);
     IF p_Id IS NULL THEN
       INSERT INTO Department (DepartmentName) VALUES (TRIM(p_Department));
       SET p_Id = LAST_INSERT_ID();
@@ -112,12 +112,15 @@ BEGIN
   SET p_RETURN_VALUE = 0;
 END //
 
--- Deletes the employee with the attendance and time-clock rows kept for the employee.
+-- Deletes the employee with the attendance and time-clock rows kept for the employee (absences,
+-- punches, login, calculated hours, pay period).
 CREATE PROCEDURE USP_CALLETIX_AttendanceEmployee_DeleteEmployee(IN p_Employee_Id VARCHAR(36))
 BEGIN
   DELETE FROM Employee_Absence WHERE Employee_Id = p_Employee_Id;
   DELETE FROM Punch_Time WHERE Employee_Id = p_Employee_Id;
   DELETE FROM TimeClock_Login WHERE Employee_Id = p_Employee_Id;
+  DELETE FROM Employee_Calculated_Hours WHERE Employee_Id = p_Employee_Id;
+  DELETE FROM Employee_Pay_Period WHERE Employee_Id = p_Employee_Id;
   DELETE FROM Employee WHERE Employee_Id = p_Employee_Id;
 END //
 

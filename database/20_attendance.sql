@@ -27,13 +27,12 @@ END //
 -- reason name as reason, which is empty for reasons other than Vacation, Personal and Sick).
 CREATE PROCEDURE AttendanceAttendance_ReasonCode(IN p_reason VARCHAR(100), IN p_deduct_from VARCHAR(100), OUT p_Id INT)
 BEGIN
-  SET p_Id = NULL;
-  SELECT Absence_Reason_Code_Id INTO p_Id FROM Absence_Reason_Code
-  WHERE Name = p_reason AND Reason_Type <> 'CH' ORDER BY Absence_Reason_Code_Id LIMIT 1;
+  SET p_Id = (SELECT Absence_Reason_Code_Id FROM Absence_Reason_Code
+              WHERE Name = p_reason AND Reason_Type <> 'CH' ORDER BY Absence_Reason_Code_Id LIMIT 1);
   IF p_Id IS NULL THEN
-    SELECT Absence_Reason_Code_Id INTO p_Id FROM Absence_Reason_Code
-    WHERE Name = IF(p_deduct_from = 'Sick', 'Illness-Self', p_deduct_from) AND Reason_Type <> 'CH'
-    ORDER BY Absence_Reason_Code_Id LIMIT 1;
+    SET p_Id = (SELECT Absence_Reason_Code_Id FROM Absence_Reason_Code
+                WHERE Name = IF(p_deduct_from = 'Sick', 'Illness-Self', p_deduct_from) AND Reason_Type <> 'CH'
+                ORDER BY Absence_Reason_Code_Id LIMIT 1);
   END IF;
   IF p_Id IS NULL THEN
     SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = 'Unknown absence reason';
