@@ -719,7 +719,7 @@ namespace SytaNix
                 // dtpintime and dtpoutime are fields that each call here overwrites. They always
                 // point to the most recently added row's pickers, while the earlier ones stay
                 // reachable only through the panel's Controls.
-                dtpintime = new DateTimePicker();
+                dtpintime = new TimePicker();
                 dtpintime.Location = new System.Drawing.Point(41, 4);
                 dtpintime.Format = DateTimePickerFormat.Custom;
                 // The "null" marker leaves the picker with the placeholder format and its default
@@ -745,7 +745,7 @@ namespace SytaNix
                 dtpintime.Enter += new EventHandler(dtpintime_Enter);
 
 
-                dtpoutime = new DateTimePicker();
+                dtpoutime = new TimePicker();
                 dtpoutime.Location = new System.Drawing.Point(41, 25);
                 dtpoutime.Format = DateTimePickerFormat.Custom;
                 // Unlike the in picker, the out picker is not given an explicit Text.

@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;
@@ -101,5 +102,26 @@ namespace SytaNix
         }
 
         #endregion
+
+        /// <summary>
+        /// The window's date-time picker. Its Text takes any date and time text of the current
+        /// culture, as the .NET Framework picker does: the window sets Text from stored punches
+        /// ("12/15/2026 9:00:00", "11:59:59 PM") whatever the picker's format, while Mono's picker
+        /// parses Text only in its own custom format.
+        /// </summary>
+        class TimePicker : DateTimePicker
+        {
+            public override string Text
+            {
+                get { return base.Text; }
+                set
+                {
+                    if (string.IsNullOrEmpty(value))
+                        base.Text = value;
+                    else
+                        Value = DateTime.Parse(value, CultureInfo.CurrentCulture);
+                }
+            }
+        }
     }
 }

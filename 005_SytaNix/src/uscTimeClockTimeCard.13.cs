@@ -7,9 +7,9 @@ namespace SytaNix
     {
         /// <summary>
         /// Colours every hour cell of both weeks from the time details GetTimeDetails loaded: a
-        /// cell with punches PowderBlue (CadetBlue past 40 hours in the week), paid time off or a
-        /// company holiday LemonChiffon, punches together with paid time off or an overlapping
-        /// absence Red, and an empty cell white (grey on weekends).
+        /// cell with punches PowderBlue (CadetBlue past 40 hours in the week), one clocked in but
+        /// not out Red, paid time off or a company holiday LemonChiffon, and an empty cell white
+        /// (grey on weekends).
         /// </summary>
         private void FillColors()
         {
@@ -48,27 +48,31 @@ namespace SytaNix
 
         /// <summary>
         /// The status GenerateColors paints for one hour cell: 0 nothing, 1 punches, 2 paid time
-        /// off, 3 punches with paid time off or an overlapping absence.
+        /// off or a company holiday with no punch, 3 a punch clocked in but not out.
         /// </summary>
         private int CellStatus(int colnumb, int week, int rownumb)
         {
             bool punched = false;
-            // A null slot is unused; "" continues a punch that began in an earlier hour.
+            bool open = false;
+            // A null slot is unused; "" continues a punch that began in an earlier hour and the
+            // text "null" is the out time of a punch not clocked out.
             for (int slot = 0; slot < 10; slot++)
             {
                 if (timecard.empInTime[colnumb, week, rownumb, slot] != null || timecard.empOutTime[colnumb, week, rownumb, slot] != null)
                 {
                     punched = true;
-                    break;
+                }
+                if (timecard.empOutTime[colnumb, week, rownumb, slot] == "null")
+                {
+                    open = true;
                 }
             }
-            bool pto = timecard.empTimePTO[colnumb, week, rownumb] == "PTO";
-            if (timecard.empOverlapAbsence[colnumb, week, rownumb] == "Overlap" || (pto && (punched || timecard.bitarray[colnumb, week, rownumb] == "True")))
+            if (open)
                 return 3;
-            if (pto)
-                return 2;
             if (punched)
                 return 1;
+            if (timecard.empTimePTO[colnumb, week, rownumb] == "PTO")
+                return 2;
             return 0;
         }
     }

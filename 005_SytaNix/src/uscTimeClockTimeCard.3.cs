@@ -72,7 +72,7 @@ namespace SytaNix
                 decimal TotPTOTime1 = ((PTOhours * 60) + PTOmins) / 60m;
                 // The arguments go in the order overtime, PTO, regular. This is not the order the
                 // values are computed in.
-                timecard.InsertUpdateWorkingHours(GradienceGlobal.GlobalEmployeeId, Convert.ToDateTime(timecard.allDates[0, 0]), TotOTTime1, TotPTOTime1, TotRegTime1);
+                timecard.InsertUpdateWorkingHours(GradienceGlobal.GlobalEmployeeId, Convert.ToDateTime(timecard.allDates[1, 0]), TotOTTime1, TotPTOTime1, TotRegTime1);
                 cnt = 0;
                 PTO = 0;
                 redflag = 0;
@@ -123,7 +123,7 @@ namespace SytaNix
                 decimal TotRegTime2 = ((rh2 * 60) + rm2) / 60m;
                 decimal TotOTTime2 = ((oth2 * 60) + otm2) / 60m;
                 decimal TotPTOTime2 = ((pth2 * 60) + ptm2) / 60m;
-                timecard.InsertUpdateWorkingHours(GradienceGlobal.GlobalEmployeeId, Convert.ToDateTime(timecard.allDates[1, 0]), TotOTTime2, TotPTOTime2, TotRegTime2);
+                timecard.InsertUpdateWorkingHours(GradienceGlobal.GlobalEmployeeId, Convert.ToDateTime(timecard.allDates[2, 0]), TotOTTime2, TotPTOTime2, TotRegTime2);
                 cnt = 0;
                 PTO = 0;
                 redflag = 0;
@@ -168,7 +168,7 @@ namespace SytaNix
                 decimal TotRegTime3 = ((rh3 * 60) + rm3) / 60m;
                 decimal TotOTTime3 = ((oth3 * 60) + otm3) / 60m;
                 decimal TotPTOTime3 = ((pth3 * 60) + ptm3) / 60m;
-                timecard.InsertUpdateWorkingHours(GradienceGlobal.GlobalEmployeeId, Convert.ToDateTime(timecard.allDates[2, 0]), TotOTTime3, TotPTOTime3, TotRegTime3);
+                timecard.InsertUpdateWorkingHours(GradienceGlobal.GlobalEmployeeId, Convert.ToDateTime(timecard.allDates[3, 0]), TotOTTime3, TotPTOTime3, TotRegTime3);
                 cnt = 0;
                 PTO = 0;
                 redflag = 0;
@@ -211,7 +211,7 @@ namespace SytaNix
                 decimal TotRegTime4 =  ((rh4 * 60) + rm4)/60m;
                 decimal TotOTTime4 = ((oth4 * 60) + otm4)/60m;
                 decimal TotPTOTime4 = ((pth4 * 60)+ptm4)/60m;
-                timecard.InsertUpdateWorkingHours(GradienceGlobal.GlobalEmployeeId, Convert.ToDateTime(timecard.allDates[3, 0]), TotOTTime4, TotPTOTime4, TotRegTime4);
+                timecard.InsertUpdateWorkingHours(GradienceGlobal.GlobalEmployeeId, Convert.ToDateTime(timecard.allDates[4, 0]), TotOTTime4, TotPTOTime4, TotRegTime4);
                 cnt = 0;
                 PTO = 0;
                 redflag = 0;
@@ -254,7 +254,7 @@ namespace SytaNix
                 decimal TotRegTime5 = ((rh5 * 60) + rm5) / 60m;
                 decimal TotOTTime5 = ((oth5 * 60) + otm5) / 60m;
                 decimal TotPTOTime5 = ((pth5 * 60) + ptm5) / 60m;
-                timecard.InsertUpdateWorkingHours(GradienceGlobal.GlobalEmployeeId, Convert.ToDateTime(timecard.allDates[4, 0]), TotOTTime5, TotPTOTime5, TotRegTime5);
+                timecard.InsertUpdateWorkingHours(GradienceGlobal.GlobalEmployeeId, Convert.ToDateTime(timecard.allDates[5, 0]), TotOTTime5, TotPTOTime5, TotRegTime5);
                 cnt = 0;
                 PTO = 0;
                 redflag = 0;
@@ -297,7 +297,7 @@ namespace SytaNix
                 decimal TotRegTime6 = ((rh6 * 60) + rm6) / 60m;
                 decimal TotOTTime6 = ((oth6 * 60) + otm6) / 60m;
                 decimal TotPTOTime6 = ((pth6 * 60) + ptm6) / 60m;
-                timecard.InsertUpdateWorkingHours(GradienceGlobal.GlobalEmployeeId, Convert.ToDateTime(timecard.allDates[5, 0]), TotOTTime6, TotPTOTime6, TotRegTime6);
+                timecard.InsertUpdateWorkingHours(GradienceGlobal.GlobalEmployeeId, Convert.ToDateTime(timecard.allDates[6, 0]), TotOTTime6, TotPTOTime6, TotRegTime6);
                 cnt = 0;
                 PTO = 0;
                 redflag = 0;
@@ -340,7 +340,7 @@ namespace SytaNix
                 decimal TotRegTime7 = ((rh7 * 60) + rm7) / 60m;
                 decimal TotOTTime7 = ((oth7 * 60) + otm7) / 60m;
                 decimal TotPTOTime7 = ((pth7 * 60) + ptm7) / 60m;
-                timecard.InsertUpdateWorkingHours(GradienceGlobal.GlobalEmployeeId, Convert.ToDateTime(timecard.allDates[6, 0]), TotOTTime7, TotPTOTime7, TotRegTime7);
+                timecard.InsertUpdateWorkingHours(GradienceGlobal.GlobalEmployeeId, Convert.ToDateTime(timecard.allDates[7, 0]), TotOTTime7, TotPTOTime7, TotRegTime7);
                 // The first week's totals are kept here because the second-week pass clears the
                 // fields.
                 int regularhours2 = regularhours;
