@@ -40,7 +40,7 @@ namespace SytaNix
                     {
                         if (i == 0)
                         {
-                            DateTimePicker dtp = new DateTimePicker();
+                            DateTimePicker dtp = new DatePicker();
                             dtp.SuspendLayout();
 
                             // A null date leaves the picker showing a single space. The save code
@@ -109,7 +109,7 @@ namespace SytaNix
                         if (i == 3)
                         {
 
-                            DateTimePicker dtp = new DateTimePicker();
+                            DateTimePicker dtp = new DatePicker();
                             dtp.SuspendLayout();
 
                             if (rowLicenceDetails[j]["Employee_License_Exp_Date"] != DBNull.Value)
@@ -193,7 +193,7 @@ namespace SytaNix
             {
                 if (i == 0)
                 {
-                    DateTimePicker dtp = new DateTimePicker();
+                    DateTimePicker dtp = new DatePicker();
                     dtp.SuspendLayout();
                     dtp.Text = "";
                     dtp.MinDate = new System.DateTime(1985, 6, 20);
@@ -448,7 +448,7 @@ namespace SytaNix
                     {
                         if (i == 0)
                         {
-                            DateTimePicker dtp = new DateTimePicker();
+                            DateTimePicker dtp = new DatePicker();
                             dtp.SuspendLayout();
                             // A null date becomes a blank picker, which saves back as 01/01/1900.
                             if (rowSafetyAccidentInfo[j]["Date"] != DBNull.Value)
@@ -531,7 +531,7 @@ namespace SytaNix
             {
                 if (i == 0 || i == 1)
                 {
-                    DateTimePicker dtp = new DateTimePicker();
+                    DateTimePicker dtp = new DatePicker();
                     dtp.SuspendLayout();
                     dtp.Text = "";
                     dtp.MinDate = new System.DateTime(1985, 6, 20);

@@ -51,7 +51,7 @@ namespace SytaNix
                     {
                         if (j == 0)
                         {
-                            DateTimePicker dtp = new DateTimePicker();
+                            DateTimePicker dtp = new DatePicker();
                             dtp.SuspendLayout();
                             // A DBNull date leaves the picker's value unset. The single-space
                             // custom format below makes it show as blank instead of a date.
@@ -83,7 +83,7 @@ namespace SytaNix
                         }
                         if (j == 1)
                         {
-                            DateTimePicker dtp = new DateTimePicker();
+                            DateTimePicker dtp = new DatePicker();
                             dtp.SuspendLayout();
                             // Same handling as the start date, for the end date in column 1. A
                             // null end date also shows as blank.

@@ -66,7 +66,7 @@ namespace SytaNix
                     }
                     if (colIndex == 0 || colIndex == 1)
                     {
-                        DateTimePicker dtpDate = new DateTimePicker();
+                        DateTimePicker dtpDate = new DatePicker();
                         dtpDate.SuspendLayout();
                         dtpDate.Text = "";
                         // Dates earlier than 20 June 1985 cannot be picked.
@@ -301,7 +301,7 @@ namespace SytaNix
                     {
                         if (colIndex == 0)
                         {
-                            DateTimePicker dtpDate = new DateTimePicker();
+                            DateTimePicker dtpDate = new DatePicker();
                             dtpDate.SuspendLayout();
                             // A null date loads as a blank picker marked with the single-space
                             // format, the same way a newly added row starts.
@@ -329,7 +329,7 @@ namespace SytaNix
                         }
                         if (colIndex == 1)
                         {
-                            DateTimePicker DateTo = new DateTimePicker();
+                            DateTimePicker DateTo = new DatePicker();
                             DateTo.SuspendLayout();
                             if (foundRows[r]["Employee_Salary_Date_To"] != DBNull.Value)
                             {
@@ -495,7 +495,7 @@ namespace SytaNix
 
                 if (colIndex == 0)
                 {
-                    DateTimePicker dtpDate = new DateTimePicker();
+                    DateTimePicker dtpDate = new DatePicker();
                     dtpDate.SuspendLayout();
                     dtpDate.Text = "";
                     dtpDate.MinDate = new DateTime(1985, 6, 20);
@@ -695,7 +695,7 @@ namespace SytaNix
                     {
                         if (colIndex == 0)
                         {
-                            DateTimePicker dtpDate = new DateTimePicker();
+                            DateTimePicker dtpDate = new DatePicker();
                             dtpDate.SuspendLayout();
                             // Here MinDate is set before Text, so a loaded date earlier than 20
                             // June 1985 meets the limit while it is being assigned.
@@ -821,7 +821,7 @@ namespace SytaNix
 
                 if (colIndex == 0)
                 {
-                    DateTimePicker dtpDate = new DateTimePicker();
+                    DateTimePicker dtpDate = new DatePicker();
                     dtpDate.SuspendLayout();
                     dtpDate.Text = "";
                     dtpDate.MinDate = new DateTime(1985, 6, 20);

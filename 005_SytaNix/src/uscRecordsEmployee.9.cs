@@ -231,7 +231,7 @@ namespace SytaNix
                     {
                         if (j == 0)
                         {
-                            DateTimePicker dtptWarning = new DateTimePicker();
+                            DateTimePicker dtptWarning = new DatePicker();
                             dtptWarning.SuspendLayout();
                             // A DBNull date shows as blank through the single-space format. This
                             // is the same marker SaveWarningDetails checks for.
@@ -597,7 +597,7 @@ namespace SytaNix
             {
                 if (j == 0 || j == 3)
                 {
-                    DateTimePicker dtpLicenseCertification = new DateTimePicker();
+                    DateTimePicker dtpLicenseCertification = new DatePicker();
                     dtpLicenseCertification.SuspendLayout();
                     // The picker starts blank through the single-space CustomFormat. Saving reads
                     // that as the no-date sentinel.

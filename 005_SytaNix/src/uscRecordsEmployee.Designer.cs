@@ -52,7 +52,7 @@ namespace SytaNix
             this.txtPersonalNoOfDependent = new System.Windows.Forms.TextBox();
             this.txtPersonalSupervisor = new System.Windows.Forms.TextBox();
             this.lblPersonalStreetAddress = new System.Windows.Forms.Label();
-            this.dtpPersonalDOB = new System.Windows.Forms.DateTimePicker();
+            this.dtpPersonalDOB = new DatePicker();
             this.txtPersonalStreetAddress = new System.Windows.Forms.TextBox();
             this.lblPersonalState = new System.Windows.Forms.Label();
             this.lblPersonalAdditionalInfo = new System.Windows.Forms.Label();
@@ -215,45 +215,45 @@ namespace SytaNix
             this.pbEmployeePrevious = new System.Windows.Forms.PictureBox();
             this.lblShowingEmpNo = new System.Windows.Forms.Label();
             this.mstxtPersonalPhoneNumber = new System.Windows.Forms.MaskedTextBox();
-            this.dtpStatusUnionDate = new System.Windows.Forms.DateTimePicker();
-            this.dtpStatusDateGranted = new System.Windows.Forms.DateTimePicker();
-            this.dtpStatusExitInterviewDate = new System.Windows.Forms.DateTimePicker();
-            this.dtpStatusSeperationDate = new System.Windows.Forms.DateTimePicker();
-            this.dtpInsuranceMedicalSelfDateWithdrawn = new System.Windows.Forms.DateTimePicker();
-            this.dtpInsuranceMedicalSelfDateEligible = new System.Windows.Forms.DateTimePicker();
-            this.dtpInsuranceMedicalSelfDateJoined = new System.Windows.Forms.DateTimePicker();
-            this.dtpInsuranceMedicalDependentDateEligible = new System.Windows.Forms.DateTimePicker();
-            this.dtpInsuranceMedicalDependentDateJoined = new System.Windows.Forms.DateTimePicker();
-            this.dtpInsuranceMedicalDependentDateWithdrawn = new System.Windows.Forms.DateTimePicker();
-            this.dtpInsuranceADDSelfDateEligible = new System.Windows.Forms.DateTimePicker();
-            this.dtpInsuranceADDDependantDateEligible = new System.Windows.Forms.DateTimePicker();
-            this.dtpInsuranceDentalSelfDateEligible = new System.Windows.Forms.DateTimePicker();
-            this.dtpInsuranceADDSelfDateJoined = new System.Windows.Forms.DateTimePicker();
-            this.dtpInsuranceADDDependantDateJoined = new System.Windows.Forms.DateTimePicker();
-            this.dtpInsuranceDentalSelfDateJoined = new System.Windows.Forms.DateTimePicker();
-            this.dtpInsuranceADDSelfDateWithdrawn = new System.Windows.Forms.DateTimePicker();
-            this.dtpInsuranceADDDependantDateWithdrawn = new System.Windows.Forms.DateTimePicker();
-            this.dtpInsuranceDentalSelfDateWithdrawn = new System.Windows.Forms.DateTimePicker();
-            this.dtpInsuranceDentalDependentDateEligible = new System.Windows.Forms.DateTimePicker();
-            this.dtpInsuranceDentalDependentDateJoined = new System.Windows.Forms.DateTimePicker();
-            this.dtpInsuranceDentalDependentDateWithdrawn = new System.Windows.Forms.DateTimePicker();
+            this.dtpStatusUnionDate = new DatePicker();
+            this.dtpStatusDateGranted = new DatePicker();
+            this.dtpStatusExitInterviewDate = new DatePicker();
+            this.dtpStatusSeperationDate = new DatePicker();
+            this.dtpInsuranceMedicalSelfDateWithdrawn = new DatePicker();
+            this.dtpInsuranceMedicalSelfDateEligible = new DatePicker();
+            this.dtpInsuranceMedicalSelfDateJoined = new DatePicker();
+            this.dtpInsuranceMedicalDependentDateEligible = new DatePicker();
+            this.dtpInsuranceMedicalDependentDateJoined = new DatePicker();
+            this.dtpInsuranceMedicalDependentDateWithdrawn = new DatePicker();
+            this.dtpInsuranceADDSelfDateEligible = new DatePicker();
+            this.dtpInsuranceADDDependantDateEligible = new DatePicker();
+            this.dtpInsuranceDentalSelfDateEligible = new DatePicker();
+            this.dtpInsuranceADDSelfDateJoined = new DatePicker();
+            this.dtpInsuranceADDDependantDateJoined = new DatePicker();
+            this.dtpInsuranceDentalSelfDateJoined = new DatePicker();
+            this.dtpInsuranceADDSelfDateWithdrawn = new DatePicker();
+            this.dtpInsuranceADDDependantDateWithdrawn = new DatePicker();
+            this.dtpInsuranceDentalSelfDateWithdrawn = new DatePicker();
+            this.dtpInsuranceDentalDependentDateEligible = new DatePicker();
+            this.dtpInsuranceDentalDependentDateJoined = new DatePicker();
+            this.dtpInsuranceDentalDependentDateWithdrawn = new DatePicker();
             this.lblInsuranceDentalDependent = new System.Windows.Forms.Label();
-            this.dtpCobraBenifitEndingDateCobra = new System.Windows.Forms.DateTimePicker();
-            this.dtpCobraBenifitEndingDateEmployer = new System.Windows.Forms.DateTimePicker();
-            this.dtpCobraBenifitEndingDateEmpNotified = new System.Windows.Forms.DateTimePicker();
-            this.dtpBenefitsPensionPlanDateEligible = new System.Windows.Forms.DateTimePicker();
-            this.dtpBenefitsProfitSharingDateEligible = new System.Windows.Forms.DateTimePicker();
-            this.dtpBenefitsCreditUnionDateEligible = new System.Windows.Forms.DateTimePicker();
-            this.dtpBenefitsPension401k403bDateEligible = new System.Windows.Forms.DateTimePicker();
-            this.dtpBenefitsPensionPlanDateJoined = new System.Windows.Forms.DateTimePicker();
-            this.dtpBenefitsPension401k403bDateJoined = new System.Windows.Forms.DateTimePicker();
-            this.dtpBenefitsCreditUnionDateJoined = new System.Windows.Forms.DateTimePicker();
-            this.dtpBenefitsProfitSharingDateJoined = new System.Windows.Forms.DateTimePicker();
-            this.dtpBenefitsPensionPlansDateWithdrawn = new System.Windows.Forms.DateTimePicker();
-            this.dtpBenefitsPension401k403bDateWithdrawn = new System.Windows.Forms.DateTimePicker();
-            this.dtpBenefitsProfitSharingDateWithdrawn = new System.Windows.Forms.DateTimePicker();
-            this.dtpBenefitsCreditUnionDateWithdrawn = new System.Windows.Forms.DateTimePicker();
-            this.dtpWithholdingsDate = new System.Windows.Forms.DateTimePicker();
+            this.dtpCobraBenifitEndingDateCobra = new DatePicker();
+            this.dtpCobraBenifitEndingDateEmployer = new DatePicker();
+            this.dtpCobraBenifitEndingDateEmpNotified = new DatePicker();
+            this.dtpBenefitsPensionPlanDateEligible = new DatePicker();
+            this.dtpBenefitsProfitSharingDateEligible = new DatePicker();
+            this.dtpBenefitsCreditUnionDateEligible = new DatePicker();
+            this.dtpBenefitsPension401k403bDateEligible = new DatePicker();
+            this.dtpBenefitsPensionPlanDateJoined = new DatePicker();
+            this.dtpBenefitsPension401k403bDateJoined = new DatePicker();
+            this.dtpBenefitsCreditUnionDateJoined = new DatePicker();
+            this.dtpBenefitsProfitSharingDateJoined = new DatePicker();
+            this.dtpBenefitsPensionPlansDateWithdrawn = new DatePicker();
+            this.dtpBenefitsPension401k403bDateWithdrawn = new DatePicker();
+            this.dtpBenefitsProfitSharingDateWithdrawn = new DatePicker();
+            this.dtpBenefitsCreditUnionDateWithdrawn = new DatePicker();
+            this.dtpWithholdingsDate = new DatePicker();
             this.btnRecordDelete = new Joaqs.UI.XpButton();
             this.btnRecordCancel = new Joaqs.UI.XpButton();
             this.btnRecordAdd = new Joaqs.UI.XpButton();
@@ -285,7 +285,7 @@ namespace SytaNix
             this.lblHireDate = new System.Windows.Forms.Label();
             this.txtEmpNumber = new System.Windows.Forms.TextBox();
             this.cmbStatus = new System.Windows.Forms.ComboBox();
-            this.dtpHireDate = new System.Windows.Forms.DateTimePicker();
+            this.dtpHireDate = new DatePicker();
             this.cmbSearchEmployee = new System.Windows.Forms.ComboBox();
             this.cmbCorbaResponse = new System.Windows.Forms.ComboBox();
             this.tableLayoutPanel2 = new System.Windows.Forms.TableLayoutPanel();
@@ -2899,5 +2899,26 @@ namespace SytaNix
         }
 
         #endregion
+
+        /// <summary>
+        /// The control's date pickers. Their Text takes any date text of the current culture, as
+        /// the .NET Framework picker does: the code sets Text from stored dates and from
+        /// DateTime.Now.ToString() whatever the picker's custom format, while Mono's picker parses
+        /// Text only in that custom format.
+        /// </summary>
+        class DatePicker : System.Windows.Forms.DateTimePicker
+        {
+            public override string Text
+            {
+                get { return base.Text; }
+                set
+                {
+                    if (string.IsNullOrEmpty(value))
+                        base.Text = value;
+                    else
+                        Value = System.DateTime.Parse(value, System.Globalization.CultureInfo.CurrentCulture);
+                }
+            }
+        }
     }
 }
