@@ -375,6 +375,12 @@ namespace SytaNix
             this.tableLayoutPanel1.SuspendLayout();
             this.SuspendLayout();
             // 
+            // pbEmployeePicture
+            // 
+            // The placeholder picture is set by ImageLocation, often twice in a row (reset, then add);
+            // loading it at once lets the second setting start after the first has finished.
+            this.pbEmployeePicture.WaitOnLoad = true;
+            // 
             // pnlAttendanceEmployeeSub
             // 
             this.pnlAttendanceEmployeeSub.BackColor = System.Drawing.Color.White;
