@@ -34,9 +34,26 @@ start_mariadb() {
   sql -e "USE $DB" 2>/dev/null || load_db
 }
 
-start_sqlserver() { :; }   # the SQL Server replacement (stubs/SqlServer) is started here
+# The SQL Server replacement, built by `dotnet build SytaNix.sln -c Release`; restarted when a newer build is there.
+SQLSRV=$ROOT/stubs/SqlServer/bin/Release/net10.0/SqlServer.dll
+listening() { (exec 3<>/dev/tcp/127.0.0.1/1433) 2>/dev/null; }
+stop_sqlserver() {
+  [ -f "$S/run/sqlserver.pid" ] || return 0
+  kill "$(cat "$S/run/sqlserver.pid")" 2>/dev/null
+  rm -f "$S/run/sqlserver.pid"
+  for i in $(seq 1 50); do listening || break; sleep 0.1; done
+}
+start_sqlserver() {
+  [ -f "$SQLSRV" ] || { echo "$SQLSRV missing: build the solution first"; return 1; }
+  [ -f "$S/run/sqlserver.pid" ] && [ "$SQLSRV" -nt "$S/run/sqlserver.pid" ] && stop_sqlserver
+  listening && return 0
+  (setsid dotnet "$SQLSRV" 1433 127.0.0.1:3307 >"$S/sqlserver.log" 2>&1 & echo $! >"$S/run/sqlserver.pid")
+  for i in $(seq 1 100); do listening && return 0; sleep 0.1; done
+  tail "$S/sqlserver.log"; return 1
+}
 
 stop_all() {
+  stop_sqlserver
   [ -f "$S/run/mysqld.pid" ] && kill "$(cat "$S/run/mysqld.pid")" 2>/dev/null
   for i in $(seq 1 50); do [ -f "$S/run/mysqld.pid" ] || break; sleep 0.1; done
 }

@@ -4,6 +4,7 @@ set -u
 cd "$(dirname "$0")/.."
 export MONO_IOMAP=all
 dotnet build SytaNix.sln -c Release -nologo -v q || exit 1
+bash scripts/services.sh start || exit 1
 runner=$(ls -d "${NUGET_PACKAGES:-$HOME/.nuget/packages}"/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe)
 out=$(mktemp -d)
 xvfb-run -a -s "-screen 0 1280x1024x24" mono --debug "$runner" tests/bin/Release/net48/Tests.dll \
