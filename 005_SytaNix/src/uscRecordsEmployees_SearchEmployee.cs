@@ -30,6 +30,9 @@ namespace SytaNix
                     {
                         lblShowingEmpNo.Text = "Showing Employee " + collItems.RowNum.ToString() + " of " + CollEmpNames.Count.ToString();
                         ShowControlData(collItems);
+                        // The found employee becomes the current one, as in GetDetails, so Save
+                        // updates this employee and not the one shown before the search.
+                        GradienceGlobal.GlobalEmployeeId = collItems.EmployeeId;
                         // rowNum follows the match so Next and Previous continue from the found
                         // employee.
                         rowNum = Convert.ToInt32(collItems.RowNum.ToString());
