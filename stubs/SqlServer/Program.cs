@@ -504,6 +504,7 @@ namespace SqlServer
         {
             name = name.TrimEnd();
             string bare = name.Substring(name.LastIndexOf('.') + 1).Trim('[', ']');
+            if (bare.Length > 64) bare = bare.Substring(0, 64);   // MariaDB names hold 64 characters
             string procName = null;
             var formals = new List<string[]>();   // name, mode
             using (var q = new MySqlCommand(
