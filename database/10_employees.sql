@@ -248,9 +248,12 @@ BEGIN
   SET p_RETURN_VALUE = 1;
 END //
 
+-- No result set until a company is set up (report callers read the first row of any table).
 CREATE PROCEDURE USP_CALLETIX_TimeStation_ViewCompanyDetails()
 BEGIN
-  SELECT Company_Name, Company_Logo FROM Company ORDER BY Company_Id LIMIT 1;
+  IF EXISTS (SELECT 1 FROM Company) THEN
+    SELECT Company_Name, Company_Logo FROM Company ORDER BY Company_Id LIMIT 1;
+  END IF;
 END //
 
 CREATE PROCEDURE USP_CALLETIX_TimeStation_UpdateCompanyDetails(IN p_Company_Logo LONGBLOB, IN p_Company_Name VARCHAR(255),
