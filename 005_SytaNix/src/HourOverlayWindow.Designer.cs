@@ -72,7 +72,7 @@ namespace SytaNix
             this.customPanel1.Location = new System.Drawing.Point(21, 19);
             this.customPanel1.Name = "customPanel1";
             this.customPanel1.Size = new System.Drawing.Size(258, 26);
-            this.customPanel1.TabIndex = 0;
+            this.customPanel1.TabIndex = 5;
             this.customPanel1.Click += new System.EventHandler(this.customPanel1_Click);
             // 
             // lblDate
@@ -416,7 +416,7 @@ namespace SytaNix
             this.btnClose.Location = new System.Drawing.Point(201, 372);
             this.btnClose.Name = "btnClose";
             this.btnClose.Size = new System.Drawing.Size(75, 23);
-            this.btnClose.TabIndex = 5;
+            this.btnClose.TabIndex = 0;
             this.btnClose.Text = "Close";
             this.btnClose.UseVisualStyleBackColor = true;
             this.btnClose.Click += new System.EventHandler(this.btnClose_Click);

@@ -91,12 +91,13 @@ namespace SytaNix
         /// </summary>
         public HourOverlayWindow(ref uscTimeClockTimeCard timeCard, DateTime cellDate, Label cell, int row, int col)
         {
-            InitializeComponent();
+            // Set before InitializeComponent: sizing the form raises Resize, which reads the cell.
             this.timeclock = timeCard;
             this.celldate = cellDate;
             this.hoverlabel = cell;
             this.row = row;
             this.col = col;
+            InitializeComponent();
             // Places the tail beside the cell, picks the week table and shapes the balloon.
             HourOverlayWindow_Resize(this, EventArgs.Empty);
         }
