@@ -636,7 +636,8 @@ namespace SytaNix
         }
 
         /// <summary>
-        /// Passes the day after allDates[7, 0] to GetDates; a stored 14 January gives 15 January.
+        /// Passes the day after the period's last day to GetDates: allDates[7, 0] for a one-week
+        /// period (biweekly holds Pay_Period here), allDates[6, 1] for a two-week one.
         /// Label colours are cleared and restored first.
         /// </summary>
         private void pbNextPayPeriod_Click(object sender, EventArgs e)
@@ -646,7 +647,7 @@ namespace SytaNix
                 clearlabelcolor();
                 RestoreColor();
                 DateTime dt;
-                dt = timecard.allDates[7, 0];
+                dt = biweekly ? timecard.allDates[7, 0] : timecard.allDates[6, 1];
                 dt = dt.AddDays(1);
                 GetDates(dt);
                 LoadTimeCardDetails();
