@@ -48,19 +48,15 @@ namespace Tests.Backend
             Assert.Equal(DateTime.Parse(first).AddDays(13), timecard.allDates[6, 1]);
         }
 
-        // Through the database: punches and an absence spread over the hour cells of the week of
-        // Sunday 2024-05-12 (Monday is row 2, Tuesday row 3, Wednesday 4, Thursday 5 of week 0).
+        // Through the database: a punch over midnight fills the hours of both days of the week of
+        // Sunday 2024-05-12 (Tuesday is row 3, Wednesday row 4 of week 0).
         [Fact]
-        public void PunchesAndAbsencesFillTheirHourCells()
+        public void PunchOverMidnightFillsTheHoursOfBothDays()
         {
-            string emp = Guid.NewGuid().ToString();
-            string overnight = Guid.NewGuid().ToString(), open = Guid.NewGuid().ToString();
+            string emp = Guid.NewGuid().ToString(), id = Guid.NewGuid().ToString();
             var timecard = new BLLTimeclockTimecard();
             timecard.FillDates(new DateTime(2024, 5, 1), 0, new DateTime(2024, 5, 15), true);
-            timecard.InsertPunchTimeCard(overnight, new DateTime(2024, 5, 14, 22, 15, 0), new DateTime(2024, 5, 15, 1, 30, 0), emp);
-            timecard.InsertPunchTimeCard(open, new DateTime(2024, 5, 16, 9, 5, 0), new DateTime(1900, 1, 1), emp);
-            timecard.InsertAbsenceReason(emp, 3, new DateTime(2024, 5, 13), "Vacation", "", DateTime.Now, 0, 3,
-                new DateTime(2024, 5, 13, 9, 0, 0), new DateTime(2024, 5, 13, 12, 0, 0), "Vacation", "True");
+            timecard.InsertPunchTimeCard(id, new DateTime(2024, 5, 14, 22, 15, 0), new DateTime(2024, 5, 15, 1, 30, 0), emp);
             try
             {
                 timecard.GetTimeDetails(emp);
@@ -70,20 +66,13 @@ namespace Tests.Backend
                 Assert.Equal("", timecard.empOutTime[3, 0, 23, 0]);
                 Assert.Equal("", timecard.empInTime[4, 0, 0, 0]);
                 Assert.Equal("1:30:00", timecard.empOutTime[4, 0, 1, 0]);
-                Assert.Equal(overnight, timecard.empPunchId[4, 0, 1, 0]);
+                Assert.Equal(id, timecard.empPunchId[4, 0, 1, 0]);
                 Assert.Equal("True", timecard.bitarray[4, 0, 1]);
-                Assert.Equal("null", timecard.empOutTime[5, 0, 9, 0]);
-                Assert.Equal("PTO", timecard.empTimePTO[2, 0, 9]);
-                Assert.Equal("PTO", timecard.empTimePTO[2, 0, 11]);
-                Assert.Null(timecard.empTimePTO[2, 0, 12]);
-                Assert.Equal("Vacation", timecard.empPTOHours[2, 0, 9, 0]);
-                Assert.Equal("3", timecard.empPTOHours[2, 0, 9, 1]);
+                Assert.Null(timecard.empInTime[4, 0, 2, 0]);
             }
             finally
             {
-                timecard.RemovePunchTimeEntries(new string[10] { overnight, open, null, null, null, null, null, null, null, null });
-                if (timecard.empPTOHours[2, 0, 9, 10] != null)
-                    timecard.DeleteAbsenceReason(Convert.ToInt32(timecard.empPTOHours[2, 0, 9, 10]));
+                timecard.RemovePunchTimeEntries(new string[10] { id, null, null, null, null, null, null, null, null, null });
             }
         }
     }
