@@ -13,7 +13,7 @@ namespace DALSytaNix
     public class DALAttendanceAbsenceReason
     {
         /// <summary>
-        /// The standard absence reasons; Hide is "True" for a reason the UnHide column hides.
+        /// The standard absence reasons with their hidden flag.
         /// </summary>
         public static List<WELVITRAAttendanceAbsenceReason> GetStandardAbsenceReason()
         {
@@ -33,7 +33,7 @@ namespace DALSytaNix
                         WELVITRAAttendanceAbsenceReason reason = new WELVITRAAttendanceAbsenceReason();
                         reason.AbsenceReasonId = reader[DbConstants.AAR_AbsenceReasonCodeId].ToString();
                         reason.AbsenceReasonName = reader[DbConstants.AAR_AbsenceReasonName].ToString();
-                        reason.Hide = (!Convert.ToBoolean(reader[DbConstants.AAR_AbsenceReasonHide])).ToString();
+                        reason.Hide = reader[DbConstants.AAR_AbsenceReasonHide].ToString();
                         reasons.Add(reason);
                     }
                 }
@@ -151,9 +151,9 @@ namespace DALSytaNix
         }
 
         /// <summary>
-        /// Shows (unhide true) or hides a standard ("SR") or custom ("CR") reason.
+        /// Sets the flag of a standard ("SR") or custom ("CR") reason.
         /// </summary>
-        public static int AbsenceReasonHideUpdate(int absenceReasonId, bool unhide, string reasonType)
+        public static int AbsenceReasonHideUpdate(int absenceReasonId, bool hide, string reasonType)
         {
             SqlCommand myCommand = new SqlCommand();
             SqlConnection myConnection = new SqlConnection(DALConnections.GetConnectionString());
@@ -162,7 +162,7 @@ namespace DALSytaNix
                 myCommand.CommandText = DbConstants.usp_AAbsenceReason_UpdateHide;
                 myCommand.CommandType = CommandType.StoredProcedure;
                 myCommand.Parameters.Add(DbConstants.p_AAR_CustomAbsence_ReasonId, SqlDbType.Int).Value = absenceReasonId;
-                myCommand.Parameters.Add(DbConstants.p_AAR_Hide, SqlDbType.Bit).Value = unhide;
+                myCommand.Parameters.Add(DbConstants.p_AAR_Hide, SqlDbType.Bit).Value = hide;
                 myCommand.Parameters.Add(DbConstants.p_AAR_AbsenceReasonType, SqlDbType.VarChar).Value = reasonType;
                 myCommand.Connection = myConnection;
                 myConnection.Open();

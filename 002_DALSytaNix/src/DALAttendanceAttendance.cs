@@ -252,7 +252,7 @@ namespace DALSytaNix
                         WELVITRAAttendanceAbsenceReason reason = new WELVITRAAttendanceAbsenceReason();
                         reason.AbsenceReasonId = reader[DbConstants.AAR_AbsenceReasonCodeId].ToString();
                         reason.AbsenceReasonName = reader[DbConstants.AAR_AbsenceReasonName].ToString();
-                        reason.Hide = (!Convert.ToBoolean(reader[DbConstants.AAR_AbsenceReasonHide])).ToString();
+                        reason.Hide = reader[DbConstants.AAR_AbsenceReasonHide].ToString();
                         reasons.Add(reason);
                     }
                 }

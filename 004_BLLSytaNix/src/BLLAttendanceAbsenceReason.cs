@@ -71,14 +71,13 @@ namespace BLLSytaNix
         }
 
         /// <summary>
-        /// Shows or hides a reason. The screen gives "hidden" for a standard reason ("SR") and
-        /// "shown" for a custom one ("CR"); both are stored as shown (UnHide).
+        /// Sets the flag of a standard ("SR") or custom ("CR") reason as the screen gives it.
         /// </summary>
         public static int AbsenceReasonHideUpdate(int absenceReasonId, bool hide, string reasonType)
         {
             try
             {
-                return DALAttendanceAbsenceReason.AbsenceReasonHideUpdate(absenceReasonId, reasonType == "SR" ? !hide : hide, reasonType);
+                return DALAttendanceAbsenceReason.AbsenceReasonHideUpdate(absenceReasonId, hide, reasonType);
             }
             catch
             {
