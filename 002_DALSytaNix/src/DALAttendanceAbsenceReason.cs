@@ -13,7 +13,7 @@ namespace DALSytaNix
     public class DALAttendanceAbsenceReason
     {
         /// <summary>
-        /// The standard absence reasons with their hidden flag.
+        /// The standard absence reasons; Hide carries the UnHide column.
         /// </summary>
         public static List<WELVITRAAttendanceAbsenceReason> GetStandardAbsenceReason()
         {
@@ -151,9 +151,9 @@ namespace DALSytaNix
         }
 
         /// <summary>
-        /// Sets the flag of a standard ("SR") or custom ("CR") reason.
+        /// Shows (unhide true) or hides a standard ("SR") or custom ("CR") reason.
         /// </summary>
-        public static int AbsenceReasonHideUpdate(int absenceReasonId, bool hide, string reasonType)
+        public static int AbsenceReasonHideUpdate(int absenceReasonId, bool unhide, string reasonType)
         {
             SqlCommand myCommand = new SqlCommand();
             SqlConnection myConnection = new SqlConnection(DALConnections.GetConnectionString());
@@ -162,7 +162,7 @@ namespace DALSytaNix
                 myCommand.CommandText = DbConstants.usp_AAbsenceReason_UpdateHide;
                 myCommand.CommandType = CommandType.StoredProcedure;
                 myCommand.Parameters.Add(DbConstants.p_AAR_CustomAbsence_ReasonId, SqlDbType.Int).Value = absenceReasonId;
-                myCommand.Parameters.Add(DbConstants.p_AAR_Hide, SqlDbType.Bit).Value = hide;
+                myCommand.Parameters.Add(DbConstants.p_AAR_Hide, SqlDbType.Bit).Value = unhide;
                 myCommand.Parameters.Add(DbConstants.p_AAR_AbsenceReasonType, SqlDbType.VarChar).Value = reasonType;
                 myCommand.Connection = myConnection;
                 myConnection.Open();

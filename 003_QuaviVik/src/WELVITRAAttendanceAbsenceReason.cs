@@ -4,7 +4,8 @@ namespace QuaviVik
 {
     /// <summary>
     /// One standard absence reason. AbsenceReasonName and AbsenceReasonId are bound to a
-    /// list box as its DisplayMember and ValueMember; Hide holds the hidden flag as text ("True"/"False").
+    /// list box as its DisplayMember and ValueMember. Hide carries the UnHide column as text:
+    /// "True" is shown, anything else ticks the reason's Hide box.
     /// </summary>
     public class WELVITRAAttendanceAbsenceReason
     {

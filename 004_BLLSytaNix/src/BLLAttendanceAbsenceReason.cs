@@ -11,7 +11,7 @@ namespace BLLSytaNix
     public class BLLAttendanceAbsenceReason
     {
         /// <summary>
-        /// The standard reasons with their hidden flag.
+        /// The standard reasons, each with its UnHide flag.
         /// </summary>
         public static List<WELVITRAAttendanceAbsenceReason> GetStandardAbsenceReason()
         {
@@ -71,13 +71,13 @@ namespace BLLSytaNix
         }
 
         /// <summary>
-        /// Sets the flag of a standard ("SR") or custom ("CR") reason as the screen gives it.
+        /// Shows (unhide true) or hides a standard ("SR") or custom ("CR") reason.
         /// </summary>
-        public static int AbsenceReasonHideUpdate(int absenceReasonId, bool hide, string reasonType)
+        public static int AbsenceReasonHideUpdate(int absenceReasonId, bool unhide, string reasonType)
         {
             try
             {
-                return DALAttendanceAbsenceReason.AbsenceReasonHideUpdate(absenceReasonId, hide, reasonType);
+                return DALAttendanceAbsenceReason.AbsenceReasonHideUpdate(absenceReasonId, unhide, reasonType);
             }
             catch
             {
