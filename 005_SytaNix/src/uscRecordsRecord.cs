@@ -460,7 +460,7 @@ namespace SytaNix
                         attachmentEmergency,
                         dsFolderInformation.Tables[1]);
 
-                        oEmpStatusOverLay = new frmRecordsEmployeeStatusOverlayWindow(lblStatus.Text,
+                        oEmpStatusOverLay = new frmRecordsEmployeeStatusOverlayWindow(lblStatusFolder.Text,
                         lblFolderStatusStatus.Text,
                         attachmentStatus,
                         dsFolderInformation.Tables[2]);
@@ -680,9 +680,9 @@ namespace SytaNix
                             // rowNum is moved to the found employee so that later row-based
                             // navigation continues from that record.
                             rowNum = Convert.ToInt32(empSearch.RowNum.ToString());
-                            // As in getDetails, this relies on showControlData having just set
-                            // GlobalEmployeeId to the found employee.
-                            LoadFolderInformation(GradienceGlobal.GlobalEmployeeId);
+                            // getDetails loads the found employee's folders and builds the folder
+                            // windows again, so a folder clicked after a search shows this employee.
+                            getDetails(rowNum);
                             break;
                         }
                     }
