@@ -168,7 +168,8 @@ BEGIN
   SELECT CompanyHoliday_Id, CompanyHoliday_Name, CompanyHoliday_Date, IFNULL(CompanyHoliday_Notes, '') AS CompanyHoliday_Notes,
          IFNULL(CompanyHoliday_From, CompanyHoliday_Date) AS CompanyHoliday_From,
          IFNULL(CompanyHoliday_To, CompanyHoliday_Date) AS CompanyHoliday_To
-  FROM Company_Holiday WHERE CompanyHoliday_Id = p_CompanyHoliday_Id;
+  FROM Company_Holiday WHERE p_CompanyHoliday_Id = 0 OR CompanyHoliday_Id = p_CompanyHoliday_Id
+  ORDER BY CompanyHoliday_Date;
 END //
 
 CREATE PROCEDURE USP_CALLETIX_AttendanceAttendance_RemoveCompanyHolidayforEmploye(IN p_Absence_Reason_Code_Id INT)

@@ -1260,7 +1260,7 @@ namespace SytaNix
             {
                 // Added after the report rows, so it sits at index 2 for transaction and absence
                 // and at index 1 for the calendar.
-                DataTable dt = new DataTable("dtCompany");
+                DataTable dt = new DataTable("Company");
                 dt.Columns.Add("CompanyName", System.Type.GetType("System.String"));
                 dt.Columns.Add("CompanyLogo", System.Type.GetType("System.Byte[]"));
 
