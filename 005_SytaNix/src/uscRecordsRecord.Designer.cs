@@ -785,9 +785,14 @@ namespace SytaNix
             // 
             this.lblPersonalStatus.Anchor = System.Windows.Forms.AnchorStyles.Left;
             this.lblPersonalStatus.AutoSize = true;
+            this.lblPersonalStatus.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblPersonalStatus.Cursor = System.Windows.Forms.Cursors.Hand;
             this.lblPersonalStatus.Name = "lblPersonalStatus";
             this.lblPersonalStatus.TabIndex = 6;
             this.lblPersonalStatus.Text = "";
+            this.lblPersonalStatus.Click += new System.EventHandler(this.lblFolderPersonalStatus_Click);
+            this.lblPersonalStatus.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.lblFolderPersonalStatus, "Text", true));
+            this.lblPersonalStatus.DataBindings.Add(new System.Windows.Forms.Binding("ForeColor", this.lblFolderPersonalStatus, "ForeColor", true));
             // 
             // lnkEditPersonal
             // 
@@ -1039,9 +1044,14 @@ namespace SytaNix
             // 
             this.lblEmergencyStatus.Anchor = System.Windows.Forms.AnchorStyles.Left;
             this.lblEmergencyStatus.AutoSize = true;
+            this.lblEmergencyStatus.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblEmergencyStatus.Cursor = System.Windows.Forms.Cursors.Hand;
             this.lblEmergencyStatus.Name = "lblEmergencyStatus";
             this.lblEmergencyStatus.TabIndex = 26;
             this.lblEmergencyStatus.Text = "";
+            this.lblEmergencyStatus.Click += new System.EventHandler(this.lblFolderEmergencyStatus_Click);
+            this.lblEmergencyStatus.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.lblFolderEmergencyStatus, "Text", true));
+            this.lblEmergencyStatus.DataBindings.Add(new System.Windows.Forms.Binding("ForeColor", this.lblFolderEmergencyStatus, "ForeColor", true));
             // 
             // lnlEditEmergency
             // 
@@ -1293,9 +1303,14 @@ namespace SytaNix
             // 
             this.lblStatusStatus.Anchor = System.Windows.Forms.AnchorStyles.Left;
             this.lblStatusStatus.AutoSize = true;
+            this.lblStatusStatus.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblStatusStatus.Cursor = System.Windows.Forms.Cursors.Hand;
             this.lblStatusStatus.Name = "lblStatusStatus";
             this.lblStatusStatus.TabIndex = 46;
             this.lblStatusStatus.Text = "";
+            this.lblStatusStatus.Click += new System.EventHandler(this.lblFolderStatusStatus_Click);
+            this.lblStatusStatus.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.lblFolderStatusStatus, "Text", true));
+            this.lblStatusStatus.DataBindings.Add(new System.Windows.Forms.Binding("ForeColor", this.lblFolderStatusStatus, "ForeColor", true));
             // 
             // lnkEditStatus
             // 
@@ -1547,9 +1562,14 @@ namespace SytaNix
             // 
             this.lblStatusInsurance.Anchor = System.Windows.Forms.AnchorStyles.Left;
             this.lblStatusInsurance.AutoSize = true;
+            this.lblStatusInsurance.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblStatusInsurance.Cursor = System.Windows.Forms.Cursors.Hand;
             this.lblStatusInsurance.Name = "lblStatusInsurance";
             this.lblStatusInsurance.TabIndex = 66;
             this.lblStatusInsurance.Text = "";
+            this.lblStatusInsurance.Click += new System.EventHandler(this.lblFolderInsurance_Click);
+            this.lblStatusInsurance.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.lblFolderInsurance, "Text", true));
+            this.lblStatusInsurance.DataBindings.Add(new System.Windows.Forms.Binding("ForeColor", this.lblFolderInsurance, "ForeColor", true));
             // 
             // lnkEditInsurance
             // 
@@ -1801,9 +1821,14 @@ namespace SytaNix
             // 
             this.lblWageStatus.Anchor = System.Windows.Forms.AnchorStyles.Left;
             this.lblWageStatus.AutoSize = true;
+            this.lblWageStatus.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblWageStatus.Cursor = System.Windows.Forms.Cursors.Hand;
             this.lblWageStatus.Name = "lblWageStatus";
             this.lblWageStatus.TabIndex = 86;
             this.lblWageStatus.Text = "";
+            this.lblWageStatus.Click += new System.EventHandler(this.lblFolderWageStatus_Click);
+            this.lblWageStatus.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.lblFolderWageStatus, "Text", true));
+            this.lblWageStatus.DataBindings.Add(new System.Windows.Forms.Binding("ForeColor", this.lblFolderWageStatus, "ForeColor", true));
             // 
             // lnkEditWage
             // 
@@ -2052,9 +2077,14 @@ namespace SytaNix
             // 
             this.lblStatusPerformance.Anchor = System.Windows.Forms.AnchorStyles.Left;
             this.lblStatusPerformance.AutoSize = true;
+            this.lblStatusPerformance.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblStatusPerformance.Cursor = System.Windows.Forms.Cursors.Hand;
             this.lblStatusPerformance.Name = "lblStatusPerformance";
             this.lblStatusPerformance.TabIndex = 106;
             this.lblStatusPerformance.Text = "";
+            this.lblStatusPerformance.Click += new System.EventHandler(this.lblFolderPerformanceStatus_Click);
+            this.lblStatusPerformance.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.lblFolderPerformanceStatus, "Text", true));
+            this.lblStatusPerformance.DataBindings.Add(new System.Windows.Forms.Binding("ForeColor", this.lblFolderPerformanceStatus, "ForeColor", true));
             // 
             // lnkEditPerformance
             // 
@@ -2306,9 +2336,14 @@ namespace SytaNix
             // 
             this.lblStatusEducation.Anchor = System.Windows.Forms.AnchorStyles.Left;
             this.lblStatusEducation.AutoSize = true;
+            this.lblStatusEducation.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblStatusEducation.Cursor = System.Windows.Forms.Cursors.Hand;
             this.lblStatusEducation.Name = "lblStatusEducation";
             this.lblStatusEducation.TabIndex = 126;
             this.lblStatusEducation.Text = "";
+            this.lblStatusEducation.Click += new System.EventHandler(this.lblFolderEducationStatus_Click);
+            this.lblStatusEducation.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.lblFolderEducationStatus, "Text", true));
+            this.lblStatusEducation.DataBindings.Add(new System.Windows.Forms.Binding("ForeColor", this.lblFolderEducationStatus, "ForeColor", true));
             // 
             // lnkEditEducation
             // 
@@ -2560,9 +2595,14 @@ namespace SytaNix
             // 
             this.lblStatusTraining.Anchor = System.Windows.Forms.AnchorStyles.Left;
             this.lblStatusTraining.AutoSize = true;
+            this.lblStatusTraining.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblStatusTraining.Cursor = System.Windows.Forms.Cursors.Hand;
             this.lblStatusTraining.Name = "lblStatusTraining";
             this.lblStatusTraining.TabIndex = 146;
             this.lblStatusTraining.Text = "";
+            this.lblStatusTraining.Click += new System.EventHandler(this.lblFolderTrainingStatus_Click);
+            this.lblStatusTraining.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.lblFolderTrainingStatus, "Text", true));
+            this.lblStatusTraining.DataBindings.Add(new System.Windows.Forms.Binding("ForeColor", this.lblFolderTrainingStatus, "ForeColor", true));
             // 
             // lnkEditTraining
             // 
@@ -2814,9 +2854,14 @@ namespace SytaNix
             // 
             this.lblStatusSafety.Anchor = System.Windows.Forms.AnchorStyles.Left;
             this.lblStatusSafety.AutoSize = true;
+            this.lblStatusSafety.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblStatusSafety.Cursor = System.Windows.Forms.Cursors.Hand;
             this.lblStatusSafety.Name = "lblStatusSafety";
             this.lblStatusSafety.TabIndex = 166;
             this.lblStatusSafety.Text = "";
+            this.lblStatusSafety.Click += new System.EventHandler(this.lblFolderSafetyStatus_Click);
+            this.lblStatusSafety.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.lblFolderSafetyStatus, "Text", true));
+            this.lblStatusSafety.DataBindings.Add(new System.Windows.Forms.Binding("ForeColor", this.lblFolderSafetyStatus, "ForeColor", true));
             // 
             // lnkEditSafety
             // 
