@@ -493,7 +493,7 @@ namespace SqlServer
                 if (proc == "sp_executesql") ExecuteSql(args);
                 else CallProcedure(proc, args);
             }
-            catch (Exception ex) when (ex is MySqlException || ex is TdsError || ex is InvalidCastException || ex is FormatException || ex is OverflowException)
+            catch (Exception ex) when (!(ex is IOException))
             {
                 Error(ex, proc);
                 WriteDone(DoneProc, DoneError, 0xE0, 0);
@@ -641,7 +641,7 @@ namespace SqlServer
                 else using (var cmd = new MySqlCommand(text, db)) RunSql(cmd, Done);
                 WriteDone(Done, 0, 0, 0);
             }
-            catch (Exception ex) when (ex is MySqlException || ex is TdsError)
+            catch (Exception ex) when (!(ex is IOException))
             {
                 Error(ex, "");
                 WriteDone(Done, DoneError, 0, 0);
