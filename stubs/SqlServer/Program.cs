@@ -295,7 +295,7 @@ namespace SqlServer
         readonly TcpClient client; readonly Stream net; readonly string host; readonly int port;
         readonly MemoryStream buf = new MemoryStream(); readonly BinaryWriter o;
         MySqlConnection db; MySqlTransaction tran; string user, password, loginDb;
-        long tranId;
+        long tranId, rowStart = -1;   // rowStart: where the row being written began, cut off if it fails
 
         public TdsSession(TcpClient client, string host, int port)
         {
@@ -400,6 +400,8 @@ namespace SqlServer
 
         void Error(Exception ex, string proc)
         {
+            if (rowStart >= 0) buf.SetLength(rowStart);
+            rowStart = -1;
             var mex = ex as MySqlException;
             var tex = ex as TdsError;
             int number = tex != null ? tex.Number : mex == null ? 50000 : mex.SqlState == "45000" ? 50000 : mex.Number;
@@ -614,9 +616,11 @@ namespace SqlServer
                 long rows = 0;
                 for (; rd.Read(); rows++)
                 {
+                    rowStart = buf.Length;
                     o.Write((byte)0xD1);
                     for (int i = 0; i < cols.Length; i++) cols[i].WriteValue(o, rd.IsDBNull(i) ? null : rd.GetValue(i));
                 }
+                rowStart = -1;
                 WriteDone(doneToken, DoneMore | DoneCount, 0xC1, rows);
             } while (rd.NextResult());
         }
