@@ -546,12 +546,13 @@ namespace SytaNix
             // 
             // lnkEditEmployee
             // 
+            lnkEditEmployee.AutoSize = false;
             lnkEditEmployee.Dock = System.Windows.Forms.DockStyle.Fill;
             lnkEditEmployee.Name = "lnkEditEmployee";
             lnkEditEmployee.TabIndex = 2;
             lnkEditEmployee.TabStop = true;
             lnkEditEmployee.Text = "Edit Employee";
-            lnkEditEmployee.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            lnkEditEmployee.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             lnkEditEmployee.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(lnkEditEmployee_LinkClicked);
             // 
             // customPanel1
@@ -638,12 +639,13 @@ namespace SytaNix
             // 
             // lnkAbsenceReason
             // 
+            lnkAbsenceReason.AutoSize = false;
             lnkAbsenceReason.Dock = System.Windows.Forms.DockStyle.Fill;
             lnkAbsenceReason.Name = "lnkAbsenceReason";
             lnkAbsenceReason.TabIndex = 2;
             lnkAbsenceReason.TabStop = true;
             lnkAbsenceReason.Text = "Edit Absence Reasons";
-            lnkAbsenceReason.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            lnkAbsenceReason.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             lnkAbsenceReason.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(lnkAbsenceReason_LinkClicked);
             // 
             // uscAttendanceAttendance

@@ -34,6 +34,15 @@ namespace SytaNix
         {
             InitializeComponent();
             evtAttandanceEmployee = delAE;
+            // The day numbers are laid out 13 pixels high, as the .NET Framework font needs; Mono's
+            // substitute font (DejaVu Sans) needs 16 and draws nothing in less.
+            foreach (Control pnl in tableCalendar.Controls)
+            {
+                if (pnl.Controls["lblDate" + pnl.Name.Substring(3)] != null)
+                {
+                    pnl.Controls["lblDate" + pnl.Name.Substring(3)].Height = 16;
+                }
+            }
         }
 
         static Image PlainImage(Color color)
