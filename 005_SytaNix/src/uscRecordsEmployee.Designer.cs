@@ -467,11 +467,11 @@ namespace SytaNix
             this.tlpPersonal.BackColor = System.Drawing.Color.White;
             this.tlpPersonal.ColumnCount = 6;
             this.tlpPersonal.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 120F));
-            this.tlpPersonal.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 33.33333F));
-            this.tlpPersonal.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 90F));
-            this.tlpPersonal.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 33.33333F));
+            this.tlpPersonal.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 115F));
+            this.tlpPersonal.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 95F));
+            this.tlpPersonal.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 115F));
             this.tlpPersonal.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 110F));
-            this.tlpPersonal.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 33.33333F));
+            this.tlpPersonal.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 135F));
             this.tlpPersonal.Controls.Add(this.lblPersonal, 0, 0);
             this.tlpPersonal.Controls.Add(this.lnkAttachmentPersonal, 0, 1);
             this.tlpPersonal.Controls.Add(this.lblPersonalSsn, 0, 2);
@@ -512,7 +512,8 @@ namespace SytaNix
             // 
             // lblPersonal
             // 
-            this.lblPersonal.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
+            this.lblPersonal.Anchor = System.Windows.Forms.AnchorStyles.Left;
+            this.lblPersonal.AutoSize = true;
             this.lblPersonal.BackColor = System.Drawing.Color.White;
             this.tlpPersonal.SetColumnSpan(this.lblPersonal, 2);
             this.lblPersonal.Font = new System.Drawing.Font("Arial", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -997,9 +998,9 @@ namespace SytaNix
             this.tblEmergencyPanel.BackColor = System.Drawing.Color.White;
             this.tblEmergencyPanel.ColumnCount = 4;
             this.tblEmergencyPanel.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 120F));
-            this.tblEmergencyPanel.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
+            this.tblEmergencyPanel.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 225F));
             this.tblEmergencyPanel.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 110F));
-            this.tblEmergencyPanel.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
+            this.tblEmergencyPanel.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 235F));
             this.tblEmergencyPanel.Controls.Add(this.lblEmergencyContactInformation, 0, 0);
             this.tblEmergencyPanel.Controls.Add(this.lnkAttachmentEmergency, 0, 1);
             this.tblEmergencyPanel.Controls.Add(this.lbECInfolName, 0, 2);
@@ -1036,7 +1037,8 @@ namespace SytaNix
             // 
             // lblEmergencyContactInformation
             // 
-            this.lblEmergencyContactInformation.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
+            this.lblEmergencyContactInformation.Anchor = System.Windows.Forms.AnchorStyles.Left;
+            this.lblEmergencyContactInformation.AutoSize = true;
             this.lblEmergencyContactInformation.BackColor = System.Drawing.Color.White;
             this.tblEmergencyPanel.SetColumnSpan(this.lblEmergencyContactInformation, 2);
             this.lblEmergencyContactInformation.Font = new System.Drawing.Font("Arial", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -1404,9 +1406,9 @@ namespace SytaNix
             this.tblStatusPanel.BackColor = System.Drawing.Color.White;
             this.tblStatusPanel.ColumnCount = 4;
             this.tblStatusPanel.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 120F));
-            this.tblStatusPanel.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
+            this.tblStatusPanel.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 225F));
             this.tblStatusPanel.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 110F));
-            this.tblStatusPanel.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
+            this.tblStatusPanel.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 235F));
             this.tblStatusPanel.Controls.Add(this.lblStatus, 0, 0);
             this.tblStatusPanel.Controls.Add(this.lnkAttachmentStatus, 0, 1);
             this.tblStatusPanel.Controls.Add(this.lblStatusUnion, 0, 2);
@@ -1446,7 +1448,8 @@ namespace SytaNix
             // 
             // lblStatus
             // 
-            this.lblStatus.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
+            this.lblStatus.Anchor = System.Windows.Forms.AnchorStyles.Left;
+            this.lblStatus.AutoSize = true;
             this.lblStatus.BackColor = System.Drawing.Color.White;
             this.tblStatusPanel.SetColumnSpan(this.lblStatus, 2);
             this.lblStatus.Font = new System.Drawing.Font("Arial", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -1884,9 +1887,9 @@ namespace SytaNix
             // 
             // lblInsurance
             // 
-            this.lblInsurance.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
+            this.lblInsurance.Anchor = System.Windows.Forms.AnchorStyles.Left;
+            this.lblInsurance.AutoSize = true;
             this.lblInsurance.BackColor = System.Drawing.Color.White;
-            this.tblInsurancePanel.SetColumnSpan(this.lblInsurance, 2);
             this.lblInsurance.Font = new System.Drawing.Font("Arial", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblInsurance.ForeColor = System.Drawing.Color.Navy;
             this.lblInsurance.Location = new System.Drawing.Point(3, 0);
@@ -1924,7 +1927,6 @@ namespace SytaNix
             this.lblInsuranceDisablityInsurance.Anchor = System.Windows.Forms.AnchorStyles.Left;
             this.lblInsuranceDisablityInsurance.AutoSize = true;
             this.lblInsuranceDisablityInsurance.BackColor = System.Drawing.Color.White;
-            this.tblInsurancePanel.SetColumnSpan(this.lblInsuranceDisablityInsurance, 2);
             this.lblInsuranceDisablityInsurance.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblInsuranceDisablityInsurance.Location = new System.Drawing.Point(3, 101);
             this.lblInsuranceDisablityInsurance.Name = "lblInsuranceDisablityInsurance";
@@ -1992,7 +1994,8 @@ namespace SytaNix
             // 
             // lblCobra
             // 
-            this.lblCobra.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
+            this.lblCobra.Anchor = System.Windows.Forms.AnchorStyles.Left;
+            this.lblCobra.AutoSize = true;
             this.lblCobra.BackColor = System.Drawing.Color.White;
             this.lblCobra.Font = new System.Drawing.Font("Arial", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblCobra.ForeColor = System.Drawing.Color.Navy;
@@ -2144,9 +2147,9 @@ namespace SytaNix
             this.tblWithholdingPanel.BackColor = System.Drawing.Color.White;
             this.tblWithholdingPanel.ColumnCount = 4;
             this.tblWithholdingPanel.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 160F));
-            this.tblWithholdingPanel.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
-            this.tblWithholdingPanel.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 170F));
-            this.tblWithholdingPanel.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
+            this.tblWithholdingPanel.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 175F));
+            this.tblWithholdingPanel.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 180F));
+            this.tblWithholdingPanel.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 175F));
             this.tblWithholdingPanel.Controls.Add(this.lblWithholdings, 0, 0);
             this.tblWithholdingPanel.Controls.Add(this.lnkAttachmentWithholding, 0, 1);
             this.tblWithholdingPanel.Controls.Add(this.lblWithholdingsDate, 0, 2);
@@ -2175,7 +2178,8 @@ namespace SytaNix
             // 
             // lblWithholdings
             // 
-            this.lblWithholdings.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
+            this.lblWithholdings.Anchor = System.Windows.Forms.AnchorStyles.Left;
+            this.lblWithholdings.AutoSize = true;
             this.lblWithholdings.BackColor = System.Drawing.Color.White;
             this.tblWithholdingPanel.SetColumnSpan(this.lblWithholdings, 2);
             this.lblWithholdings.Font = new System.Drawing.Font("Arial", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -2443,13 +2447,13 @@ namespace SytaNix
             this.tlpWage.AutoSize = true;
             this.tlpWage.BackColor = System.Drawing.Color.White;
             this.tlpWage.ColumnCount = 7;
-            this.tlpWage.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 14F));
-            this.tlpWage.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 14F));
-            this.tlpWage.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 20F));
-            this.tlpWage.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 14F));
-            this.tlpWage.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 14F));
-            this.tlpWage.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 14F));
-            this.tlpWage.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 10F));
+            this.tlpWage.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 100F));
+            this.tlpWage.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 100F));
+            this.tlpWage.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 150F));
+            this.tlpWage.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 100F));
+            this.tlpWage.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 80F));
+            this.tlpWage.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 110F));
+            this.tlpWage.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 50F));
             this.tlpWage.Controls.Add(this.lblWageSalaryHistory, 0, 0);
             this.tlpWage.Controls.Add(this.lnkWageSalaryNew, 6, 0);
             this.tlpWage.Controls.Add(this.lnkAttachmentSalaryHistory, 0, 1);
@@ -2471,7 +2475,8 @@ namespace SytaNix
             // 
             // lblWageSalaryHistory
             // 
-            this.lblWageSalaryHistory.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
+            this.lblWageSalaryHistory.Anchor = System.Windows.Forms.AnchorStyles.Left;
+            this.lblWageSalaryHistory.AutoSize = true;
             this.lblWageSalaryHistory.BackColor = System.Drawing.Color.White;
             this.tlpWage.SetColumnSpan(this.lblWageSalaryHistory, 2);
             this.lblWageSalaryHistory.Font = new System.Drawing.Font("Arial", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -2500,7 +2505,7 @@ namespace SytaNix
             this.lblWageSalaryTo.AutoSize = true;
             this.lblWageSalaryTo.BackColor = System.Drawing.Color.White;
             this.lblWageSalaryTo.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lblWageSalaryTo.Location = new System.Drawing.Point(99, 38);
+            this.lblWageSalaryTo.Location = new System.Drawing.Point(103, 38);
             this.lblWageSalaryTo.Name = "lblWageSalaryTo";
             this.lblWageSalaryTo.Size = new System.Drawing.Size(49, 14);
             this.lblWageSalaryTo.TabIndex = 3;
@@ -2512,7 +2517,7 @@ namespace SytaNix
             this.lblWageSalaryPositionAndClassification.AutoSize = true;
             this.lblWageSalaryPositionAndClassification.BackColor = System.Drawing.Color.White;
             this.lblWageSalaryPositionAndClassification.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lblWageSalaryPositionAndClassification.Location = new System.Drawing.Point(196, 38);
+            this.lblWageSalaryPositionAndClassification.Location = new System.Drawing.Point(203, 38);
             this.lblWageSalaryPositionAndClassification.Name = "lblWageSalaryPositionAndClassification";
             this.lblWageSalaryPositionAndClassification.Size = new System.Drawing.Size(182, 14);
             this.lblWageSalaryPositionAndClassification.TabIndex = 4;
@@ -2524,7 +2529,7 @@ namespace SytaNix
             this.lblWageSalaryRateOfPay.AutoSize = true;
             this.lblWageSalaryRateOfPay.BackColor = System.Drawing.Color.White;
             this.lblWageSalaryRateOfPay.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lblWageSalaryRateOfPay.Location = new System.Drawing.Point(334, 38);
+            this.lblWageSalaryRateOfPay.Location = new System.Drawing.Point(353, 38);
             this.lblWageSalaryRateOfPay.Name = "lblWageSalaryRateOfPay";
             this.lblWageSalaryRateOfPay.Size = new System.Drawing.Size(77, 14);
             this.lblWageSalaryRateOfPay.TabIndex = 5;
@@ -2536,7 +2541,7 @@ namespace SytaNix
             this.lblWageSalaryRateOfPayPer.AutoSize = true;
             this.lblWageSalaryRateOfPayPer.BackColor = System.Drawing.Color.White;
             this.lblWageSalaryRateOfPayPer.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lblWageSalaryRateOfPayPer.Location = new System.Drawing.Point(430, 38);
+            this.lblWageSalaryRateOfPayPer.Location = new System.Drawing.Point(453, 38);
             this.lblWageSalaryRateOfPayPer.Name = "lblWageSalaryRateOfPayPer";
             this.lblWageSalaryRateOfPayPer.Size = new System.Drawing.Size(21, 14);
             this.lblWageSalaryRateOfPayPer.TabIndex = 6;
@@ -2548,7 +2553,7 @@ namespace SytaNix
             this.lblWageSalaryReason.AutoSize = true;
             this.lblWageSalaryReason.BackColor = System.Drawing.Color.White;
             this.lblWageSalaryReason.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lblWageSalaryReason.Location = new System.Drawing.Point(527, 38);
+            this.lblWageSalaryReason.Location = new System.Drawing.Point(533, 38);
             this.lblWageSalaryReason.Name = "lblWageSalaryReason";
             this.lblWageSalaryReason.Size = new System.Drawing.Size(42, 14);
             this.lblWageSalaryReason.TabIndex = 7;
@@ -2560,7 +2565,7 @@ namespace SytaNix
             this.lnkWageSalaryNew.AutoSize = true;
             this.lnkWageSalaryNew.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lnkWageSalaryNew.LinkColor = System.Drawing.Color.DeepSkyBlue;
-            this.lnkWageSalaryNew.Location = new System.Drawing.Point(623, 2);
+            this.lnkWageSalaryNew.Location = new System.Drawing.Point(643, 2);
             this.lnkWageSalaryNew.Name = "lnkWageSalaryNew";
             this.lnkWageSalaryNew.Size = new System.Drawing.Size(31, 14);
             this.lnkWageSalaryNew.TabIndex = 9;
@@ -2609,9 +2614,9 @@ namespace SytaNix
             this.tlpPerformance.AutoSize = true;
             this.tlpPerformance.BackColor = System.Drawing.Color.White;
             this.tlpPerformance.ColumnCount = 3;
-            this.tlpPerformance.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 15F));
-            this.tlpPerformance.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 75F));
-            this.tlpPerformance.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 10F));
+            this.tlpPerformance.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 110F));
+            this.tlpPerformance.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 520F));
+            this.tlpPerformance.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 60F));
             this.tlpPerformance.Controls.Add(this.lblPerformanceAppraisals, 0, 0);
             this.tlpPerformance.Controls.Add(this.lnkPerformanceAppraisalNew, 2, 0);
             this.tlpPerformance.Controls.Add(this.lnkAttachmentPerAppraisal, 0, 1);
@@ -2629,7 +2634,8 @@ namespace SytaNix
             // 
             // lblPerformanceAppraisals
             // 
-            this.lblPerformanceAppraisals.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
+            this.lblPerformanceAppraisals.Anchor = System.Windows.Forms.AnchorStyles.Left;
+            this.lblPerformanceAppraisals.AutoSize = true;
             this.lblPerformanceAppraisals.BackColor = System.Drawing.Color.White;
             this.tlpPerformance.SetColumnSpan(this.lblPerformanceAppraisals, 2);
             this.lblPerformanceAppraisals.Font = new System.Drawing.Font("Arial", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -2658,7 +2664,7 @@ namespace SytaNix
             this.lblPerformanceAppraisalsReason.AutoSize = true;
             this.lblPerformanceAppraisalsReason.BackColor = System.Drawing.Color.White;
             this.lblPerformanceAppraisalsReason.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lblPerformanceAppraisalsReason.Location = new System.Drawing.Point(106, 38);
+            this.lblPerformanceAppraisalsReason.Location = new System.Drawing.Point(113, 38);
             this.lblPerformanceAppraisalsReason.Name = "lblPerformanceAppraisalsReason";
             this.lblPerformanceAppraisalsReason.Size = new System.Drawing.Size(42, 14);
             this.lblPerformanceAppraisalsReason.TabIndex = 3;
@@ -2670,7 +2676,7 @@ namespace SytaNix
             this.lnkPerformanceAppraisalNew.AutoSize = true;
             this.lnkPerformanceAppraisalNew.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lnkPerformanceAppraisalNew.LinkColor = System.Drawing.Color.DeepSkyBlue;
-            this.lnkPerformanceAppraisalNew.Location = new System.Drawing.Point(623, 2);
+            this.lnkPerformanceAppraisalNew.Location = new System.Drawing.Point(633, 2);
             this.lnkPerformanceAppraisalNew.Name = "lnkPerformanceAppraisalNew";
             this.lnkPerformanceAppraisalNew.Size = new System.Drawing.Size(31, 14);
             this.lnkPerformanceAppraisalNew.TabIndex = 9;
@@ -2719,9 +2725,9 @@ namespace SytaNix
             this.tlpWarnings.AutoSize = true;
             this.tlpWarnings.BackColor = System.Drawing.Color.White;
             this.tlpWarnings.ColumnCount = 3;
-            this.tlpWarnings.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 15F));
-            this.tlpWarnings.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 75F));
-            this.tlpWarnings.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 10F));
+            this.tlpWarnings.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 110F));
+            this.tlpWarnings.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 520F));
+            this.tlpWarnings.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 60F));
             this.tlpWarnings.Controls.Add(this.lblWarnings, 0, 0);
             this.tlpWarnings.Controls.Add(this.lnkWarningsNew, 2, 0);
             this.tlpWarnings.Controls.Add(this.lnkAttachmentWarning, 0, 1);
@@ -2739,7 +2745,8 @@ namespace SytaNix
             // 
             // lblWarnings
             // 
-            this.lblWarnings.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
+            this.lblWarnings.Anchor = System.Windows.Forms.AnchorStyles.Left;
+            this.lblWarnings.AutoSize = true;
             this.lblWarnings.BackColor = System.Drawing.Color.White;
             this.tlpWarnings.SetColumnSpan(this.lblWarnings, 2);
             this.lblWarnings.Font = new System.Drawing.Font("Arial", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -2768,7 +2775,7 @@ namespace SytaNix
             this.lblWarningComments.AutoSize = true;
             this.lblWarningComments.BackColor = System.Drawing.Color.White;
             this.lblWarningComments.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lblWarningComments.Location = new System.Drawing.Point(106, 38);
+            this.lblWarningComments.Location = new System.Drawing.Point(113, 38);
             this.lblWarningComments.Name = "lblWarningComments";
             this.lblWarningComments.Size = new System.Drawing.Size(56, 14);
             this.lblWarningComments.TabIndex = 3;
@@ -2780,7 +2787,7 @@ namespace SytaNix
             this.lnkWarningsNew.AutoSize = true;
             this.lnkWarningsNew.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lnkWarningsNew.LinkColor = System.Drawing.Color.DeepSkyBlue;
-            this.lnkWarningsNew.Location = new System.Drawing.Point(623, 2);
+            this.lnkWarningsNew.Location = new System.Drawing.Point(633, 2);
             this.lnkWarningsNew.Name = "lnkWarningsNew";
             this.lnkWarningsNew.Size = new System.Drawing.Size(31, 14);
             this.lnkWarningsNew.TabIndex = 9;
@@ -2829,10 +2836,10 @@ namespace SytaNix
             this.tlpEducation.AutoSize = true;
             this.tlpEducation.BackColor = System.Drawing.Color.White;
             this.tlpEducation.ColumnCount = 4;
-            this.tlpEducation.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 30F));
-            this.tlpEducation.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 30F));
-            this.tlpEducation.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 30F));
-            this.tlpEducation.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 10F));
+            this.tlpEducation.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 200F));
+            this.tlpEducation.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 200F));
+            this.tlpEducation.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 200F));
+            this.tlpEducation.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 90F));
             this.tlpEducation.Controls.Add(this.lblEducation, 0, 0);
             this.tlpEducation.Controls.Add(this.lnkEducationNew, 3, 0);
             this.tlpEducation.Controls.Add(this.lnkAttachmentEducation, 0, 1);
@@ -2851,7 +2858,8 @@ namespace SytaNix
             // 
             // lblEducation
             // 
-            this.lblEducation.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
+            this.lblEducation.Anchor = System.Windows.Forms.AnchorStyles.Left;
+            this.lblEducation.AutoSize = true;
             this.lblEducation.BackColor = System.Drawing.Color.White;
             this.tlpEducation.SetColumnSpan(this.lblEducation, 2);
             this.lblEducation.Font = new System.Drawing.Font("Arial", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
