@@ -77,8 +77,8 @@ namespace SytaNix
             this.lblTitleText = new System.Windows.Forms.Label();
             this.lblDepartmentText = new System.Windows.Forms.Label();
             this.lblVacationHoursAllowed = new System.Windows.Forms.Label();
-            this.dtpDob = new System.Windows.Forms.DateTimePicker();
-            this.dtpHireDate = new System.Windows.Forms.DateTimePicker();
+            this.dtpDob = new DatePicker();
+            this.dtpHireDate = new DatePicker();
             this.cmbSearchEmployee = new System.Windows.Forms.ComboBox();
             this.mstxtPhoneNumber = new System.Windows.Forms.MaskedTextBox();
             this.tableLayoutPanel1 = new System.Windows.Forms.TableLayoutPanel();
@@ -1422,5 +1422,26 @@ namespace SytaNix
         public Joaqs.UI.XpButton btnSave;
         private System.Windows.Forms.Label lblDate;
         private System.Windows.Forms.TableLayoutPanel tableLayoutPanel5;
+
+        /// <summary>
+        /// The screen's date pickers. Their Text takes any date text of the current culture, as
+        /// the .NET Framework picker does: the code sets Text from DateTime.Now.ToShortDateString()
+        /// whatever the picker's custom format (a blank one too), while Mono's picker parses Text
+        /// only in that custom format.
+        /// </summary>
+        class DatePicker : System.Windows.Forms.DateTimePicker
+        {
+            public override string Text
+            {
+                get { return base.Text; }
+                set
+                {
+                    if (string.IsNullOrEmpty(value))
+                        base.Text = value;
+                    else
+                        Value = System.DateTime.Parse(value, System.Globalization.CultureInfo.CurrentCulture);
+                }
+            }
+        }
     }
 }

@@ -226,6 +226,7 @@ namespace SytaNix
             holiday.NumberOfHours = span.Hours;
             holiday.NumberOfMinutes = span.Minutes;
             holiday.ActualHours = span.Hours;
+            holiday.DeductFrom = "Company Holiday";
             holiday.LeaveStatus = true;
             foreach (WELVITRAAttendanceEmployee employee in BLLAttendanceEmployee.GetAllEmployeeDetails())
             {
