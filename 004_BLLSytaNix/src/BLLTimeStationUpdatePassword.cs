@@ -86,6 +86,22 @@ namespace BLLSytaNix
         }
 
         /// <summary>
+        /// Saves the company name, logo and administrator login (the desktop program's company
+        /// setup); 0 once saved.
+        /// </summary>
+        public static int SaveCompanyInformation(byte[] logo, string companyName, string adminUserName, string adminUserPassword)
+        {
+            try
+            {
+                return DALTimeStationUpdatePassword.SaveCompanyInformation(logo, companyName, adminUserName, adminUserPassword);
+            }
+            catch
+            {
+                throw;
+            }
+        }
+
+        /// <summary>
         /// The number of company rows.
         /// </summary>
         public static int GetCompanyInfo()

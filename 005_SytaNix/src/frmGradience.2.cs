@@ -75,10 +75,10 @@ namespace SytaNix
             //Load Records UserControl
             if (_Module == "2" || _Module == "4" || _Module == "6" || _Module == "7")
             {
-                // The record screen and the employee screen share one save and cancel delegate, so
-                // both drive the same Records menu items.
-                objRecordsRecord = new uscRecordsRecord(new RecordsEmployeeSaveCancelMenuEnableDelegate(RecordsEmployeeSaveCancelMenuEnable));
-                objRecordsEmployee = new uscRecordsEmployee(new RecordsEmployeeSaveCancelMenuEnableDelegate(RecordsEmployeeSaveCancelMenuEnable));
+                // The record screen and the employee screen share one delegate, which they call with
+                // the screen, folder and field to switch to.
+                objRecordsRecord = new uscRecordsRecord(new RecordsEmployeeSaveCancelMenuEnableDelegate(ShowHideUserControl));
+                objRecordsEmployee = new uscRecordsEmployee(new RecordsEmployeeSaveCancelMenuEnableDelegate(ShowHideUserControl));
                 objRecordsReports = new uscRecordReports();
                 objRecordAttachments = new uscRecordsAttachments();
                 objRecordsPreferences = new uscRecordsPreferences();                
@@ -147,6 +147,16 @@ namespace SytaNix
             objGlobalReminder.Dock = DockStyle.Fill;
             this.pnlAttendanceUserWorkSpaceInnerPanel.Controls.Add(objGlobalReminder);
             
+        }
+        //A reminder was added or changed on the reminder screen: rebuild the side panel
+        private void ReminderBoundAdded()
+        {
+            DisplayDailyReminders();
+        }
+        //The in/out board opens the time card of the employee it has set as GlobalEmployeeId
+        private void clearEmployeeName(string tabName, string folderName, string fieldName)
+        {
+            ShowHideUserControl(tabName, folderName, fieldName);
         }
         //Function to display Reminders in LeftPanel
         private void DisplayDailyReminders()

@@ -15,13 +15,13 @@ namespace SytaNix
         /// <summary>
         /// Raised inside this form only. Its signature matches ShowHideUserControl.
         /// </summary>
-        delegate void delAttandanceEmployee(object sender, EventArgs e);
+        delegate void delAttandanceEmployee(string tabName, string folderName, string fieldName);
         event delAttandanceEmployee evtAttandanceEmployee;
 
         /// <summary>
-        /// Raised inside this form only. Its handler receives just the sender.
+        /// Raised inside this form only. Its handler, DisplayDailyReminders, takes no argument.
         /// </summary>
-        delegate void delReminder(object sender);
+        delegate void delReminder();
         event delReminder evtReminder;
 
         /// <summary>
