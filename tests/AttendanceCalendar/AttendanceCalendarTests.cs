@@ -1,0 +1,151 @@
+using System;
+using System.IO;
+using System.Reflection;
+using System.Windows.Forms;
+using BLLSytaNix;
+using QuaviVik;
+using SytaNix;
+using Xunit;
+
+namespace Tests.AttendanceCalendar
+{
+    // The Attendance calendar (uscAttendanceAttendance), created with its menu delegate and hosted
+    // in a form as the main window does, driven through its own drag, label-click and
+    // absence-window handlers.
+    public class AttendanceCalendarTests
+    {
+        static T Field<T>(object o, string name)
+        {
+            return (T)o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(o);
+        }
+
+        static void Call(object o, string name, params object[] args)
+        {
+            o.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(o, args);
+        }
+
+        static DragEventArgs Drag(string reason)
+        {
+            return new DragEventArgs(new DataObject(DataFormats.Text, reason), 0, 0, 0, DragDropEffects.Copy, DragDropEffects.None);
+        }
+
+        // The cell of a day of the shown month: pnlRC, R the week row and C the weekday (1 = Sunday).
+        static string Cell(DateTime day)
+        {
+            int index = (int)new DateTime(day.Year, day.Month, 1).DayOfWeek + day.Day - 1;
+            return (index / 7 + 1).ToString() + (index % 7 + 1).ToString();
+        }
+
+        // A new employee hired on hireDate, current as the program makes the employee it shows,
+        // and the calendar on June of this year.
+        static uscAttendanceAttendance Calendar(Form host, string employeeId, DateTime hireDate)
+        {
+            GradienceGlobal.AppPath = Directory.GetParent(Path.GetDirectoryName(typeof(AttendanceCalendarTests).Assembly.Location)).FullName;
+            WELVITRAAttendanceEmployee employee = Tests.Database.Part1EmployeesTests.NewEmployee("Cal" + employeeId.Substring(0, 8), "Calendar", "");
+            employee.EmployeeId = employeeId;
+            employee.EmployeeHireDate = hireDate;
+            employee.Photo = null;
+            BLLAttendanceEmployee.SaveEmployeeDetails(employee);
+            GradienceGlobal.GlobalEmployeeId = employeeId;
+            var calendar = new uscAttendanceAttendance(new AttendanceEmployeeSaveCancelMenuEnableDelegate(enabled => { }));
+            calendar.Dock = DockStyle.Fill;
+            host.Controls.Add(calendar);
+            calendar.LoadAttendanceData();
+            host.Show();
+            Field<TabControl>(calendar, "tabMonths").SelectedIndex = 5;
+            return calendar;
+        }
+
+        [Fact]
+        public void Absence_RecordedByDrop_ChangedAndRemovedFromItsLabel()
+        {
+            string emp = Guid.NewGuid().ToString();
+            DateTime day = new DateTime(DateTime.Now.Year, 6, 10);
+            string cell = Cell(day);
+            using (var host = new Form())
+            {
+                try
+                {
+                    var calendar = Calendar(host, emp, new DateTime(2020, 1, 6));
+                    Panel pnl = Field<Panel>(calendar, "pnl" + cell);
+                    Label reason = Field<Label>(calendar, "lblPnl" + cell + "Reason1");
+                    Assert.Equal("10", Field<Label>(calendar, "lblDate" + cell).Text);
+
+                    DragEventArgs enter = Drag("Vacation");
+                    Call(calendar, "pnl" + cell + "_DragEnter", calendar, enter);
+                    Assert.Equal(DragDropEffects.Copy, enter.Effect);
+                    Call(calendar, "pnl" + cell + "_DragDrop", calendar, Drag("Vacation"));
+                    Form window = Field<Form>(calendar, "bv");
+                    Field<CheckBox>(window, "chkTimeRange").Checked = true;
+                    Field<DateTimePicker>(window, "dtpFromTime").Value = day.AddHours(9);
+                    Field<DateTimePicker>(window, "dtpToTime").Value = day.AddHours(13).AddMinutes(30);
+                    Field<ComboBox>(window, "cmbDeductFrom").SelectedItem = "Vacation";
+                    Field<TextBox>(window, "txtNotes").Text = "Dentist";
+                    Call(window, "btnSave_Click", window, EventArgs.Empty);
+
+                    var query = new WELVITRAAttendanceAttendance { EmployeeId = emp, Date = day };
+                    WELVITRAAttendanceAttendance saved = BLLAttendanceAttendance.AbsenceReasonDetails(query);
+                    Assert.Equal("Vacation", saved.DeductFrom);
+                    Assert.Equal(day.AddHours(13).AddMinutes(30), saved.ToTime);
+                    Assert.Equal("Vacation", reason.Text);
+                    Assert.True(reason.Visible);
+                    Assert.Same(Field<System.Drawing.Image>(calendar, "Excused"), pnl.BackgroundImage);
+                    Assert.Equal(4.5m, decimal.Parse(Field<Label>(calendar, "lblVacationUsedHours").Text));
+
+                    // The recorded day takes no second drop; its label opens the absence.
+                    enter = Drag("Vacation");
+                    Call(calendar, "pnl" + cell + "_DragEnter", calendar, enter);
+                    Assert.Equal(DragDropEffects.None, enter.Effect);
+                    Call(calendar, "lblPnl" + cell + "Reason1_Click", reason, EventArgs.Empty);
+                    window = Field<Form>(calendar, "bv");
+                    Assert.Equal("Dentist", Field<TextBox>(window, "txtNotes").Text);
+                    Field<TextBox>(window, "txtNotes").Text = "Dentist, moved";
+                    Field<CheckBox>(window, "chkExcused").Checked = false;
+                    Call(window, "btnSave_Click", window, EventArgs.Empty);
+                    saved = BLLAttendanceAttendance.AbsenceReasonDetails(query);
+                    Assert.Equal("Dentist, moved", saved.Notes);
+                    Assert.Equal("False", saved.LeaveStatus);
+                    Assert.Same(Field<System.Drawing.Image>(calendar, "Unexcused"), pnl.BackgroundImage);
+
+                    Call(calendar, "lblPnl" + cell + "Reason1_Click", reason, EventArgs.Empty);
+                    window = Field<Form>(calendar, "bv");
+                    Call(window, "btnRemove_Click", window, EventArgs.Empty);
+                    Assert.Equal(0, BLLAttendanceAttendance.OverlapAbsenceReason(emp, day));
+                    Assert.False(reason.Visible);
+                    Assert.Same(Field<System.Drawing.Image>(calendar, "activeMonth"), pnl.BackgroundImage);
+                }
+                finally
+                {
+                    BLLAttendanceEmployee.DeleteEmployee(emp);
+                    GradienceGlobal.GlobalEmployeeId = "";
+                }
+            }
+        }
+
+        [Fact]
+        public void Drop_RefusedBeforeTheHireDateAndOnAnotherMonthsDay()
+        {
+            string emp = Guid.NewGuid().ToString();
+            DateTime hired = new DateTime(DateTime.Now.Year, 6, 15);
+            using (var host = new Form())
+            {
+                try
+                {
+                    var calendar = Calendar(host, emp, hired);
+                    DragEventArgs before = Drag("Vacation"), after = Drag("Vacation"), otherMonth = Drag("Vacation");
+                    Call(calendar, "pnl" + Cell(hired.AddDays(-1)) + "_DragEnter", calendar, before);
+                    Call(calendar, "pnl" + Cell(hired) + "_DragEnter", calendar, after);
+                    Call(calendar, "pnl67_DragEnter", calendar, otherMonth);
+                    Assert.Equal(DragDropEffects.None, before.Effect);
+                    Assert.Equal(DragDropEffects.Copy, after.Effect);
+                    Assert.Equal(DragDropEffects.None, otherMonth.Effect);
+                }
+                finally
+                {
+                    BLLAttendanceEmployee.DeleteEmployee(emp);
+                    GradienceGlobal.GlobalEmployeeId = "";
+                }
+            }
+        }
+    }
+}
