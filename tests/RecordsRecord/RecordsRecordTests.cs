@@ -32,7 +32,7 @@ namespace Tests.RecordsRecord
             {
                 FolderId = 2, FileName = "contact.pdf", EmployeeId = emp, Location = "/tmp/contact.pdf", AttachmentDate = DateTime.Now
             });
-            overview = new uscRecordsRecord(new Action<string, string, string>((tab, folder, field) => jump = new object[] { tab, folder, field }));
+            overview = new uscRecordsRecord(new RecordsEmployeeSaveCancelMenuEnableDelegate((tab, folder, field) => jump = new object[] { tab, folder, field }));
             overview.Dock = DockStyle.Fill;
             host.Controls.Add(overview);
             host.Show();
