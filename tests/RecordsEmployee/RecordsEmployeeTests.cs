@@ -40,7 +40,7 @@ namespace Tests.RecordsEmployee
             closer.Start();
             GradienceGlobal.GlobalEmployeeId = "";
             form = new frmGradience("7", false, "RECORDS");
-            ctl = new uscRecordsEmployee(new Action<string, string, string>((key, folder, field) => screen = key));
+            ctl = new uscRecordsEmployee(new RecordsEmployeeSaveCancelMenuEnableDelegate((key, folder, field) => screen = key));
             form.Controls.Add(ctl);
             Windows(ctl);
             On("uscRecordsEmployee_Load", null, EventArgs.Empty);
