@@ -1,0 +1,110 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using BLLSytaNix;
+using DALSytaNix;
+using QuaviVik;
+using SytaNix;
+using Xunit;
+
+namespace Tests.Attendance
+{
+    // The Attendance report screen (uscAttendanceReports) over an employee of its own with a
+    // vacation day: preview in frmReports and export, for one or all employees.
+    public class ReportsTests : IDisposable
+    {
+        readonly string tag = Guid.NewGuid().ToString("N").Substring(0, 8);
+        readonly DateTime day = new DateTime(2039, 5, 10);
+        readonly Screen<uscAttendanceReports> screen = new Screen<uscAttendanceReports>("uscAttendanceReports_Load");
+        readonly WELVITRAAttendanceEmployee employee;
+
+        public ReportsTests()
+        {
+            // The reports show the company: one is set up if there is none yet.
+            if (BLLTimeStationUpdatePassword.GetCompanyInfo() != 1)
+                DALTimeStationUpdatePassword.SaveCompanyInformation(new byte[] { 1 }, "Company " + tag, "admin", BLLGBEUtilities.Encrypt("admin"));
+            employee = Tests.Database.Part1EmployeesTests.NewEmployee("Rep" + tag, "Reports", "");
+            BLLAttendanceEmployee.SaveEmployeeDetails(employee);
+            new BLLAttendanceAttendance().Insert(new WELVITRAAttendanceAttendance
+            {
+                EmployeeId = employee.EmployeeId, ReasonName = "Vacation", DeductFrom = "Vacation", Hours = 4, ActualHours = 4, Date = day,
+                CreatedDate = DateTime.Now, FromTime = day.AddHours(9), ToTime = day.AddHours(13), Notes = "beach", LeaveStatus = "True"
+            });
+            screen.Control.LoadAttendanceReports();
+        }
+
+        public void Dispose()
+        {
+            foreach (Form report in Application.OpenForms.OfType<frmReports>().ToArray())
+                report.Dispose();
+            screen.Dispose();
+            BLLAttendanceEmployee.DeleteEmployee(employee.EmployeeId);
+        }
+
+        T Field<T>(string name) { return screen.Get<T>(name); }
+
+        void Range(DateTime start, DateTime end)
+        {
+            Field<DateTimePicker>("dtpStartDate").Value = start;
+            screen.Raise("dtpStartDate_CloseUp");
+            Field<DateTimePicker>("dtpEndDate").Value = end;
+            screen.Raise("dtpEndDate_CloseUp");
+        }
+
+        string Export(int format)
+        {
+            string file = Path.Combine(Path.GetTempPath(), "report" + tag + format + new[] { "", ".pdf", ".xls", ".rtf", ".htm" }[format]);
+            Assert.Equal(new[] { BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "ExportReport") },
+                Screen<uscAttendanceReports>.ChooseFile(file, format, () => screen.Raise("btnExport_Click")));
+            string text = File.ReadAllText(file);
+            File.Delete(file);
+            return text;
+        }
+
+        frmReports Preview()
+        {
+            Assert.Empty(Screen<uscAttendanceReports>.Answer(DialogResult.OK, () => screen.Raise("btnPreview_Click")));
+            return Application.OpenForms.OfType<frmReports>().Last();
+        }
+
+        [Fact]
+        public void Reports_OfOneOrAllEmployees_PreviewedAndExported()
+        {
+            Field<RadioButton>("rbSingleEmployee").Checked = true;
+            Field<ComboBox>("comboEmployee").SelectedValue = employee.EmployeeId;
+            Range(day.AddDays(-3), day.AddDays(3));
+            Assert.True(Field<Button>("btnPreview").Enabled);
+
+            frmReports transactions = Preview();
+            // The employee's three credits (vacation, sick, personal) and the vacation day taken.
+            System.Data.DataTable shown = transactions.Controls[0].Controls[0].Controls.OfType<DataGridView>()
+                .Select(grid => (System.Data.DataTable)grid.DataSource).First(t => t.Columns.Contains("Employee_Name"));
+            Assert.Equal(4, shown.Select("Employee_Name = 'Rep" + tag + " Reports'").Length);
+            string html = Export(4);
+            Assert.Contains("Rep" + tag + " Reports", html);
+            Assert.Contains("Time Used", html);
+
+            Field<RadioButton>("rbAbsenceDetails").Checked = true;
+            string rtf = Export(3);
+            Assert.Contains("Notes:- beach", rtf);
+
+            Field<RadioButton>("rbAllEmployees").Checked = true;
+            Field<RadioButton>("rbCalenderReport").Checked = true;
+            Field<ComboBox>("cmbYear").Text = day.Year.ToString();
+            Assert.Equal("Calendar Report", Preview().Text);
+            Assert.Contains("Rep" + tag + " Reports", Export(2));
+        }
+
+        [Fact]
+        public void EndDate_BeforeTheStartDate_IsRefusedAndSetToTheStart()
+        {
+            Field<DateTimePicker>("dtpStartDate").Value = day;
+            screen.Raise("dtpStartDate_CloseUp");
+            Field<DateTimePicker>("dtpEndDate").Value = day.AddDays(-5);
+            Assert.Equal(new[] { BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "EndDateComparision") },
+                Screen<uscAttendanceReports>.Answer(DialogResult.OK, () => screen.Raise("dtpEndDate_CloseUp")));
+            Assert.Equal(day.Date, Field<DateTimePicker>("dtpEndDate").Value.Date);
+        }
+    }
+}
