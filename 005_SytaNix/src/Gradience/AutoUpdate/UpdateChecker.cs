@@ -1,6 +1,7 @@
 using System;
 using System.ComponentModel;
 using System.Configuration;
+using System.IO;
 using System.Net;
 using System.Windows.Forms;
 using System.Xml;
@@ -96,7 +97,11 @@ namespace Gradience.AutoUpdate
             {
                 throw new ConfigurationErrorsException("No update address (appSettings UpdateAddress) is configured.");
             }
-            Uri uri = new Uri(new Uri(AppDomain.CurrentDomain.BaseDirectory), address);
+            Uri uri;
+            if (!Uri.TryCreate(address, UriKind.Absolute, out uri))
+            {
+                uri = new Uri(Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, address)));
+            }
             XmlDocument updates = new XmlDocument();
             using (WebClient client = new WebClient())
             {

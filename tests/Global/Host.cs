@@ -1,0 +1,68 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+
+namespace Tests.Global
+{
+    // Reflection to the program's private fields and handlers, and the answering of the message boxes
+    // they show.
+    static class Host
+    {
+        static MemberInfo Member(object o, string name)
+        {
+            for (Type t = o.GetType(); t != null; t = t.BaseType)
+                foreach (MemberInfo m in t.GetMember(name, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance))
+                    return m;
+            throw new MissingMemberException(o.GetType().Name, name);
+        }
+
+        public static T Get<T>(object o, string name)
+        {
+            return (T)((FieldInfo)Member(o, name)).GetValue(o);
+        }
+
+        public static void Set(object o, string name, object value)
+        {
+            ((FieldInfo)Member(o, name)).SetValue(o, value);
+        }
+
+        /// <summary>Calls a handler (with a null sender and empty event arguments if none are given) or method.</summary>
+        public static object Call(object o, string name, params object[] args)
+        {
+            MethodInfo method = (MethodInfo)Member(o, name);
+            if (args.Length == 0 && method.GetParameters().Length == 2)
+                args = new object[] { null, EventArgs.Empty };
+            try
+            {
+                return method.Invoke(o, args);
+            }
+            catch (TargetInvocationException ex)
+            {
+                System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(ex.InnerException).Throw();
+                throw;
+            }
+        }
+
+        /// <summary>Runs action, answering every message box it shows with answer; returns the boxes' texts.</summary>
+        public static List<string> Answer(DialogResult answer, Action action)
+        {
+            List<string> texts = new List<string>();
+            using (Timer timer = new Timer { Interval = 100 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToArray())
+                    {
+                        texts.Add(Get<string>(box, "msgbox_text"));
+                        box.DialogResult = answer;
+                    }
+                };
+                timer.Start();
+                action();
+            }
+            return texts;
+        }
+    }
+}
