@@ -36,7 +36,7 @@ namespace SytaNix
             this.lblVacHours = new System.Windows.Forms.Label();
             this.lblSickHours = new System.Windows.Forms.Label();
             this.cmbStatus = new System.Windows.Forms.ComboBox();
-            this.dtpHireDate = new System.Windows.Forms.DateTimePicker();
+            this.dtpHireDate = new DatePicker();
             this.tblHeaderPanel = new System.Windows.Forms.TableLayoutPanel();
             this.pbEmployeePicture = new System.Windows.Forms.PictureBox();
             this.contextMenuStrip1 = new System.Windows.Forms.ContextMenuStrip(this.components);
@@ -77,7 +77,7 @@ namespace SytaNix
             this.tblPersonalPanel = new System.Windows.Forms.TableLayoutPanel();
             this.lblSsn = new System.Windows.Forms.Label();
             this.lblStreetAddress = new System.Windows.Forms.Label();
-            this.dtpDob = new System.Windows.Forms.DateTimePicker();
+            this.dtpDob = new DatePicker();
             this.txtStreetAddress = new System.Windows.Forms.TextBox();
             this.lblState = new System.Windows.Forms.Label();
             this.mstxtPhoneNumber = new System.Windows.Forms.MaskedTextBox();
@@ -1283,5 +1283,26 @@ namespace SytaNix
         public Joaqs.UI.XpButton btnSave;
         private System.Windows.Forms.Label lblDate;
         private System.Windows.Forms.TableLayoutPanel tableLayoutPanel1;
+
+        /// <summary>
+        /// The screen's date pickers. Their Text takes any date text of the current culture, as
+        /// the .NET Framework picker does: the code sets Text from DateTime.Now.ToShortDateString()
+        /// and stored dates whatever the picker's custom format (a blank one too), while Mono's
+        /// picker parses Text only in that custom format.
+        /// </summary>
+        class DatePicker : System.Windows.Forms.DateTimePicker
+        {
+            public override string Text
+            {
+                get { return base.Text; }
+                set
+                {
+                    if (string.IsNullOrEmpty(value))
+                        base.Text = value;
+                    else
+                        Value = System.DateTime.Parse(value, System.Globalization.CultureInfo.CurrentCulture);
+                }
+            }
+        }
     }
 }
