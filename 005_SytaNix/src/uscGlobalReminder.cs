@@ -514,7 +514,7 @@ namespace SytaNix
         {
             txtTitle.Text = "";
             txtDetails.Text = "";
-            dtpEventDate.Text = DateTime.Now.ToString();
+            dtpEventDate.Value = DateTime.Now;
             txtTitle.Focus();
             lblReminder_Id.Text = "";
         }
@@ -804,7 +804,7 @@ namespace SytaNix
                     MessageBox.Show("Reminders cannot be added to Previous Date", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     // A past date saves nothing. The picker is reset to now, and the panel stays
                     // in edit mode so the user can correct the date and save again.
-                    dtpEventDate.Text = DateTime.Now.ToString();
+                    dtpEventDate.Value = DateTime.Now;
                 }
                 else if (Operation == "Insert")
                 {
