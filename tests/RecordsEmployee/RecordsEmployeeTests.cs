@@ -20,6 +20,7 @@ namespace Tests.RecordsEmployee
         readonly Timer closer = new Timer { Interval = 100 };
         readonly List<string> dialogs = new List<string>();
         readonly string tag = Guid.NewGuid().ToString("N").Substring(0, 8);
+        readonly string directory = Environment.CurrentDirectory;
         string screen;
 
         public RecordsEmployeeTests()
@@ -53,6 +54,7 @@ namespace Tests.RecordsEmployee
                 BLLRecordEmployee.DeleteRecordEmployeeSingleRelation(e.EmployeeId);
             closer.Stop();
             form.Dispose();
+            Environment.CurrentDirectory = directory;
         }
 
         // The pickers of a shown screen have windows (Mono's picker gives its Text only then).
