@@ -19,8 +19,19 @@ namespace Tests.TimeClock
             Control = control;
             Control.Dock = DockStyle.Fill;
             Get<Panel>(Form, "pnlTimeClockUserWorkSpaceInnerPanel").Controls.Add(Control);
+            CreateHandles(Control);
             if (loadHandler != null)
                 Raise(loadHandler);
+        }
+
+        // The controls' window handles, as the shown window has them: Mono's date picker gives its
+        // Text only once its handle exists.
+        static void CreateHandles(Control control)
+        {
+            if (control.Handle == IntPtr.Zero)
+                throw new InvalidOperationException(control.Name);
+            foreach (Control child in control.Controls)
+                CreateHandles(child);
         }
 
         public void Dispose()
