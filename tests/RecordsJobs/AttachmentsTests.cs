@@ -1,0 +1,77 @@
+using System;
+using System.Data;
+using System.IO;
+using System.Windows.Forms;
+using BLLSytaNix;
+using SytaNix;
+using Tests.Global;
+using Xunit;
+
+namespace Tests.RecordsJobs
+{
+    // The attachments screen (uscRecordsAttachments) over an employee of its own: a file attached to
+    // a folder is copied under the attachments root, moved to another folder through the grid's
+    // Area cell, refused to open once gone from disk, and deleted.
+    public class AttachmentsTests : IDisposable
+    {
+        readonly string tag = Guid.NewGuid().ToString("N").Substring(0, 7), emp, source;
+        readonly Records<uscRecordsAttachments> screen;
+
+        public AttachmentsTests()
+        {
+            emp = Tests.Database.Part3RecordsTests.NewEmployee("Att" + tag, "Files");
+            screen = new Records<uscRecordsAttachments>("uscRecordsAttachments_Load");
+            GradienceGlobal.GlobalEmployeeId = emp;
+            screen.Control.LoadEmployeeAttachments();
+            source = Path.Combine(Path.GetTempPath(), "resume" + tag + ".txt");
+            File.WriteAllText(source, "cv");
+        }
+
+        public void Dispose()
+        {
+            screen.Dispose();
+            foreach (DataRow row in BLLRecordAttachment.RetrieveFiles(emp).Tables[0].Rows)
+                File.Delete(row["Location"].ToString());
+            BLLRecordEmployee.DeleteRecordEmployeeSingleRelation(emp);
+            File.Delete(source);
+        }
+
+        static string Msg(string key) { return BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, key); }
+
+        DataRow Stored() { return BLLRecordAttachment.RetrieveFiles(emp).Tables[0].Rows[0]; }
+
+        [Fact]
+        public void File_AttachedToAFolder_MovedToAnother_AndDeleted()
+        {
+            Assert.Equal("Attachments for Att" + tag + " Files", screen.Get<Label>("LblHeader").Text);
+            screen.Get<ComboBox>("comboFolder").SelectedValue = 1;
+            Assert.Empty(Tests.Attendance.Screen<uscRecordsAttachments>.ChooseFile(source, 1, () => screen.Call("btnBrowse_Click")));
+            string copy = Path.Combine(GradienceGlobal.AppPath, "Lorvirel", "Personal", "Att" + tag + " Files_resume" + tag + "_.txt");
+            Assert.Equal("cv", File.ReadAllText(copy));
+            DataGridView grid = screen.Get<DataGridView>("dgvAttachments");
+            Assert.Equal("Personal", grid[2, 0].Value);
+            // The same file again for the same employee is only warned about.
+            Assert.Equal(new[] { Msg("FileExistsName") },
+                Tests.Attendance.Screen<uscRecordsAttachments>.ChooseFile(source, 1, () => screen.Call("btnBrowse_Click")));
+            Assert.Equal(1, grid.Rows.Count);
+
+            grid.CurrentCell = grid[2, 0];
+            Assert.Equal(new[] { Msg("Recatagorize") }, Host.Answer(DialogResult.OK, () =>
+            {
+                grid.BeginEdit(true);
+                ((ComboBox)grid.EditingControl).SelectedItem = "Status";
+            }));
+            string moved = Path.Combine(GradienceGlobal.AppPath, "Lorvirel", "Status", Path.GetFileName(copy));
+            Assert.False(File.Exists(copy));
+            Assert.True(File.Exists(moved));
+            Assert.Equal("Status", Stored()["Folder_name"]);
+
+            File.Delete(moved);
+            grid.CurrentCell = grid[1, 0];
+            Assert.Equal(new[] { Msg("FileNotExists") }, Host.Answer(DialogResult.OK, () => screen.Call("btnOpen_Click")));
+            Assert.Equal(new[] { Msg("ConfirmDelete") }, Host.Answer(DialogResult.Yes, () => screen.Call("btnDelete_Click")));
+            Assert.Equal(0, BLLRecordAttachment.RetrieveFiles(emp).Tables[0].Rows.Count);
+            Assert.False(screen.Get<Button>("btnDelete").Enabled);
+        }
+    }
+}

@@ -1,0 +1,41 @@
+using System;
+using System.Windows.Forms;
+using SytaNix;
+using Tests.Global;
+
+namespace Tests.RecordsJobs
+{
+    // A Records screen as frmGradience creates it, in the main window's Records work space (the
+    // window is not shown, so none of its own start-up runs), loaded by its Load handler.
+    public class Records<T> : IDisposable where T : Control, new()
+    {
+        public readonly frmGradience Form = new frmGradience("2", false, "RECORDS");
+        public readonly T Control = new T();
+        readonly string savedEmployee = GradienceGlobal.GlobalEmployeeId;
+
+        public Records(string loadHandler)
+        {
+            Control.Dock = DockStyle.Fill;
+            Host.Get<Panel>(Form, "pnlRecordsUserWorkSpaceInnerPanel").Controls.Add(Control);
+            MakeHandles(Control);
+            Host.Call(Control, loadHandler);
+        }
+
+        static void MakeHandles(Control control)
+        {
+            IntPtr handle = control.Handle;
+            foreach (Control child in control.Controls)
+                MakeHandles(child);
+        }
+
+        public TField Get<TField>(string name) { return Host.Get<TField>(Control, name); }
+
+        public object Call(string handler) { return Host.Call(Control, handler); }
+
+        public void Dispose()
+        {
+            Form.Dispose();
+            GradienceGlobal.GlobalEmployeeId = savedEmployee;
+        }
+    }
+}

@@ -1,0 +1,125 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using BLLSytaNix;
+using DALSytaNix;
+using QuaviVik;
+using SytaNix;
+using Xunit;
+
+namespace Tests.RecordsJobs
+{
+    // The Records report screen (uscRecordReports) over an employee of its own with a record in
+    // every report: each of the eight reports exported for that employee, one previewed in
+    // frmReports, labels for all employees, and the end date that may not precede the start.
+    public class ReportsTests : IDisposable
+    {
+        readonly string tag = Guid.NewGuid().ToString("N").Substring(0, 8), emp;
+        readonly DateTime day = new DateTime(2041, 6, 12), noDate = new DateTime(1900, 1, 1);
+        readonly Records<uscRecordReports> screen = new Records<uscRecordReports>("uscRecordReports_Load");
+
+        public ReportsTests()
+        {
+            if (BLLTimeStationUpdatePassword.GetCompanyInfo() != 1)
+                DALTimeStationUpdatePassword.SaveCompanyInformation(new byte[] { 1 }, "Company " + tag, "admin", BLLGBEUtilities.Encrypt("admin"));
+            emp = Tests.Database.Part3RecordsTests.NewEmployee("Rep" + tag, "Reports");
+            BLLRecordEmployee.UpdateRecordEmergecy(new WELVITRARecordEmergencyContact
+            {
+                EmployeeId = emp, EmergencyContactFirstName = "Ann", EmergencyContactLastName = "Sister", EmergencyContactRelationship = "Sibling",
+                EmergencyContactState = "CA", EmergencyContactZip = "_____-____", EmergencyContactDayPhone = "(555) 222-3333", EmergencyContactNightPhone = "(___) ___-____"
+            });
+            BLLRecordEmployee.UpdateRecordStatus(new WELVITRARecordStatus
+            {
+                EmployeeId = emp, StatusUnionDate = noDate, StatusHireDate = new DateTime(2020, 1, 6), StatusSeparationalRecordType = "Voluntary",
+                StatusSeparationalRecordReason = "Moved away", StatusSeparationalRecordSeparationDate = day, StatusExitInterviewDate = noDate
+            });
+            WELVITRARecordInsurance cobra = new WELVITRARecordInsurance { EmployeeId = emp, CobraEmployeeResponseBenefits = "Accepted" };
+            foreach (var p in typeof(WELVITRARecordInsurance).GetProperties().Where(p => p.PropertyType == typeof(DateTime)))
+                p.SetValue(cobra, p.Name.StartsWith("Cobra") ? day : noDate);
+            BLLRecordEmployee.UpdateRecordInsuranceBenefitCorba(cobra);
+            BLLRecordEmployee.SavePerformanceApprisalsDetails(new WELVITRARecordApprisals(Guid.NewGuid().ToString(), emp, day, "Good year"));
+            BLLRecordEmployee.SaveWageDetails(new WELVITRASalaryHistory(Guid.NewGuid().ToString(), emp, day, day.AddMonths(1), "Clerk", "20", "Hourly", "Raise given"));
+            BLLRecordEmployee.SaveSafetyAndAccidentDetails(new WELVITRARecordSaftyAccident(Guid.NewGuid().ToString(), emp, day, "Slipped on ice"));
+            screen.Control.LoadRecordReport();
+        }
+
+        public void Dispose()
+        {
+            foreach (Form report in Application.OpenForms.OfType<frmReports>().ToArray())
+                report.Dispose();
+            screen.Dispose();
+            BLLRecordEmployee.DeleteRecordEmployeeSingleRelation(emp);
+        }
+
+        T Field<T>(string name) { return screen.Get<T>(name); }
+
+        static string Msg(string key) { return BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, key); }
+
+        string ExportHtml()
+        {
+            string file = Path.Combine(Path.GetTempPath(), "records" + tag + ".htm");
+            Assert.Equal(new[] { Msg("ExportReport") },
+                Tests.Attendance.Screen<uscRecordReports>.ChooseFile(file, 4, () => screen.Call("btnExport_Click")));
+            string html = File.ReadAllText(file);
+            File.Delete(file);
+            return html;
+        }
+
+        [Fact]
+        public void EachReport_OfOneEmployee_Exported_OnePreviewed_AndLabelsOfAll()
+        {
+            Field<RadioButton>("rbSingleEmployee").Checked = true;
+            Field<ComboBox>("comboEmployee").SelectedValue = emp;
+            Field<DateTimePicker>("dtpStartDate").Value = day.AddDays(-1);
+            screen.Call("dtpStartDate_CloseUp");
+            Field<DateTimePicker>("dtpEndDate").Value = day.AddDays(1);
+            screen.Call("dtpEndDate_CloseUp");
+
+            var reports = new[]
+            {
+                new[] { "rbEmployeeDetail", "Employee Details", "1 Main St" },
+                new[] { "rbEmergency", "Emergency Contact Details", "Sibling" },
+                new[] { "rbReviewHistory", "Employee Review History", "Good year" },
+                new[] { "rbCOBRA", "COBRA Report", "Accepted" },
+                new[] { "rbAccidentReport", "Accident Details", "Slipped on ice" },
+                new[] { "rbSeperationDetail", "Employee Seperation Details", "Moved away" },
+                new[] { "rbSalesHistory", "Salary History Details", "Raise given" },
+                new[] { "rbEmployeeLabels", "Employee Labels", "1 Main St" },
+            };
+            foreach (string[] report in reports)
+            {
+                Field<RadioButton>(report[0]).Checked = true;
+                Assert.True(Field<Button>("btnExport").Enabled, report[0]);
+                string html = ExportHtml();
+                Assert.Contains(report[1], html);
+                Assert.Contains("Rep" + tag, html);
+                Assert.Contains(report[2], html);
+            }
+
+            Field<RadioButton>("rbReviewHistory").Checked = true;
+            Assert.Empty(Tests.Global.Host.Answer(DialogResult.OK, () => screen.Call("btnPreview_Click")));
+            frmReports preview = Application.OpenForms.OfType<frmReports>().Last();
+            Assert.Equal("Employee Review History", preview.Text);
+
+            Field<RadioButton>("rbAllEmployees").Checked = true;
+            Field<RadioButton>("rbEmployeeLabels").Checked = true;
+            string all = ExportHtml();
+            Assert.Contains("Rep" + tag, all);
+            Assert.True(BLLAttendanceEmployee.GetAllEmployeeDetails().All(e => all.Contains(e.EmployeeFirstName)));
+        }
+
+        [Fact]
+        public void EndDate_BeforeTheStartDate_IsRefusedAndSetToTheStart()
+        {
+            Field<RadioButton>("rbSalesHistory").Checked = true;
+            Field<DateTimePicker>("dtpStartDate").Value = day;
+            screen.Call("dtpStartDate_CloseUp");
+            Field<DateTimePicker>("dtpEndDate").Value = day.AddDays(-5);
+            Assert.Equal(new[] { Msg("EndDateComparision") },
+                Tests.Global.Host.Answer(DialogResult.OK, () => screen.Call("dtpEndDate_CloseUp")));
+            Assert.Equal(day.Date, Field<DateTimePicker>("dtpEndDate").Value.Date);
+            Assert.True(Field<Button>("btnPreview").Enabled);
+        }
+    }
+}
