@@ -33,10 +33,10 @@ namespace SytaNix
         string foldername = "";
         string sourcepath = "";
         /// <summary>
-        /// Root of all copied attachments. gridcombo_SelectedIndexChanged builds the same root path
-        /// on its own, so both must change together.
+        /// Root of all copied attachments, the Lorvirel folder under the application path;
+        /// gridcombo_SelectedIndexChanged moves files within the same root.
         /// </summary>
-        string filepath = @"C:\Lorvirel";
+        string filepath = GradienceGlobal.AppPath + @"\Lorvirel";
         byte[] bytBLOBDataPhoto;
         string msgBoxCaption = "Lorvirel";
         public DataSet dscombo = new DataSet();
@@ -202,6 +202,9 @@ namespace SytaNix
                                 i++;
                             }
                             dgvAttachments.Controls.Clear();
+                            // A move rebinds from the Area cell's own editor; the edit ends first,
+                            // as Mono refills an open editor with the items and fails on it.
+                            dgvAttachments.EndEdit();
                             _Area.Items.Clear();
                             // The Area column holds plain folder names rather than ids. Every
                             // Folder_name in the attachment rows must be among these items, or the
@@ -398,10 +401,10 @@ namespace SytaNix
                     foldername = comboFolder.GetItemText(comboFolder.SelectedItem);
                     sourcepath = selectFile.FileName;
                     a = sourcepath.Length;
-                    // Take the last backslash and the last dot. For "C:\docs\a.b.pdf", b = 7 and c
-                    // = 11, which yields the name "a.b" and the extension ".pdf". The dialog
-                    // filter only offers files that have an extension.
-                    b = sourcepath.LastIndexOf(@"\");
+                    // Take the last directory separator and the last dot. For "C:\docs\a.b.pdf",
+                    // b = 7 and c = 11, which yields the name "a.b" and the extension ".pdf". The
+                    // dialog filter only offers files that have an extension.
+                    b = sourcepath.LastIndexOf(System.IO.Path.DirectorySeparatorChar);
                     c = sourcepath.LastIndexOf(".");
                     foldername_ = sourcepath.Substring(b + 1, c - b - 1);
                     extension_ = sourcepath.Substring(c, a - c);
@@ -1198,7 +1201,7 @@ namespace SytaNix
                 // This local filepath is the attachment's stored path and hides the field of the
                 // same name.
                 string filepath = dgvAttachments[3, rowindex].Value.ToString();
-                string destfolder_ = @"C:\Lorvirel" + @"\" + foldername_;
+                string destfolder_ = this.filepath + @"\" + foldername_;
                 int h = filepath.LastIndexOf(@"\"); int s = filepath.Length;
                 string filename_ = filepath.Substring(h + 1, s - h - 1);
                 string destpath_ = destfolder_ + @"\" + filename_;
