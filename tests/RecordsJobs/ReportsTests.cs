@@ -104,9 +104,9 @@ namespace Tests.RecordsJobs
 
             Field<RadioButton>("rbAllEmployees").Checked = true;
             Field<RadioButton>("rbEmployeeLabels").Checked = true;
+            var everyone = BLLAttendanceEmployee.GetAllEmployeeDetails();
             string all = ExportHtml();
-            Assert.Contains("Rep" + tag, all);
-            Assert.True(BLLAttendanceEmployee.GetAllEmployeeDetails().All(e => all.Contains(e.EmployeeFirstName)));
+            Assert.All(everyone, e => Assert.Contains(System.Net.WebUtility.HtmlEncode(e.EmployeeFirstName), all));
         }
 
         [Fact]
