@@ -1,5 +1,8 @@
 using System;
+using System.Collections.Generic;
+using System.Linq;
 using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 using SytaNix;
 
@@ -7,7 +10,7 @@ namespace Tests.TimeClock
 {
     // A TimeClock screen as frmGradience creates it, in the main window's TimeClock work space (the
     // window is not shown, so none of its own start-up runs), and reflection to its handlers.
-    // Message boxes and file dialogs are answered by Tests.Attendance.Screen's helpers.
+    // Message boxes are answered by Tests.Attendance.Screen's helper.
     public class Screen<T> : IDisposable where T : Control
     {
         public readonly frmGradience Form = new frmGradience("3", false, "TIMECLOCK");
@@ -56,6 +59,51 @@ namespace Tests.TimeClock
         public TField Get<TField>(string name)
         {
             return Get<TField>(Control, name);
+        }
+
+        /// <summary>
+        /// Runs action, choosing file (and the file type filterIndex, if not 0) in the open or save
+        /// dialog it shows, in the file's folder once the dialog has listed it (Mono lists it on a
+        /// worker thread that reports back to the dialog: closing the dialog before ends the process); message
+        /// boxes are answered OK. Returns the boxes' texts.
+        /// </summary>
+        public static List<string> ChooseFile(string file, int filterIndex, Action action)
+        {
+            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "DialogForm").ToArray())
+                {
+                    FileDialog dialog = Get<FileDialog>(form, "owner");
+                    object view = Get<object>(dialog, "mwfFileView");
+                    Thread worker = Get<Thread>(Get<object>(view, "vfs"), "worker");
+                    if (worker != null && worker.IsAlive)
+                        return;
+                    // The file type and the file's folder are chosen first (each lists the folder
+                    // again), then the file in it.
+                    ComboBox fileType = Get<ComboBox>(dialog, "fileTypeComboBox");
+                    string folder = System.IO.Path.GetDirectoryName(file);
+                    if (filterIndex > 0 && fileType.SelectedIndex != filterIndex - 1)
+                    {
+                        fileType.SelectedIndex = filterIndex - 1;
+                        return;
+                    }
+                    bool inFolder = Get<string>(view, "currentRealFolder") == folder;
+                    if (inFolder)
+                        timer.Stop();
+                    Get<ComboBox>(dialog, "fileNameComboBox").Text = inFolder ? System.IO.Path.GetFileName(file) : folder;
+                    Get<Button>(dialog, "openSaveButton").PerformClick();
+                }
+            };
+            timer.Start();
+            try
+            {
+                return Tests.Attendance.Screen<UserControl>.Answer(DialogResult.OK, action);
+            }
+            finally
+            {
+                timer.Dispose();
+            }
         }
 
         /// <summary>Calls the screen's handler (or method) as its event would.</summary>
