@@ -96,7 +96,7 @@ namespace SytaNix
             this.Name = "frmAboutGradience";
             this.ShowIcon = false;
             this.ShowInTaskbar = false;
-            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "About Gradience Basics";
             this.ResumeLayout(false);
         }
