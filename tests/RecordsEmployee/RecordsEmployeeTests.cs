@@ -22,16 +22,29 @@ namespace Tests.RecordsEmployee
         readonly string tag = Guid.NewGuid().ToString("N").Substring(0, 8);
         readonly string directory = Environment.CurrentDirectory;
         string screen;
+        string file;
+        int waited;
 
         public RecordsEmployeeTests()
         {
             // The program runs in its bin folder and reads its placeholder picture from ..//Resources.
             Environment.CurrentDirectory = AppDomain.CurrentDomain.BaseDirectory;
-            // Message boxes are modal; they are answered Yes and their text (Mono's field) kept.
+            // Message boxes are modal; they are answered Yes and their text (Mono's field) kept. Mono's
+            // open-file dialog gets file typed in and Open pressed (its fields, as Mono names them).
             closer.Tick += (s, e) =>
             {
                 foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f != form).ToList())
                 {
+                    if (f.GetType().Name == "DialogForm")
+                    {
+                        if (file == null || ++waited < 5)
+                            continue;   // Open is pressed once the dialog has settled
+                        object dialog = Field(f, "owner");
+                        ((ComboBox)Field(dialog, "fileNameComboBox")).Text = file;
+                        file = null;
+                        ((Button)Field(dialog, "openSaveButton")).PerformClick();
+                        continue;
+                    }
                     FieldInfo text = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
                     dialogs.Add(text != null ? (string)text.GetValue(f) : f.Text);
                     f.DialogResult = DialogResult.Yes;
@@ -55,6 +68,14 @@ namespace Tests.RecordsEmployee
             closer.Stop();
             form.Dispose();
             Environment.CurrentDirectory = directory;
+        }
+
+        static object Field(object o, string name)
+        {
+            Type type = o.GetType();
+            while (type.GetField(name, BindingFlags.NonPublic | BindingFlags.Instance) == null)
+                type = type.BaseType;
+            return type.GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
         }
 
         // The pickers of a shown screen have windows (Mono's picker gives its Text only then).
@@ -86,9 +107,10 @@ namespace Tests.RecordsEmployee
             return (T)tlp.GetControlFromPosition(column, tlp.RowCount);
         }
 
+        // Names carry the test's tag, so a search finds this test's employee only.
         WELVITRAAttendanceEmployee Stored(string first)
         {
-            return BLLAttendanceEmployee.GetAllEmployeeDetails().FirstOrDefault(e => e.EmployeeFirstName == first && e.EmployeeLastName == "Rec" + tag);
+            return BLLAttendanceEmployee.GetAllEmployeeDetails().FirstOrDefault(e => e.EmployeeFirstName == first + tag && e.EmployeeLastName == "Rec" + tag);
         }
 
         string Ssn() { return new Random().Next(100, 999) + "-" + new Random().Next(10, 99) + "-" + new Random().Next(1000, 9999); }
@@ -97,7 +119,7 @@ namespace Tests.RecordsEmployee
         string Add(string first)
         {
             On("btnRecordAdd_Click", null, EventArgs.Empty);
-            F<TextBox>("txtFirstName").Text = first;
+            F<TextBox>("txtFirstName").Text = first + tag;
             F<TextBox>("txtLastName").Text = "Rec" + tag;
             F<MaskedTextBox>("mstxtPersonalSsn").Text = Ssn();
             NewRow<TextBox>("lnkWageSalaryNew_LinkClicked", "tlpWage", 2).Text = "Clerk";
@@ -108,7 +130,7 @@ namespace Tests.RecordsEmployee
         void Search(string name)
         {
             var box = F<ComboBox>("cmbSearchEmployee");
-            box.Text = name;
+            box.Text = name + tag;
             On("cmbSearchEmployee_KeyUp", box, new KeyEventArgs(Keys.Enter));
         }
 
@@ -116,7 +138,7 @@ namespace Tests.RecordsEmployee
         public void Add_SavesHeaderFoldersAndListRows()
         {
             On("btnRecordAdd_Click", null, EventArgs.Empty);
-            F<TextBox>("txtFirstName").Text = "Ann";
+            F<TextBox>("txtFirstName").Text = "Ann" + tag;
             F<TextBox>("txtLastName").Text = "Rec" + tag;
             F<MaskedTextBox>("mstxtPersonalSsn").Text = Ssn();
             F<TextBox>("txtPersonalCity").Text = "Springfield";
@@ -151,7 +173,7 @@ namespace Tests.RecordsEmployee
             string ann = Add("Ann"), ben = Add("Ben");
             Search("Ann");
             Search("Ben");
-            Assert.Equal("Ben", F<TextBox>("txtFirstName").Text);
+            Assert.Equal("Ben" + tag, F<TextBox>("txtFirstName").Text);
             Type("txtPersonalCity", "Edited");
             var wage = F<TableLayoutPanel>("tlpWage");
             var delete = Enumerable.Range(3, wage.RowCount).Select(r => wage.GetControlFromPosition(6, r)).OfType<LinkLabel>().Single();
@@ -183,7 +205,7 @@ namespace Tests.RecordsEmployee
         public void Save_RefusesMissingLastNameAndEmptySsn()
         {
             On("btnRecordAdd_Click", null, EventArgs.Empty);
-            F<TextBox>("txtFirstName").Text = "Ann";
+            F<TextBox>("txtFirstName").Text = "Ann" + tag;
             F<MaskedTextBox>("mstxtPersonalSsn").Text = Ssn();
             On("btnRecordSave_Click", null, EventArgs.Empty);
             Assert.Contains("Last Name", dialogs.Last());
@@ -209,13 +231,36 @@ namespace Tests.RecordsEmployee
             Assert.NotEqual(shown, F<Label>("lblShowingEmpNo").Text);
             On("pbEmployeePrevious_Click", null, EventArgs.Empty);
             Assert.Equal(shown, F<Label>("lblShowingEmpNo").Text);
-            Assert.Equal("Ann", F<TextBox>("txtFirstName").Text);
+            Assert.Equal("Ann" + tag, F<TextBox>("txtFirstName").Text);
 
             Type("txtTitle", "Boss");
             Assert.True(ctl.btnRecordSave.Enabled);
             On("btnRecordCancel_Click", null, EventArgs.Empty);
             Assert.Equal("", F<TextBox>("txtTitle").Text);
             Assert.False(ctl.btnRecordSave.Enabled);
+            Assert.Empty(dialogs);
+        }
+
+        // A picture chosen for the shown employee is stored at once as its photo; Remove puts the
+        // placeholder back.
+        [Fact]
+        public void Photo_ChosenIsStoredAndRemoved()
+        {
+            Add("Ann");
+            Search("Ann");
+            string photo = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "photo" + tag + ".png");
+            using (var picture = new System.Drawing.Bitmap(40, 50))
+                picture.Save(photo, System.Drawing.Imaging.ImageFormat.Png);
+            file = photo;
+            On("pbEmployeePicture_Click", null, EventArgs.Empty);
+            System.IO.File.Delete(photo);
+
+            Assert.Null(file);
+            var stored = Stored("Ann");
+            Assert.True(stored.ImagePresent);
+            Assert.Equal(40, System.Drawing.Image.FromStream(new System.IO.MemoryStream(stored.Photo)).Width);
+            On("removeToolStripMenuItem_Click", null, EventArgs.Empty);
+            Assert.False(Stored("Ann").ImagePresent);
             Assert.Empty(dialogs);
         }
 
