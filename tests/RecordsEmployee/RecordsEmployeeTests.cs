@@ -113,7 +113,9 @@ namespace Tests.RecordsEmployee
             return BLLAttendanceEmployee.GetAllEmployeeDetails().FirstOrDefault(e => e.EmployeeFirstName == first + tag && e.EmployeeLastName == "Rec" + tag);
         }
 
-        string Ssn() { return new Random().Next(100, 999) + "-" + new Random().Next(10, 99) + "-" + new Random().Next(1000, 9999); }
+        static readonly Random random = new Random();
+
+        static string Ssn() { return random.Next(100, 999) + "-" + random.Next(10, 99) + "-" + random.Next(1000, 9999); }
 
         // Add, the header, one wage row, Save.
         string Add(string first)
