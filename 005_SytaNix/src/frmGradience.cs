@@ -347,6 +347,10 @@ namespace SytaNix
 
         private void frmGradience_Load(object sender, EventArgs e)
         {
+            // Mono raises Load a second time when ShowInTaskbar recreates the window's handle; the
+            // screens are built only once.
+            if (checker != null)
+                return;
             // The form is fully set up before the update checker is created, so building the
             // checker does not hold back the first display.
             initializeGradience();
