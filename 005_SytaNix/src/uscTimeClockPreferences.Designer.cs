@@ -215,10 +215,10 @@ namespace SytaNix
             this.rbExportFirstLast.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.rbExportFirstLast.Location = new System.Drawing.Point(3, 5);
             this.rbExportFirstLast.Name = "rbExportFirstLast";
-            this.rbExportFirstLast.Size = new System.Drawing.Size(125, 17);
+            this.rbExportFirstLast.Size = new System.Drawing.Size(110, 17);
             this.rbExportFirstLast.TabIndex = 0;
             this.rbExportFirstLast.TabStop = true;
-            this.rbExportFirstLast.Text = "First name Last name";
+            this.rbExportFirstLast.Text = "First name first";
             this.rbExportFirstLast.UseVisualStyleBackColor = true;
             this.rbExportFirstLast.CheckedChanged += new System.EventHandler(this.Preference_Changed);
             // 
@@ -228,10 +228,10 @@ namespace SytaNix
             this.rbExportLastFirst.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.rbExportLastFirst.Location = new System.Drawing.Point(135, 5);
             this.rbExportLastFirst.Name = "rbExportLastFirst";
-            this.rbExportLastFirst.Size = new System.Drawing.Size(125, 17);
+            this.rbExportLastFirst.Size = new System.Drawing.Size(110, 17);
             this.rbExportLastFirst.TabIndex = 1;
             this.rbExportLastFirst.TabStop = true;
-            this.rbExportLastFirst.Text = "Last name, First name";
+            this.rbExportLastFirst.Text = "Last name first";
             this.rbExportLastFirst.UseVisualStyleBackColor = true;
             // 
             // lblBoardNames
@@ -260,10 +260,10 @@ namespace SytaNix
             this.rbBoardFirstLast.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.rbBoardFirstLast.Location = new System.Drawing.Point(3, 5);
             this.rbBoardFirstLast.Name = "rbBoardFirstLast";
-            this.rbBoardFirstLast.Size = new System.Drawing.Size(125, 17);
+            this.rbBoardFirstLast.Size = new System.Drawing.Size(110, 17);
             this.rbBoardFirstLast.TabIndex = 0;
             this.rbBoardFirstLast.TabStop = true;
-            this.rbBoardFirstLast.Text = "First name Last name";
+            this.rbBoardFirstLast.Text = "First name first";
             this.rbBoardFirstLast.UseVisualStyleBackColor = true;
             this.rbBoardFirstLast.CheckedChanged += new System.EventHandler(this.Preference_Changed);
             // 
@@ -273,10 +273,10 @@ namespace SytaNix
             this.rbBoardLastFirst.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.rbBoardLastFirst.Location = new System.Drawing.Point(135, 5);
             this.rbBoardLastFirst.Name = "rbBoardLastFirst";
-            this.rbBoardLastFirst.Size = new System.Drawing.Size(125, 17);
+            this.rbBoardLastFirst.Size = new System.Drawing.Size(110, 17);
             this.rbBoardLastFirst.TabIndex = 1;
             this.rbBoardLastFirst.TabStop = true;
-            this.rbBoardLastFirst.Text = "Last name, First name";
+            this.rbBoardLastFirst.Text = "Last name first";
             this.rbBoardLastFirst.UseVisualStyleBackColor = true;
             // 
             // lblReportNames
@@ -305,10 +305,10 @@ namespace SytaNix
             this.rbReportFirstLast.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.rbReportFirstLast.Location = new System.Drawing.Point(3, 5);
             this.rbReportFirstLast.Name = "rbReportFirstLast";
-            this.rbReportFirstLast.Size = new System.Drawing.Size(125, 17);
+            this.rbReportFirstLast.Size = new System.Drawing.Size(110, 17);
             this.rbReportFirstLast.TabIndex = 0;
             this.rbReportFirstLast.TabStop = true;
-            this.rbReportFirstLast.Text = "First name Last name";
+            this.rbReportFirstLast.Text = "First name first";
             this.rbReportFirstLast.UseVisualStyleBackColor = true;
             this.rbReportFirstLast.CheckedChanged += new System.EventHandler(this.Preference_Changed);
             // 
@@ -318,10 +318,10 @@ namespace SytaNix
             this.rbReportLastFirst.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.rbReportLastFirst.Location = new System.Drawing.Point(135, 5);
             this.rbReportLastFirst.Name = "rbReportLastFirst";
-            this.rbReportLastFirst.Size = new System.Drawing.Size(125, 17);
+            this.rbReportLastFirst.Size = new System.Drawing.Size(110, 17);
             this.rbReportLastFirst.TabIndex = 1;
             this.rbReportLastFirst.TabStop = true;
-            this.rbReportLastFirst.Text = "Last name, First name";
+            this.rbReportLastFirst.Text = "Last name first";
             this.rbReportLastFirst.UseVisualStyleBackColor = true;
             // 
             // grpReports
