@@ -87,7 +87,7 @@ namespace Tests.Attendance
             Assert.Equal(saved.EmployeeId, GradienceGlobal.GlobalEmployeeId);
             Assert.Equal("Lead", Field<TextBox>("txtTitle").Text);
 
-            string photo = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "photo" + tag + ".png");
+            string photo = System.IO.Path.Combine(Screen<uscAttendanceEmployee>.Folder, "photo" + tag + ".png");
             using (Bitmap picture = new Bitmap(40, 50))
                 picture.Save(photo, System.Drawing.Imaging.ImageFormat.Png);
             Screen<uscAttendanceEmployee>.ChooseFile(photo, 0, () => screen.Raise("pbEmployeePicture_Click"));

@@ -54,7 +54,7 @@ namespace Tests.Attendance
 
         string Export(int format)
         {
-            string file = Path.Combine(Path.GetTempPath(), "report" + tag + format + new[] { "", ".pdf", ".xls", ".rtf", ".htm" }[format]);
+            string file = Path.Combine(Screen<uscAttendanceReports>.Folder, "report" + tag + format + new[] { "", ".pdf", ".xls", ".rtf", ".htm" }[format]);
             Assert.Equal(new[] { BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "ExportReport") },
                 Screen<uscAttendanceReports>.ChooseFile(file, format, () => screen.Raise("btnExport_Click")));
             string text = File.ReadAllText(file);

@@ -101,22 +101,40 @@ namespace Tests.Attendance
             return texts;
         }
 
+        /// <summary>A folder of its own for the files the tests choose (the dialogs list it).</summary>
+        public static string Folder
+        {
+            get { return System.IO.Directory.CreateDirectory(System.IO.Path.Combine(System.IO.Path.GetTempPath(), "sytanix-attendance")).FullName; }
+        }
+
         /// <summary>
         /// Runs action, choosing file (and the file type filterIndex, if not 0) in the open or save
         /// dialog it shows; message boxes are answered OK. Returns the boxes' texts.
         /// </summary>
         public static List<string> ChooseFile(string file, int filterIndex, Action action)
         {
-            Timer timer = new Timer { Interval = 100 };
+            // The dialog is answered once it has listed its folder (or after three seconds), and
+            // a second and a half after a file type is chosen, which lists the folder again:
+            // Mono's dialog lists it on a thread of its own, which fails if the dialog has closed.
+            Timer timer = new Timer { Interval = 250 };
+            int shown = 0, listed = 0;
             timer.Tick += (s, e) =>
             {
-                foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "DialogForm").ToArray())
+                foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "DialogForm" && f.Visible).ToArray())
                 {
                     FileDialog dialog = Get<FileDialog>(form, "owner");
+                    if (++shown < 12 && (shown < 2 || Get<ListView>(dialog, "mwfFileView").Items.Count == 0))
+                        return;
+                    ComboBox type = Get<ComboBox>(dialog, "fileTypeComboBox");
+                    if (filterIndex > 0 && type.SelectedIndex != filterIndex - 1)
+                    {
+                        type.SelectedIndex = filterIndex - 1;
+                        listed = shown;
+                    }
+                    if (listed > 0 && shown < listed + 6)
+                        return;
                     timer.Stop();
                     Get<ComboBox>(dialog, "fileNameComboBox").Text = file;
-                    if (filterIndex > 0)
-                        Get<ComboBox>(dialog, "fileTypeComboBox").SelectedIndex = filterIndex - 1;
                     Get<Button>(dialog, "openSaveButton").PerformClick();
                 }
             };
