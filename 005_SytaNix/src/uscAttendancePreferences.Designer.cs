@@ -109,7 +109,7 @@ namespace SytaNix
             this.grpBalances.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.grpBalances.Location = new System.Drawing.Point(15, 35);
             this.grpBalances.Name = "grpBalances";
-            this.grpBalances.Size = new System.Drawing.Size(280, 80);
+            this.grpBalances.Size = new System.Drawing.Size(270, 80);
             this.grpBalances.TabIndex = 1;
             this.grpBalances.TabStop = false;
             this.grpBalances.Text = "Employee Calendar";
@@ -166,9 +166,9 @@ namespace SytaNix
             this.grpReports.Controls.Add(this.rbLastNameFirstName);
             this.grpReports.Controls.Add(this.chkMaskSSN);
             this.grpReports.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.grpReports.Location = new System.Drawing.Point(305, 35);
+            this.grpReports.Location = new System.Drawing.Point(295, 35);
             this.grpReports.Name = "grpReports";
-            this.grpReports.Size = new System.Drawing.Size(280, 80);
+            this.grpReports.Size = new System.Drawing.Size(290, 80);
             this.grpReports.TabIndex = 2;
             this.grpReports.TabStop = false;
             this.grpReports.Text = "Reports";
@@ -190,7 +190,7 @@ namespace SytaNix
             // 
             this.rbLastNameFirstName.AutoSize = true;
             this.rbLastNameFirstName.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.rbLastNameFirstName.Location = new System.Drawing.Point(145, 20);
+            this.rbLastNameFirstName.Location = new System.Drawing.Point(140, 20);
             this.rbLastNameFirstName.Name = "rbLastNameFirstName";
             this.rbLastNameFirstName.Size = new System.Drawing.Size(125, 17);
             this.rbLastNameFirstName.TabIndex = 1;
@@ -216,7 +216,7 @@ namespace SytaNix
             this.grpAbsenceReasons.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.grpAbsenceReasons.Location = new System.Drawing.Point(15, 120);
             this.grpAbsenceReasons.Name = "grpAbsenceReasons";
-            this.grpAbsenceReasons.Size = new System.Drawing.Size(280, 50);
+            this.grpAbsenceReasons.Size = new System.Drawing.Size(270, 50);
             this.grpAbsenceReasons.TabIndex = 3;
             this.grpAbsenceReasons.TabStop = false;
             this.grpAbsenceReasons.Text = "Absence Reasons";
@@ -238,9 +238,9 @@ namespace SytaNix
             this.grpReminders.Controls.Add(this.lblReminderTab);
             this.grpReminders.Controls.Add(this.cmbReminderTab);
             this.grpReminders.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.grpReminders.Location = new System.Drawing.Point(305, 120);
+            this.grpReminders.Location = new System.Drawing.Point(295, 120);
             this.grpReminders.Name = "grpReminders";
-            this.grpReminders.Size = new System.Drawing.Size(280, 50);
+            this.grpReminders.Size = new System.Drawing.Size(290, 50);
             this.grpReminders.TabIndex = 4;
             this.grpReminders.TabStop = false;
             this.grpReminders.Text = "Reminders";

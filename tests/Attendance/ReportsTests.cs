@@ -17,7 +17,7 @@ namespace Tests.Attendance
         readonly string tag = Guid.NewGuid().ToString("N").Substring(0, 8);
         readonly DateTime day = new DateTime(2039, 5, 10);
         readonly Screen<uscAttendanceReports> screen = new Screen<uscAttendanceReports>("uscAttendanceReports_Load");
-        readonly WELVITRAAttendanceEmployee employee;
+        readonly WELVITRAAttendanceEmployee employee, second;
 
         public ReportsTests()
         {
@@ -26,6 +26,8 @@ namespace Tests.Attendance
                 DALTimeStationUpdatePassword.SaveCompanyInformation(new byte[] { 1 }, "Company " + tag, "admin", BLLGBEUtilities.Encrypt("admin"));
             employee = Tests.Database.Part1EmployeesTests.NewEmployee("Rep" + tag, "Reports", "");
             BLLAttendanceEmployee.SaveEmployeeDetails(employee);
+            second = Tests.Database.Part1EmployeesTests.NewEmployee("Two" + tag, "Reports", "");
+            BLLAttendanceEmployee.SaveEmployeeDetails(second);
             new BLLAttendanceAttendance().Insert(new WELVITRAAttendanceAttendance
             {
                 EmployeeId = employee.EmployeeId, ReasonName = "Vacation", DeductFrom = "Vacation", Hours = 4, ActualHours = 4, Date = day,
@@ -40,6 +42,7 @@ namespace Tests.Attendance
                 report.Dispose();
             screen.Dispose();
             BLLAttendanceEmployee.DeleteEmployee(employee.EmployeeId);
+            BLLAttendanceEmployee.DeleteEmployee(second.EmployeeId);
         }
 
         T Field<T>(string name) { return screen.Get<T>(name); }
@@ -85,15 +88,17 @@ namespace Tests.Attendance
             Assert.Contains("Rep" + tag + " Reports", html);
             Assert.Contains("Time Used", html);
 
-            Field<RadioButton>("rbAbsenceDetails").Checked = true;
-            string rtf = Export(3);
-            Assert.Contains("Notes:- beach", rtf);
-
-            Field<RadioButton>("rbAllEmployees").Checked = true;
+            // The calendar lists every day of the year: it is taken of the one employee.
             Field<RadioButton>("rbCalenderReport").Checked = true;
             Field<ComboBox>("cmbYear").Text = day.Year.ToString();
             Assert.Equal("Calendar Report", Preview().Text);
             Assert.Contains("Rep" + tag + " Reports", Export(2));
+
+            Field<RadioButton>("rbAllEmployees").Checked = true;
+            Field<RadioButton>("rbAbsenceDetails").Checked = true;
+            string rtf = Export(3);
+            Assert.Contains("Notes:- beach", rtf);
+            Assert.Contains("Two" + tag + " Reports", rtf);
         }
 
         [Fact]
