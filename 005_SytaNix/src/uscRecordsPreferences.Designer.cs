@@ -118,10 +118,10 @@ namespace SytaNix
             this.rbReportFirstLast.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.rbReportFirstLast.Location = new System.Drawing.Point(3, 5);
             this.rbReportFirstLast.Name = "rbReportFirstLast";
-            this.rbReportFirstLast.Size = new System.Drawing.Size(125, 17);
+            this.rbReportFirstLast.Size = new System.Drawing.Size(110, 17);
             this.rbReportFirstLast.TabIndex = 0;
             this.rbReportFirstLast.TabStop = true;
-            this.rbReportFirstLast.Text = "First name Last name";
+            this.rbReportFirstLast.Text = "First name first";
             this.rbReportFirstLast.UseVisualStyleBackColor = true;
             this.rbReportFirstLast.CheckedChanged += new System.EventHandler(this.Preference_Changed);
             // 
@@ -131,10 +131,10 @@ namespace SytaNix
             this.rbReportLastFirst.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.rbReportLastFirst.Location = new System.Drawing.Point(135, 5);
             this.rbReportLastFirst.Name = "rbReportLastFirst";
-            this.rbReportLastFirst.Size = new System.Drawing.Size(125, 17);
+            this.rbReportLastFirst.Size = new System.Drawing.Size(110, 17);
             this.rbReportLastFirst.TabIndex = 1;
             this.rbReportLastFirst.TabStop = true;
-            this.rbReportLastFirst.Text = "Last name, First name";
+            this.rbReportLastFirst.Text = "Last name first";
             this.rbReportLastFirst.UseVisualStyleBackColor = true;
             // 
             // lblAttachmentNames
@@ -163,10 +163,10 @@ namespace SytaNix
             this.rbAttachmentFirstLast.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.rbAttachmentFirstLast.Location = new System.Drawing.Point(3, 5);
             this.rbAttachmentFirstLast.Name = "rbAttachmentFirstLast";
-            this.rbAttachmentFirstLast.Size = new System.Drawing.Size(125, 17);
+            this.rbAttachmentFirstLast.Size = new System.Drawing.Size(110, 17);
             this.rbAttachmentFirstLast.TabIndex = 0;
             this.rbAttachmentFirstLast.TabStop = true;
-            this.rbAttachmentFirstLast.Text = "First name Last name";
+            this.rbAttachmentFirstLast.Text = "First name first";
             this.rbAttachmentFirstLast.UseVisualStyleBackColor = true;
             this.rbAttachmentFirstLast.CheckedChanged += new System.EventHandler(this.Preference_Changed);
             // 
@@ -176,10 +176,10 @@ namespace SytaNix
             this.rbAttachmentLastFirst.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.rbAttachmentLastFirst.Location = new System.Drawing.Point(135, 5);
             this.rbAttachmentLastFirst.Name = "rbAttachmentLastFirst";
-            this.rbAttachmentLastFirst.Size = new System.Drawing.Size(125, 17);
+            this.rbAttachmentLastFirst.Size = new System.Drawing.Size(110, 17);
             this.rbAttachmentLastFirst.TabIndex = 1;
             this.rbAttachmentLastFirst.TabStop = true;
-            this.rbAttachmentLastFirst.Text = "Last name, First name";
+            this.rbAttachmentLastFirst.Text = "Last name first";
             this.rbAttachmentLastFirst.UseVisualStyleBackColor = true;
             // 
             // grpReports

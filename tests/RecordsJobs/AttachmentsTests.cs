@@ -9,9 +9,9 @@ using Xunit;
 
 namespace Tests.RecordsJobs
 {
-    // The attachments screen (uscRecordsAttachments) over an employee of its own: a file attached to
-    // a folder is copied under the attachments root, moved to another folder through the grid's
-    // Area cell, refused to open once gone from disk, and deleted.
+    // The attachments screen (uscRecordsAttachments) over an employee of its own, found by the
+    // search box: a file attached to a folder is copied under the attachments root, moved to another
+    // folder through the grid's Area cell, refused to open once gone from disk, and deleted.
     public class AttachmentsTests : IDisposable
     {
         readonly string tag = Guid.NewGuid().ToString("N").Substring(0, 7), emp, source;
@@ -21,7 +21,6 @@ namespace Tests.RecordsJobs
         {
             emp = Tests.Database.Part3RecordsTests.NewEmployee("Att" + tag, "Files");
             screen = new Records<uscRecordsAttachments>("uscRecordsAttachments_Load");
-            GradienceGlobal.GlobalEmployeeId = emp;
             screen.Control.LoadEmployeeAttachments();
             source = Path.Combine(Path.GetTempPath(), "resume" + tag + ".txt");
             File.WriteAllText(source, "cv");
@@ -43,6 +42,8 @@ namespace Tests.RecordsJobs
         [Fact]
         public void File_AttachedToAFolder_MovedToAnother_AndDeleted()
         {
+            screen.Get<ComboBox>("cmbSearchEmployee").Text = "att" + tag;
+            Host.Call(screen.Control, "cmbSearchEmployee_KeyUp", null, new KeyEventArgs(Keys.G));
             Assert.Equal("Attachments for Att" + tag + " Files", screen.Get<Label>("LblHeader").Text);
             screen.Get<ComboBox>("comboFolder").SelectedValue = 1;
             Assert.Empty(Tests.Attendance.Screen<uscRecordsAttachments>.ChooseFile(source, 1, () => screen.Call("btnBrowse_Click")));
