@@ -240,6 +240,9 @@ namespace SytaNix
         {
             try
             {
+                // The screen is loaded before it is first shown, so before its Load event: the
+                // parent form is taken here too, as LoadRecordEmployee does.
+                objform = (frmGradience)this.ParentForm;
                 lblDate.Text = DateTime.Now.ToLongDateString();
                 this.CollEmpNames = RefreshEmployeeList();
                 //for search combo box

@@ -21,7 +21,8 @@ namespace Tests.TimeClock
 
         public EmployeeTests()
         {
-            screen = new Screen<uscTimeClockEmployee>(new uscTimeClockEmployee(), "uscTimeClockEmployee_Load");
+            // As frmGradience does: the data is loaded before the screen is first shown (and loaded).
+            screen = new Screen<uscTimeClockEmployee>(new uscTimeClockEmployee(), null);
             // The pay period as the time card lays it out when it loads.
             DataRow preferences = BLLTimeClockPreferences.GetTimeClockPreferences().Tables[0].Rows[0];
             BLLTimeclockTimecard card = new BLLTimeclockTimecard();
