@@ -11,6 +11,20 @@ namespace Tests.Database
     // Employees, the company, TimeStation logins and reminders through the program's BLL/DAL.
     public class Part1EmployeesTests
     {
+        // A real picture: the screens show an employee's photo, and a left-over employee with bytes that are no
+        // image would stop them.
+        static readonly byte[] TinyImage = MakeImage();
+
+        static byte[] MakeImage()
+        {
+            using (var bitmap = new System.Drawing.Bitmap(1, 1))
+            using (var stream = new System.IO.MemoryStream())
+            {
+                bitmap.Save(stream, System.Drawing.Imaging.ImageFormat.Png);
+                return stream.ToArray();
+            }
+        }
+
         internal static WELVITRAAttendanceEmployee NewEmployee(string first, string last, string card)
         {
             var e = new WELVITRAAttendanceEmployee
@@ -19,7 +33,7 @@ namespace Tests.Database
                 EmployeeFullName = first + " " + last, EmployeeHireDate = new DateTime(2020, 1, 6),
                 DateOfBirth = new DateTime(1900, 1, 1), NoOfDependent = 999, Ssn = "___-__-____", Department = "",
                 PhoneNumber = "(___) ___-____", Zip = "_____-____", CardNumber = card, VacationHourAllowed = 40,
-                SickHourAllowed = 16, PersonalHourAllowed = 8, Photo = new byte[] { 0xFF, 0xD8 }
+                SickHourAllowed = 16, PersonalHourAllowed = 8, Photo = TinyImage
             };
             return e;
         }
