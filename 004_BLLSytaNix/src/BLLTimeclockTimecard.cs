@@ -47,7 +47,8 @@ namespace BLLSytaNix
 
         /// <summary>
         /// Per hour: empTimePTO "PTO" when an absence fills it, bitarray "True" when a punch
-        /// fills it, empOverlapAbsence "Overlap" when a second absence falls on it too.
+        /// fills it too (the day window then loads both), empOverlapAbsence "Overlap" when a
+        /// second absence falls on it.
         /// </summary>
         public string[,,] empTimePTO = new string[8, 2, 24];
         public string[,,] bitarray = new string[8, 2, 24];
@@ -152,6 +153,10 @@ namespace BLLSytaNix
                         empPTOHours[day, week, row, 6] = TimeText(to);
                         empPTOHours[day, week, row, 9] = holiday ? "CH" : "PTO";
                         empPTOHours[day, week, row, 10] = absence["Absence_Reason_Id"].ToString();
+                        if (empInTime[day, week, row, 0] != null)
+                        {
+                            bitarray[day, week, row] = "True";
+                        }
                     }
                 }
             }
@@ -344,7 +349,6 @@ namespace BLLSytaNix
                     empInTime[day, week, hour, slot] = inTime;
                     empOutTime[day, week, hour, slot] = outTime;
                     empPunchId[day, week, hour, slot] = punchId;
-                    bitarray[day, week, hour] = "True";
                     return;
                 }
             }

@@ -67,7 +67,7 @@ namespace Tests.Backend
                 Assert.Equal("", timecard.empInTime[4, 0, 0, 0]);
                 Assert.Equal("1:30:00", timecard.empOutTime[4, 0, 1, 0]);
                 Assert.Equal(id, timecard.empPunchId[4, 0, 1, 0]);
-                Assert.Equal("True", timecard.bitarray[4, 0, 1]);
+                Assert.Null(timecard.bitarray[4, 0, 1]);
                 Assert.Null(timecard.empInTime[4, 0, 2, 0]);
             }
             finally
