@@ -17,8 +17,15 @@ fi
 mkdir -p "$INSTALL/bin"
 cp -a "$OUT/." "$INSTALL/bin/"
 cp -a "$ROOT/005_SytaNix/app/." "$INSTALL/"
+# Each key holds an empty Serial value, as the installer leaves it (Help > Change Product License reads it).
 for module in attendance records timeclock; do
-  mkdir -p "$HOME/.mono/registry/CurrentUser/software/gradience_basics/$module"
+  key="$HOME/.mono/registry/CurrentUser/software/gradience_basics/$module"
+  mkdir -p "$key"
+  if [ ! -f "$key/values.xml" ]; then
+    echo '<values><value name="Serial" type="string"></value></values>' > "$key/values.xml"
+  elif ! grep -q 'name="Serial"' "$key/values.xml"; then
+    sed -i 's|</values>|<value name="Serial" type="string"></value></values>|' "$key/values.xml"
+  fi
 done
 bash "$ROOT/scripts/services.sh" start || exit 1
 cd "$INSTALL/bin"
