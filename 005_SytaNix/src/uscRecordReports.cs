@@ -56,6 +56,9 @@ namespace SytaNix
         {
             try
             {
+                // The screen is loaded before it is first shown, so before its Load event: the
+                // parent form is taken here too, as LoadRecordEmployee does.
+                objform = (frmGradience)this.ParentForm;
                 // A DateTimePicker always holds a value, so a single-space CustomFormat is used to
                 // show it blank. Text then reads " ", which every date check in this class treats
                 // as "no date chosen". The Value set here is not what the reports use.

@@ -113,6 +113,9 @@ namespace SytaNix
         {
             try
             {
+                // The screen is loaded before it is first shown, so before its Load event: the
+                // parent form is taken here too, as LoadRecordEmployee does.
+                objform = (frmGradience)ParentForm;
                 lblDate.Text = DateTime.Now.ToLongDateString();
                 dsRecordPreferences = BLLRecordPreferences.GetRecordsPreferences();
                 LoadRecordEmloyeeData();

@@ -20,8 +20,7 @@ namespace Tests.RecordsJobs
         public AttachmentsTests()
         {
             emp = Tests.Database.Part3RecordsTests.NewEmployee("Att" + tag, "Files");
-            screen = new Records<uscRecordsAttachments>("uscRecordsAttachments_Load");
-            screen.Control.LoadEmployeeAttachments();
+            screen = new Records<uscRecordsAttachments>("LoadEmployeeAttachments");
             source = Path.Combine(Path.GetTempPath(), "resume" + tag + ".txt");
             File.WriteAllText(source, "cv");
         }

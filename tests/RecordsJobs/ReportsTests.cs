@@ -17,7 +17,7 @@ namespace Tests.RecordsJobs
     {
         readonly string tag = Guid.NewGuid().ToString("N").Substring(0, 8), emp;
         readonly DateTime day = new DateTime(2041, 6, 12), noDate = new DateTime(1900, 1, 1);
-        readonly Records<uscRecordReports> screen = new Records<uscRecordReports>("uscRecordReports_Load");
+        readonly Records<uscRecordReports> screen;
 
         public ReportsTests()
         {
@@ -41,7 +41,7 @@ namespace Tests.RecordsJobs
             BLLRecordEmployee.SavePerformanceApprisalsDetails(new WELVITRARecordApprisals(Guid.NewGuid().ToString(), emp, day, "Good year"));
             BLLRecordEmployee.SaveWageDetails(new WELVITRASalaryHistory(Guid.NewGuid().ToString(), emp, day, day.AddMonths(1), "Clerk", "20", "Hourly", "Raise given"));
             BLLRecordEmployee.SaveSafetyAndAccidentDetails(new WELVITRARecordSaftyAccident(Guid.NewGuid().ToString(), emp, day, "Slipped on ice"));
-            screen.Control.LoadRecordReport();
+            screen = new Records<uscRecordReports>("LoadRecordReport");
         }
 
         public void Dispose()
