@@ -6,6 +6,8 @@ CREATE TABLE Department (
   DepartmentId INT AUTO_INCREMENT PRIMARY KEY,
   DepartmentName VARCHAR(100) NOT NULL UNIQUE
 );
+-- The employee screens select the first department of their combo box before any is entered: a blank one.
+INSERT INTO Department (DepartmentName) VALUES ('');
 
 CREATE TABLE Employee (
   Employee_Id VARCHAR(36) PRIMARY KEY,

@@ -40,8 +40,11 @@ CREATE PROCEDURE USP_CALLETIX_TimeclockTimeclock_InsertUpdateEmployeeCalculatedH
   IN p_val INT, IN p_employee_id VARCHAR(36), IN p_date DATETIME, IN p_overtime_hours DECIMAL(10,2),
   IN p_pto_hours DECIMAL(10,2), IN p_regular_hours DECIMAL(10,2))
 BEGIN
-  REPLACE INTO Employee_Calculated_Hours (Employee_Id, Date, Overtime_Hours, PTO_Hours, Regular_Hours)
-  VALUES (p_employee_id, DATE(p_date), IFNULL(p_overtime_hours, 0), IFNULL(p_pto_hours, 0), IFNULL(p_regular_hours, 0));
+  -- The time card of no employee (none entered yet) has no hours to store.
+  IF p_employee_id IS NOT NULL THEN
+    REPLACE INTO Employee_Calculated_Hours (Employee_Id, Date, Overtime_Hours, PTO_Hours, Regular_Hours)
+    VALUES (p_employee_id, DATE(p_date), IFNULL(p_overtime_hours, 0), IFNULL(p_pto_hours, 0), IFNULL(p_regular_hours, 0));
+  END IF;
 END //
 
 CREATE PROCEDURE USP_CALLETIX_TimeclockTimeclock_CheckEmployeeCalculatedHours()

@@ -7,8 +7,10 @@ dotnet build SytaNix.sln -c Release -nologo -v q || exit 1
 bash scripts/services.sh start || exit 1
 runner=$(ls -d "${NUGET_PACKAGES:-$HOME/.nuget/packages}"/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe)
 out=$(mktemp -d)
-# A test left waiting on a window ends the run after 40 minutes instead of holding it.
-timeout 2400 xvfb-run -a -s "-screen 0 1280x1024x24" mono --debug "$runner" tests/bin/Release/net48/Tests.dll \
+# The tests' files (and the folders their file dialogs list) go to a temp folder of the run's own.
+export TMPDIR=$out
+# A test left waiting on a window ends the run after 15 minutes instead of holding it.
+timeout 900 xvfb-run -a -s "-screen 0 1280x1024x24" mono --debug "$runner" tests/bin/Release/net48/Tests.dll \
   -xml "$out/xunit.xml" -noshadow -parallel none
 [ -f "$out/xunit.xml" ] || { echo "0 passed, 1 failed"; exit 1; }
 python3 - "$out/xunit.xml" <<'PY'
