@@ -941,6 +941,7 @@ namespace SytaNix
             this.pbEmployeePicture.InitialImage = ((System.Drawing.Image)(resources.GetObject("pbEmployeePicture.InitialImage")));
             this.pbEmployeePicture.Location = new System.Drawing.Point(3, 3);
             this.pbEmployeePicture.Name = "pbEmployeePicture";
+            this.pbEmployeePicture.WaitOnLoad = true;
             this.tableLayoutPanel1.SetRowSpan(this.pbEmployeePicture, 4);
             this.pbEmployeePicture.Size = new System.Drawing.Size(79, 85);
             this.pbEmployeePicture.TabIndex = 45;

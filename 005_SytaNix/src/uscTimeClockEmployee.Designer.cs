@@ -261,6 +261,7 @@ namespace SytaNix
             this.pbEmployeePicture.InitialImage = ((System.Drawing.Image)(resources.GetObject("pbEmployeePicture.InitialImage")));
             this.pbEmployeePicture.Location = new System.Drawing.Point(3, 3);
             this.pbEmployeePicture.Name = "pbEmployeePicture";
+            this.pbEmployeePicture.WaitOnLoad = true;
             this.tblHeaderPanel.SetRowSpan(this.pbEmployeePicture, 3);
             this.pbEmployeePicture.Size = new System.Drawing.Size(79, 81);
             this.pbEmployeePicture.TabIndex = 45;
