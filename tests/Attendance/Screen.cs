@@ -113,26 +113,24 @@ namespace Tests.Attendance
         /// </summary>
         public static List<string> ChooseFile(string file, int filterIndex, Action action)
         {
-            // The dialog is answered once it has listed its folder (or after three seconds), and
-            // a second and a half after a file type is chosen, which lists the folder again:
-            // Mono's dialog lists it on a thread of its own, which fails if the dialog has closed.
+            // The dialog is answered once it has listed its folder, and again once a file type is
+            // chosen, which lists the folder again: Mono lists it on a worker thread that reports
+            // back to the dialog, which ends the process if the dialog has closed.
             Timer timer = new Timer { Interval = 250 };
-            int shown = 0, listed = 0;
             timer.Tick += (s, e) =>
             {
                 foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "DialogForm" && f.Visible).ToArray())
                 {
                     FileDialog dialog = Get<FileDialog>(form, "owner");
-                    if (++shown < 12 && (shown < 2 || Get<ListView>(dialog, "mwfFileView").Items.Count == 0))
+                    System.Threading.Thread worker = Get<System.Threading.Thread>(Get<object>(Get<object>(dialog, "mwfFileView"), "vfs"), "worker");
+                    if (worker != null && worker.IsAlive)
                         return;
                     ComboBox type = Get<ComboBox>(dialog, "fileTypeComboBox");
                     if (filterIndex > 0 && type.SelectedIndex != filterIndex - 1)
                     {
                         type.SelectedIndex = filterIndex - 1;
-                        listed = shown;
-                    }
-                    if (listed > 0 && shown < listed + 6)
                         return;
+                    }
                     timer.Stop();
                     Get<ComboBox>(dialog, "fileNameComboBox").Text = file;
                     Get<Button>(dialog, "openSaveButton").PerformClick();

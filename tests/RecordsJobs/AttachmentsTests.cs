@@ -41,7 +41,7 @@ namespace Tests.RecordsJobs
         [Fact]
         public void File_AttachedToAFolder_MovedToAnother_AndDeleted()
         {
-            screen.Get<ComboBox>("cmbSearchEmployee").Text = "att" + tag;
+            screen.Get<ComboBox>("cmbSearchEmployee").Text = "Att" + tag;
             Host.Call(screen.Control, "cmbSearchEmployee_KeyUp", null, new KeyEventArgs(Keys.G));
             Assert.Equal("Attachments for Att" + tag + " Files", screen.Get<Label>("LblHeader").Text);
             screen.Get<ComboBox>("comboFolder").SelectedValue = 1;

@@ -105,7 +105,7 @@ namespace Tests.TimeClock
             string photo = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "photo" + tag + ".png");
             using (Bitmap picture = new Bitmap(40, 50))
                 picture.Save(photo, System.Drawing.Imaging.ImageFormat.Png);
-            Screen<UserControl>.ChooseFile(photo, 0, () => screen.Raise("pbEmployeePicture_Click"));
+            Boxes.ChooseFile(photo, 0, () => screen.Raise("pbEmployeePicture_Click"));
             System.IO.File.Delete(photo);
             Assert.True(Find(first).ImagePresent);
 

@@ -50,7 +50,7 @@ namespace Tests.TimeClock
             screen.Get<DateTimePicker>("dtpStartDate").Value = start;
             screen.Get<DateTimePicker>("dtpEndDate").Value = end;
             screen.Get<TextBox>("txtExportName").Text = "Week " + tag;
-            checkBoxes(string.Join("|", Screen<UserControl>.ChooseFile(file, 0, () => screen.Raise("btnExport_Click"))));
+            checkBoxes(string.Join("|", Boxes.ChooseFile(file, 0, () => screen.Raise("btnExport_Click"))));
         }
 
         [Fact]

@@ -46,7 +46,7 @@ namespace Tests.TimeClock
         {
             string file = Path.Combine(Path.GetTempPath(), "report" + tag + format + new[] { "", ".pdf", ".xls", ".rtf", ".htm" }[format]);
             Assert.Equal(new[] { BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "ExportReport") },
-                Screen<UserControl>.ChooseFile(file, format, () => screen.Raise("btnExport_Click")));
+                Boxes.ChooseFile(file, format, () => screen.Raise("btnExport_Click")));
             string text = File.ReadAllText(file);
             File.Delete(file);
             return text;

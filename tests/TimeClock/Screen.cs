@@ -1,8 +1,6 @@
 using System;
-using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
-using System.Threading;
 using System.Windows.Forms;
 using SytaNix;
 
@@ -59,51 +57,6 @@ namespace Tests.TimeClock
         public TField Get<TField>(string name)
         {
             return Get<TField>(Control, name);
-        }
-
-        /// <summary>
-        /// Runs action, choosing file (and the file type filterIndex, if not 0) in the open or save
-        /// dialog it shows, in the file's folder once the dialog has listed it (Mono lists it on a
-        /// worker thread that reports back to the dialog: closing the dialog before ends the process); message
-        /// boxes are answered OK. Returns the boxes' texts.
-        /// </summary>
-        public static List<string> ChooseFile(string file, int filterIndex, Action action)
-        {
-            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 };
-            timer.Tick += (s, e) =>
-            {
-                foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "DialogForm").ToArray())
-                {
-                    FileDialog dialog = Get<FileDialog>(form, "owner");
-                    object view = Get<object>(dialog, "mwfFileView");
-                    Thread worker = Get<Thread>(Get<object>(view, "vfs"), "worker");
-                    if (worker != null && worker.IsAlive)
-                        return;
-                    // The file type and the file's folder are chosen first (each lists the folder
-                    // again), then the file in it.
-                    ComboBox fileType = Get<ComboBox>(dialog, "fileTypeComboBox");
-                    string folder = System.IO.Path.GetDirectoryName(file);
-                    if (filterIndex > 0 && fileType.SelectedIndex != filterIndex - 1)
-                    {
-                        fileType.SelectedIndex = filterIndex - 1;
-                        return;
-                    }
-                    bool inFolder = Get<string>(view, "currentRealFolder") == folder;
-                    if (inFolder)
-                        timer.Stop();
-                    Get<ComboBox>(dialog, "fileNameComboBox").Text = inFolder ? System.IO.Path.GetFileName(file) : folder;
-                    Get<Button>(dialog, "openSaveButton").PerformClick();
-                }
-            };
-            timer.Start();
-            try
-            {
-                return Tests.Attendance.Screen<UserControl>.Answer(DialogResult.OK, action);
-            }
-            finally
-            {
-                timer.Dispose();
-            }
         }
 
         /// <summary>Calls the screen's handler (or method) as its event would.</summary>
