@@ -70,6 +70,10 @@ namespace Tests.Desktop
             thread.SetApartmentState(ApartmentState.STA);
             thread.Start();
             Assert.True(thread.Join(TimeSpan.FromMinutes(3)), "Program.Main did not end");
+            // Mono posts the quit of each Application.Exit without a main form to its first UI
+            // thread, this one: its next modal dialogs would end at once.
+            for (int i = 0; i < 5; i++)
+                Application.DoEvents();
             if (failure != null)
                 throw failure;
             return messages;
@@ -101,7 +105,7 @@ namespace Tests.Desktop
             return true;
         }
 
-        [Fact(Skip = "Program.Main under Mono leaves its window thread behind on a fresh database; see README")]
+        [Fact]
         public void Attendance_TrialSkipped_OpensTheMainWindowOnTheAttendanceModule()
         {
             InstallModule("Attendance");
@@ -137,7 +141,7 @@ namespace Tests.Desktop
             Assert.True(menu && tab && screen);
         }
 
-        [Fact(Skip = "Program.Main under Mono leaves its window thread behind on a fresh database; see README")]
+        [Fact]
         public void UnknownModuleArgument_EndsBeforeRegistrationAndMainWindow()
         {
             List<string> forms = new List<string>();
@@ -151,7 +155,7 @@ namespace Tests.Desktop
             Assert.Empty(forms);
         }
 
-        [Fact(Skip = "Program.Main under Mono leaves its window thread behind on a fresh database; see README")]
+        [Fact]
         public void TimeClock_OpensOnlyOnceTheCompanyIsSetUp()
         {
             InstallModule("TimeClock");
@@ -198,7 +202,7 @@ namespace Tests.Desktop
                         });
                         return true;
                     }
-                    if (form is frmGradience)
+                    if (form is frmGradience || form is frmWelcome)
                     {
                         form.Close();
                         return true;
