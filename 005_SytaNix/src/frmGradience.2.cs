@@ -372,7 +372,7 @@ namespace SytaNix
                 tblReminderTableFirst.Visible = false;
             }
             //Resume Layout
-            pnlReminderMain.ResumeLayout(false);
+            pnlReminderMain.ResumeLayout(true);
             //Set back AutoSize to False
             pnlReminderMain.AutoSize = false;
             pnlReminderMain.Refresh();
