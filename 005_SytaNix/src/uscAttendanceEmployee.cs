@@ -1696,6 +1696,9 @@ namespace SytaNix
                     // current row first. Edits not saved at the prompt are dropped before the
                     // move.
                     CancelBtnFunction();
+                    // editFlag is off while GetDetails fills the controls, so the move does not
+                    // switch the screen into edit mode (the menu's Next has no Save prompt after it).
+                    editFlag = false;
 
                     // Next wraps around. With 5 employees, rowNum 3 goes to 4, and rowNum 5 goes
                     // back to 1. RowNum is taken to run from 1 to Count.
@@ -1709,6 +1712,8 @@ namespace SytaNix
                         rowNum = 1;
                         GetDetails(1);
                     }
+                    // Set Edit Flag
+                    editFlag = true;
                 }
             }
             catch
@@ -1790,6 +1795,7 @@ namespace SytaNix
                 if (CollEmpNames.Count != 0)
                 {
                     CancelBtnFunction();
+                    editFlag = false;
 
                     // Previous wraps the other way. With 5 employees, rowNum 1 goes to 5.
                     if (rowNum > 1)
@@ -1802,6 +1808,8 @@ namespace SytaNix
                         rowNum = CollEmpNames.Count;
                         GetDetails(CollEmpNames.Count);
                     }
+                    // Set Edit Flag
+                    editFlag = true;
                 }
             }
             catch
