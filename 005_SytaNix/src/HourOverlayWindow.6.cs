@@ -85,6 +85,8 @@ namespace SytaNix
 		{
 			uscTimeClockTimeCard objUscTimeClockTimeCard=timeclock;
 			timecardfunction.DeleteAbsenceReason(absenceId);
+			// Unchecked so the save that called this writes no absence after the delete.
+			checkBoxPTO.Checked=false;
 			// The timecard is reloaded after the delete so the absence no longer shows.
 			objUscTimeClockTimeCard.LoadTimeCardDetails();
 			this.Close();

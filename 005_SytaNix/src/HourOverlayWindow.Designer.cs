@@ -289,7 +289,7 @@ namespace SytaNix
             // 
             // dateTimePickerFromTime
             // 
-            this.dateTimePickerFromTime.CustomFormat = "__:__:__";
+            this.dateTimePickerFromTime.CustomFormat = "hh:mm ttt";
             this.dateTimePickerFromTime.Enabled = false;
             this.dateTimePickerFromTime.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dateTimePickerFromTime.Location = new System.Drawing.Point(70, 54);
@@ -314,7 +314,7 @@ namespace SytaNix
             // 
             // dateTimePickerToTime
             // 
-            this.dateTimePickerToTime.CustomFormat = "__:__:__";
+            this.dateTimePickerToTime.CustomFormat = "hh:mm ttt";
             this.dateTimePickerToTime.Enabled = false;
             this.dateTimePickerToTime.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dateTimePickerToTime.Location = new System.Drawing.Point(70, 78);
