@@ -1916,6 +1916,7 @@ namespace SytaNix
                 else
                 {
                     txtUserName.Text = "";
+                    displayUserName = "";
                     this.txtPassword.Text = "";
                     this.txtConfirmPassword.Text = "";
                 }
