@@ -103,7 +103,6 @@ namespace SytaNix
             this.tlpFields.AutoSize = true;
             this.tlpFields.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
             this.tlpFields.ColumnCount = 2;
-            this.tlpOverlay.SetColumnSpan(this.tlpFields, 2);
             this.tlpFields.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
             this.tlpFields.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
             this.tlpFields.Margin = new System.Windows.Forms.Padding(0, 0, 0, 6);
