@@ -48,6 +48,12 @@ namespace SytaNix
                 if (dsFolderInformation != null)
                 {
                     int count = 0;
+                    // The SSN is stored encrypted; like the employee editor, the folder shows it
+                    // decrypted.
+                    if (dsFolderInformation.Tables[0].Rows[0]["SSN"].ToString() != strNull)
+                    {
+                        dsFolderInformation.Tables[0].Rows[0]["SSN"] = BLLGBEUtilities.Decrypt(dsFolderInformation.Tables[0].Rows[0]["SSN"].ToString());
+                    }
 
                     // The personal folder is a single row. One INCOMPLETE column anywhere in row 0
                     // marks it incomplete, including columns that have no label on screen.
