@@ -5,13 +5,18 @@ cd "$(dirname "$0")/.."
 export MONO_IOMAP=all
 dotnet build SytaNix.sln -c Release -nologo -v q || exit 1
 bash scripts/services.sh start || exit 1
-runner=$(ls -d "${NUGET_PACKAGES:-$HOME/.nuget/packages}"/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe)
+# The runner is copied beside the tests with their config and runs them in its own app domain: unloading a
+# separate test domain finalizes the program's undisposed forms, which Mono can crash on before the results
+# are written.
+bin=tests/bin/Release/net48
+tools=$(ls -d "${NUGET_PACKAGES:-$HOME/.nuget/packages}"/xunit.runner.console/2.9.3/tools/net48)
+cp "$tools"/xunit.console.exe "$tools"/xunit.runner.*.dll "$bin"/ && cp "$bin"/Tests.dll.config "$bin"/xunit.console.exe.config || exit 1
 out=$(mktemp -d)
 # The tests' files (and the folders their file dialogs list) go to a temp folder of the run's own.
 export TMPDIR=$out
 # A test left waiting on a window ends the run after 15 minutes instead of holding it.
-timeout 900 xvfb-run -a -s "-screen 0 1280x1024x24" mono --debug "$runner" tests/bin/Release/net48/Tests.dll \
-  -xml "$out/xunit.xml" -noshadow -parallel none
+timeout 900 xvfb-run -a -s "-screen 0 1280x1024x24" mono --debug "$bin"/xunit.console.exe "$bin"/Tests.dll \
+  -xml "$out/xunit.xml" -noshadow -noappdomain -parallel none
 [ -f "$out/xunit.xml" ] || { echo "0 passed, 1 failed"; exit 1; }
 python3 - "$out/xunit.xml" <<'PY'
 import sys, xml.etree.ElementTree as ET
