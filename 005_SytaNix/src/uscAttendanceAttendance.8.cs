@@ -6,1417 +6,161 @@ namespace SytaNix
 {
     partial class uscAttendanceAttendance
     {
-        // The drag handlers of the cells the other pieces leave out, written as pnl16's: cell pnlRC
-        // reads dates.allDates[C-1, R-1].
+        // The drag handlers of the cells the other pieces leave out, checked and dropped as pnl16's:
+        // cell pnlRC reads dates.allDates[C-1, R-1].
         private void pnl11_DragEnter(object sender, DragEventArgs e)
         {
-            try
-            {
-                int dateNotValid = 0;
-                int dex = tabMonths.SelectedIndex;
-                DateTime dtDate =
-                    Convert.ToDateTime(dates.allDates[0, 0]);
-                if (lblHireDateText.Text != "")
-                {
-                    DateTime hireDate = Convert.ToDateTime(lblHireDateText.Text);
-                    if (DateTime.Compare(dtDate, hireDate) < 0)
-                        dateNotValid = 1;
-                }
-                if (pnl11.BackgroundImage == Excused || pnl11.BackgroundImage == Unexcused ||
-                    pnl11.BackgroundImage == inactiveMonth ||
-                    lblShowingEmpNo.Text == "Showing Employee 0 of 0" || dateNotValid == 1 || lblPnl11Reason1.ForeColor == Color.White || lblPnl11Reason2.Text != "")
-                {
-                    e.Effect = DragDropEffects.None;
-                }
-                else if (e.Data.GetDataPresent(DataFormats.Text))
-                {
-                    e.Effect = DragDropEffects.Copy;
-                }
-                else
-                {
-                    e.Effect = DragDropEffects.None;
-                }
-            }
-            catch (System.Data.SqlTypes.SqlTypeException sqlEx)
-            {
-                Microsoft.Practices.EnterpriseLibrary.ExceptionHandling.ExceptionPolicy.HandleException(sqlEx, "SQL_Exception");
-                System.Windows.Forms.MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "SQLException", sqlEx.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-            }
-            catch (System.InvalidCastException invCEx)
-            {
-                Microsoft.Practices.EnterpriseLibrary.ExceptionHandling.ExceptionPolicy.HandleException(invCEx, "InvalidCast");
-                System.Windows.Forms.MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "InvalidCastException", invCEx.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-            }
-            catch (IndexOutOfRangeException IOORangeEx)
-            {
-                Microsoft.Practices.EnterpriseLibrary.ExceptionHandling.ExceptionPolicy.HandleException(IOORangeEx, "IndexOutOfRangeException");
-                System.Windows.Forms.MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "IndexOutOfRange", IOORangeEx.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-            }
-            catch (DivideByZeroException dBZEx)
-            {
-                Microsoft.Practices.EnterpriseLibrary.ExceptionHandling.ExceptionPolicy.HandleException(dBZEx, "DivideByZeroException");
-                System.Windows.Forms.MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "DivideByZeroException", dBZEx.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-            }
-            catch (Exception Ex)
-            {
-                System.Windows.Forms.MessageBox.Show(Ex.Message, msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-            }
+            CellDragEnter(pnl11, lblPnl11Reason1, lblPnl11Reason2, 0, 0, e);
         }
-
         private void pnl11_DragDrop(object sender, DragEventArgs e)
         {
-            try
-            {
-                string fromDragged = (e.Data.GetData(DataFormats.Text, true) as string);
-                dropAbsenceReason(pnl11, lblPnl11Reason1, lblPnl11Reason2, lblDate11, fromDragged);
-            }
-            catch (System.Data.SqlTypes.SqlTypeException sqlEx)
-            {
-                Microsoft.Practices.EnterpriseLibrary.ExceptionHandling.ExceptionPolicy.HandleException(sqlEx, "SQL_Exception");
-                System.Windows.Forms.MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "SQLException", sqlEx.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-            }
-            catch (System.InvalidCastException invCEx)
-            {
-                Microsoft.Practices.EnterpriseLibrary.ExceptionHandling.ExceptionPolicy.HandleException(invCEx, "InvalidCast");
-                System.Windows.Forms.MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "InvalidCastException", invCEx.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-            }
-            catch (IndexOutOfRangeException IOORangeEx)
-            {
-                Microsoft.Practices.EnterpriseLibrary.ExceptionHandling.ExceptionPolicy.HandleException(IOORangeEx, "IndexOutOfRangeException");
-                System.Windows.Forms.MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "IndexOutOfRange", IOORangeEx.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-            }
-            catch (DivideByZeroException dBZEx)
-            {
-                Microsoft.Practices.EnterpriseLibrary.ExceptionHandling.ExceptionPolicy.HandleException(dBZEx, "DivideByZeroException");
-                System.Windows.Forms.MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "DivideByZeroException", dBZEx.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-            }
-            catch (Exception Ex)
-            {
-                System.Windows.Forms.MessageBox.Show(Ex.Message, msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-            }
+            CellDragDrop(pnl11, lblPnl11Reason1, lblPnl11Reason2, lblDate11, e);
         }
         private void pnl12_DragEnter(object sender, DragEventArgs e)
         {
-            try
-            {
-                int dateNotValid = 0;
-                int dex = tabMonths.SelectedIndex;
-                DateTime dtDate =
-                    Convert.ToDateTime(dates.allDates[1, 0]);
-                if (lblHireDateText.Text != "")
-                {
-                    DateTime hireDate = Convert.ToDateTime(lblHireDateText.Text);
-                    if (DateTime.Compare(dtDate, hireDate) < 0)
-                        dateNotValid = 1;
-                }
-                if (pnl12.BackgroundImage == Excused || pnl12.BackgroundImage == Unexcused ||
-                    pnl12.BackgroundImage == inactiveMonth ||
-                    lblShowingEmpNo.Text == "Showing Employee 0 of 0" || dateNotValid == 1 || lblPnl12Reason1.ForeColor == Color.White || lblPnl12Reason2.Text != "")
-                {
-                    e.Effect = DragDropEffects.None;
-                }
-                else if (e.Data.GetDataPresent(DataFormats.Text))
-                {
-                    e.Effect = DragDropEffects.Copy;
-                }
-                else
-                {
-                    e.Effect = DragDropEffects.None;
-                }
-            }
-            catch (System.Data.SqlTypes.SqlTypeException sqlEx)
-            {
-                Microsoft.Practices.EnterpriseLibrary.ExceptionHandling.ExceptionPolicy.HandleException(sqlEx, "SQL_Exception");
-                System.Windows.Forms.MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "SQLException", sqlEx.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-            }
-            catch (System.InvalidCastException invCEx)
-            {
-                Microsoft.Practices.EnterpriseLibrary.ExceptionHandling.ExceptionPolicy.HandleException(invCEx, "InvalidCast");
-                System.Windows.Forms.MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "InvalidCastException", invCEx.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-            }
-            catch (IndexOutOfRangeException IOORangeEx)
-            {
-                Microsoft.Practices.EnterpriseLibrary.ExceptionHandling.ExceptionPolicy.HandleException(IOORangeEx, "IndexOutOfRangeException");
-                System.Windows.Forms.MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "IndexOutOfRange", IOORangeEx.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-            }
-            catch (DivideByZeroException dBZEx)
-            {
-                Microsoft.Practices.EnterpriseLibrary.ExceptionHandling.ExceptionPolicy.HandleException(dBZEx, "DivideByZeroException");
-                System.Windows.Forms.MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "DivideByZeroException", dBZEx.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-            }
-            catch (Exception Ex)
-            {
-                System.Windows.Forms.MessageBox.Show(Ex.Message, msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-            }
+            CellDragEnter(pnl12, lblPnl12Reason1, lblPnl12Reason2, 1, 0, e);
         }
-
         private void pnl12_DragDrop(object sender, DragEventArgs e)
         {
-            try
-            {
-                string fromDragged = (e.Data.GetData(DataFormats.Text, true) as string);
-                dropAbsenceReason(pnl12, lblPnl12Reason1, lblPnl12Reason2, lblDate12, fromDragged);
-            }
-            catch (System.Data.SqlTypes.SqlTypeException sqlEx)
-            {
-                Microsoft.Practices.EnterpriseLibrary.ExceptionHandling.ExceptionPolicy.HandleException(sqlEx, "SQL_Exception");
-                System.Windows.Forms.MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "SQLException", sqlEx.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-            }
-            catch (System.InvalidCastException invCEx)
-            {
-                Microsoft.Practices.EnterpriseLibrary.ExceptionHandling.ExceptionPolicy.HandleException(invCEx, "InvalidCast");
-                System.Windows.Forms.MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "InvalidCastException", invCEx.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-            }
-            catch (IndexOutOfRangeException IOORangeEx)
-            {
-                Microsoft.Practices.EnterpriseLibrary.ExceptionHandling.ExceptionPolicy.HandleException(IOORangeEx, "IndexOutOfRangeException");
-                System.Windows.Forms.MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "IndexOutOfRange", IOORangeEx.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-            }
-            catch (DivideByZeroException dBZEx)
-            {
-                Microsoft.Practices.EnterpriseLibrary.ExceptionHandling.ExceptionPolicy.HandleException(dBZEx, "DivideByZeroException");
-                System.Windows.Forms.MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "DivideByZeroException", dBZEx.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-            }
-            catch (Exception Ex)
-            {
-                System.Windows.Forms.MessageBox.Show(Ex.Message, msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-            }
+            CellDragDrop(pnl12, lblPnl12Reason1, lblPnl12Reason2, lblDate12, e);
         }
         private void pnl13_DragEnter(object sender, DragEventArgs e)
         {
-            try
-            {
-                int dateNotValid = 0;
-                int dex = tabMonths.SelectedIndex;
-                DateTime dtDate =
-                    Convert.ToDateTime(dates.allDates[2, 0]);
-                if (lblHireDateText.Text != "")
-                {
-                    DateTime hireDate = Convert.ToDateTime(lblHireDateText.Text);
-                    if (DateTime.Compare(dtDate, hireDate) < 0)
-                        dateNotValid = 1;
-                }
-                if (pnl13.BackgroundImage == Excused || pnl13.BackgroundImage == Unexcused ||
-                    pnl13.BackgroundImage == inactiveMonth ||
-                    lblShowingEmpNo.Text == "Showing Employee 0 of 0" || dateNotValid == 1 || lblPnl13Reason1.ForeColor == Color.White || lblPnl13Reason2.Text != "")
-                {
-                    e.Effect = DragDropEffects.None;
-                }
-                else if (e.Data.GetDataPresent(DataFormats.Text))
-                {
-                    e.Effect = DragDropEffects.Copy;
-                }
-                else
-                {
-                    e.Effect = DragDropEffects.None;
-                }
-            }
-            catch (System.Data.SqlTypes.SqlTypeException sqlEx)
-            {
-                Microsoft.Practices.EnterpriseLibrary.ExceptionHandling.ExceptionPolicy.HandleException(sqlEx, "SQL_Exception");
-                System.Windows.Forms.MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "SQLException", sqlEx.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-            }
-            catch (System.InvalidCastException invCEx)
-            {
-                Microsoft.Practices.EnterpriseLibrary.ExceptionHandling.ExceptionPolicy.HandleException(invCEx, "InvalidCast");
-                System.Windows.Forms.MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "InvalidCastException", invCEx.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-            }
-            catch (IndexOutOfRangeException IOORangeEx)
-            {
-                Microsoft.Practices.EnterpriseLibrary.ExceptionHandling.ExceptionPolicy.HandleException(IOORangeEx, "IndexOutOfRangeException");
-                System.Windows.Forms.MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "IndexOutOfRange", IOORangeEx.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-            }
-            catch (DivideByZeroException dBZEx)
-            {
-                Microsoft.Practices.EnterpriseLibrary.ExceptionHandling.ExceptionPolicy.HandleException(dBZEx, "DivideByZeroException");
-                System.Windows.Forms.MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "DivideByZeroException", dBZEx.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-            }
-            catch (Exception Ex)
-            {
-                System.Windows.Forms.MessageBox.Show(Ex.Message, msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-            }
+            CellDragEnter(pnl13, lblPnl13Reason1, lblPnl13Reason2, 2, 0, e);
         }
-
         private void pnl13_DragDrop(object sender, DragEventArgs e)
         {
-            try
-            {
-                string fromDragged = (e.Data.GetData(DataFormats.Text, true) as string);
-                dropAbsenceReason(pnl13, lblPnl13Reason1, lblPnl13Reason2, lblDate13, fromDragged);
-            }
-            catch (System.Data.SqlTypes.SqlTypeException sqlEx)
-            {
-                Microsoft.Practices.EnterpriseLibrary.ExceptionHandling.ExceptionPolicy.HandleException(sqlEx, "SQL_Exception");
-                System.Windows.Forms.MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "SQLException", sqlEx.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-            }
-            catch (System.InvalidCastException invCEx)
-            {
-                Microsoft.Practices.EnterpriseLibrary.ExceptionHandling.ExceptionPolicy.HandleException(invCEx, "InvalidCast");
-                System.Windows.Forms.MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "InvalidCastException", invCEx.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-            }
-            catch (IndexOutOfRangeException IOORangeEx)
-            {
-                Microsoft.Practices.EnterpriseLibrary.ExceptionHandling.ExceptionPolicy.HandleException(IOORangeEx, "IndexOutOfRangeException");
-                System.Windows.Forms.MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "IndexOutOfRange", IOORangeEx.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-            }
-            catch (DivideByZeroException dBZEx)
-            {
-                Microsoft.Practices.EnterpriseLibrary.ExceptionHandling.ExceptionPolicy.HandleException(dBZEx, "DivideByZeroException");
-                System.Windows.Forms.MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "DivideByZeroException", dBZEx.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-            }
-            catch (Exception Ex)
-            {
-                System.Windows.Forms.MessageBox.Show(Ex.Message, msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-            }
+            CellDragDrop(pnl13, lblPnl13Reason1, lblPnl13Reason2, lblDate13, e);
         }
         private void pnl14_DragEnter(object sender, DragEventArgs e)
         {
-            try
-            {
-                int dateNotValid = 0;
-                int dex = tabMonths.SelectedIndex;
-                DateTime dtDate =
-                    Convert.ToDateTime(dates.allDates[3, 0]);
-                if (lblHireDateText.Text != "")
-                {
-                    DateTime hireDate = Convert.ToDateTime(lblHireDateText.Text);
-                    if (DateTime.Compare(dtDate, hireDate) < 0)
-                        dateNotValid = 1;
-                }
-                if (pnl14.BackgroundImage == Excused || pnl14.BackgroundImage == Unexcused ||
-                    pnl14.BackgroundImage == inactiveMonth ||
-                    lblShowingEmpNo.Text == "Showing Employee 0 of 0" || dateNotValid == 1 || lblPnl14Reason1.ForeColor == Color.White || lblPnl14Reason2.Text != "")
-                {
-                    e.Effect = DragDropEffects.None;
-                }
-                else if (e.Data.GetDataPresent(DataFormats.Text))
-                {
-                    e.Effect = DragDropEffects.Copy;
-                }
-                else
-                {
-                    e.Effect = DragDropEffects.None;
-                }
-            }
-            catch (System.Data.SqlTypes.SqlTypeException sqlEx)
-            {
-                Microsoft.Practices.EnterpriseLibrary.ExceptionHandling.ExceptionPolicy.HandleException(sqlEx, "SQL_Exception");
-                System.Windows.Forms.MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "SQLException", sqlEx.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-            }
-            catch (System.InvalidCastException invCEx)
-            {
-                Microsoft.Practices.EnterpriseLibrary.ExceptionHandling.ExceptionPolicy.HandleException(invCEx, "InvalidCast");
-                System.Windows.Forms.MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "InvalidCastException", invCEx.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-            }
-            catch (IndexOutOfRangeException IOORangeEx)
-            {
-                Microsoft.Practices.EnterpriseLibrary.ExceptionHandling.ExceptionPolicy.HandleException(IOORangeEx, "IndexOutOfRangeException");
-                System.Windows.Forms.MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "IndexOutOfRange", IOORangeEx.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-            }
-            catch (DivideByZeroException dBZEx)
-            {
-                Microsoft.Practices.EnterpriseLibrary.ExceptionHandling.ExceptionPolicy.HandleException(dBZEx, "DivideByZeroException");
-                System.Windows.Forms.MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "DivideByZeroException", dBZEx.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-            }
-            catch (Exception Ex)
-            {
-                System.Windows.Forms.MessageBox.Show(Ex.Message, msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-            }
+            CellDragEnter(pnl14, lblPnl14Reason1, lblPnl14Reason2, 3, 0, e);
         }
-
         private void pnl14_DragDrop(object sender, DragEventArgs e)
         {
-            try
-            {
-                string fromDragged = (e.Data.GetData(DataFormats.Text, true) as string);
-                dropAbsenceReason(pnl14, lblPnl14Reason1, lblPnl14Reason2, lblDate14, fromDragged);
-            }
-            catch (System.Data.SqlTypes.SqlTypeException sqlEx)
-            {
-                Microsoft.Practices.EnterpriseLibrary.ExceptionHandling.ExceptionPolicy.HandleException(sqlEx, "SQL_Exception");
-                System.Windows.Forms.MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "SQLException", sqlEx.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-            }
-            catch (System.InvalidCastException invCEx)
-            {
-                Microsoft.Practices.EnterpriseLibrary.ExceptionHandling.ExceptionPolicy.HandleException(invCEx, "InvalidCast");
-                System.Windows.Forms.MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "InvalidCastException", invCEx.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-            }
-            catch (IndexOutOfRangeException IOORangeEx)
-            {
-                Microsoft.Practices.EnterpriseLibrary.ExceptionHandling.ExceptionPolicy.HandleException(IOORangeEx, "IndexOutOfRangeException");
-                System.Windows.Forms.MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "IndexOutOfRange", IOORangeEx.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-            }
-            catch (DivideByZeroException dBZEx)
-            {
-                Microsoft.Practices.EnterpriseLibrary.ExceptionHandling.ExceptionPolicy.HandleException(dBZEx, "DivideByZeroException");
-                System.Windows.Forms.MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "DivideByZeroException", dBZEx.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-            }
-            catch (Exception Ex)
-            {
-                System.Windows.Forms.MessageBox.Show(Ex.Message, msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-            }
+            CellDragDrop(pnl14, lblPnl14Reason1, lblPnl14Reason2, lblDate14, e);
         }
         private void pnl15_DragEnter(object sender, DragEventArgs e)
         {
-            try
-            {
-                int dateNotValid = 0;
-                int dex = tabMonths.SelectedIndex;
-                DateTime dtDate =
-                    Convert.ToDateTime(dates.allDates[4, 0]);
-                if (lblHireDateText.Text != "")
-                {
-                    DateTime hireDate = Convert.ToDateTime(lblHireDateText.Text);
-                    if (DateTime.Compare(dtDate, hireDate) < 0)
-                        dateNotValid = 1;
-                }
-                if (pnl15.BackgroundImage == Excused || pnl15.BackgroundImage == Unexcused ||
-                    pnl15.BackgroundImage == inactiveMonth ||
-                    lblShowingEmpNo.Text == "Showing Employee 0 of 0" || dateNotValid == 1 || lblPnl15Reason1.ForeColor == Color.White || lblPnl15Reason2.Text != "")
-                {
-                    e.Effect = DragDropEffects.None;
-                }
-                else if (e.Data.GetDataPresent(DataFormats.Text))
-                {
-                    e.Effect = DragDropEffects.Copy;
-                }
-                else
-                {
-                    e.Effect = DragDropEffects.None;
-                }
-            }
-            catch (System.Data.SqlTypes.SqlTypeException sqlEx)
-            {
-                Microsoft.Practices.EnterpriseLibrary.ExceptionHandling.ExceptionPolicy.HandleException(sqlEx, "SQL_Exception");
-                System.Windows.Forms.MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "SQLException", sqlEx.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-            }
-            catch (System.InvalidCastException invCEx)
-            {
-                Microsoft.Practices.EnterpriseLibrary.ExceptionHandling.ExceptionPolicy.HandleException(invCEx, "InvalidCast");
-                System.Windows.Forms.MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "InvalidCastException", invCEx.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-            }
-            catch (IndexOutOfRangeException IOORangeEx)
-            {
-                Microsoft.Practices.EnterpriseLibrary.ExceptionHandling.ExceptionPolicy.HandleException(IOORangeEx, "IndexOutOfRangeException");
-                System.Windows.Forms.MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "IndexOutOfRange", IOORangeEx.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-            }
-            catch (DivideByZeroException dBZEx)
-            {
-                Microsoft.Practices.EnterpriseLibrary.ExceptionHandling.ExceptionPolicy.HandleException(dBZEx, "DivideByZeroException");
-                System.Windows.Forms.MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "DivideByZeroException", dBZEx.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-            }
-            catch (Exception Ex)
-            {
-                System.Windows.Forms.MessageBox.Show(Ex.Message, msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-            }
+            CellDragEnter(pnl15, lblPnl15Reason1, lblPnl15Reason2, 4, 0, e);
         }
-
         private void pnl15_DragDrop(object sender, DragEventArgs e)
         {
-            try
-            {
-                string fromDragged = (e.Data.GetData(DataFormats.Text, true) as string);
-                dropAbsenceReason(pnl15, lblPnl15Reason1, lblPnl15Reason2, lblDate15, fromDragged);
-            }
-            catch (System.Data.SqlTypes.SqlTypeException sqlEx)
-            {
-                Microsoft.Practices.EnterpriseLibrary.ExceptionHandling.ExceptionPolicy.HandleException(sqlEx, "SQL_Exception");
-                System.Windows.Forms.MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "SQLException", sqlEx.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-            }
-            catch (System.InvalidCastException invCEx)
-            {
-                Microsoft.Practices.EnterpriseLibrary.ExceptionHandling.ExceptionPolicy.HandleException(invCEx, "InvalidCast");
-                System.Windows.Forms.MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "InvalidCastException", invCEx.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-            }
-            catch (IndexOutOfRangeException IOORangeEx)
-            {
-                Microsoft.Practices.EnterpriseLibrary.ExceptionHandling.ExceptionPolicy.HandleException(IOORangeEx, "IndexOutOfRangeException");
-                System.Windows.Forms.MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "IndexOutOfRange", IOORangeEx.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-            }
-            catch (DivideByZeroException dBZEx)
-            {
-                Microsoft.Practices.EnterpriseLibrary.ExceptionHandling.ExceptionPolicy.HandleException(dBZEx, "DivideByZeroException");
-                System.Windows.Forms.MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "DivideByZeroException", dBZEx.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-            }
-            catch (Exception Ex)
-            {
-                System.Windows.Forms.MessageBox.Show(Ex.Message, msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-            }
+            CellDragDrop(pnl15, lblPnl15Reason1, lblPnl15Reason2, lblDate15, e);
         }
         private void pnl53_DragEnter(object sender, DragEventArgs e)
         {
-            try
-            {
-                int dateNotValid = 0;
-                int dex = tabMonths.SelectedIndex;
-                DateTime dtDate =
-                    Convert.ToDateTime(dates.allDates[2, 4]);
-                if (lblHireDateText.Text != "")
-                {
-                    DateTime hireDate = Convert.ToDateTime(lblHireDateText.Text);
-                    if (DateTime.Compare(dtDate, hireDate) < 0)
-                        dateNotValid = 1;
-                }
-                if (pnl53.BackgroundImage == Excused || pnl53.BackgroundImage == Unexcused ||
-                    pnl53.BackgroundImage == inactiveMonth ||
-                    lblShowingEmpNo.Text == "Showing Employee 0 of 0" || dateNotValid == 1 || lblPnl53Reason1.ForeColor == Color.White || lblPnl53Reason2.Text != "")
-                {
-                    e.Effect = DragDropEffects.None;
-                }
-                else if (e.Data.GetDataPresent(DataFormats.Text))
-                {
-                    e.Effect = DragDropEffects.Copy;
-                }
-                else
-                {
-                    e.Effect = DragDropEffects.None;
-                }
-            }
-            catch (System.Data.SqlTypes.SqlTypeException sqlEx)
-            {
-                Microsoft.Practices.EnterpriseLibrary.ExceptionHandling.ExceptionPolicy.HandleException(sqlEx, "SQL_Exception");
-                System.Windows.Forms.MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "SQLException", sqlEx.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-            }
-            catch (System.InvalidCastException invCEx)
-            {
-                Microsoft.Practices.EnterpriseLibrary.ExceptionHandling.ExceptionPolicy.HandleException(invCEx, "InvalidCast");
-                System.Windows.Forms.MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "InvalidCastException", invCEx.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-            }
-            catch (IndexOutOfRangeException IOORangeEx)
-            {
-                Microsoft.Practices.EnterpriseLibrary.ExceptionHandling.ExceptionPolicy.HandleException(IOORangeEx, "IndexOutOfRangeException");
-                System.Windows.Forms.MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "IndexOutOfRange", IOORangeEx.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-            }
-            catch (DivideByZeroException dBZEx)
-            {
-                Microsoft.Practices.EnterpriseLibrary.ExceptionHandling.ExceptionPolicy.HandleException(dBZEx, "DivideByZeroException");
-                System.Windows.Forms.MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "DivideByZeroException", dBZEx.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-            }
-            catch (Exception Ex)
-            {
-                System.Windows.Forms.MessageBox.Show(Ex.Message, msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-            }
+            CellDragEnter(pnl53, lblPnl53Reason1, lblPnl53Reason2, 2, 4, e);
         }
-
         private void pnl53_DragDrop(object sender, DragEventArgs e)
         {
-            try
-            {
-                string fromDragged = (e.Data.GetData(DataFormats.Text, true) as string);
-                dropAbsenceReason(pnl53, lblPnl53Reason1, lblPnl53Reason2, lblDate53, fromDragged);
-            }
-            catch (System.Data.SqlTypes.SqlTypeException sqlEx)
-            {
-                Microsoft.Practices.EnterpriseLibrary.ExceptionHandling.ExceptionPolicy.HandleException(sqlEx, "SQL_Exception");
-                System.Windows.Forms.MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "SQLException", sqlEx.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-            }
-            catch (System.InvalidCastException invCEx)
-            {
-                Microsoft.Practices.EnterpriseLibrary.ExceptionHandling.ExceptionPolicy.HandleException(invCEx, "InvalidCast");
-                System.Windows.Forms.MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "InvalidCastException", invCEx.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-            }
-            catch (IndexOutOfRangeException IOORangeEx)
-            {
-                Microsoft.Practices.EnterpriseLibrary.ExceptionHandling.ExceptionPolicy.HandleException(IOORangeEx, "IndexOutOfRangeException");
-                System.Windows.Forms.MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "IndexOutOfRange", IOORangeEx.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-            }
-            catch (DivideByZeroException dBZEx)
-            {
-                Microsoft.Practices.EnterpriseLibrary.ExceptionHandling.ExceptionPolicy.HandleException(dBZEx, "DivideByZeroException");
-                System.Windows.Forms.MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "DivideByZeroException", dBZEx.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-            }
-            catch (Exception Ex)
-            {
-                System.Windows.Forms.MessageBox.Show(Ex.Message, msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-            }
+            CellDragDrop(pnl53, lblPnl53Reason1, lblPnl53Reason2, lblDate53, e);
         }
         private void pnl54_DragEnter(object sender, DragEventArgs e)
         {
-            try
-            {
-                int dateNotValid = 0;
-                int dex = tabMonths.SelectedIndex;
-                DateTime dtDate =
-                    Convert.ToDateTime(dates.allDates[3, 4]);
-                if (lblHireDateText.Text != "")
-                {
-                    DateTime hireDate = Convert.ToDateTime(lblHireDateText.Text);
-                    if (DateTime.Compare(dtDate, hireDate) < 0)
-                        dateNotValid = 1;
-                }
-                if (pnl54.BackgroundImage == Excused || pnl54.BackgroundImage == Unexcused ||
-                    pnl54.BackgroundImage == inactiveMonth ||
-                    lblShowingEmpNo.Text == "Showing Employee 0 of 0" || dateNotValid == 1 || lblPnl54Reason1.ForeColor == Color.White || lblPnl54Reason2.Text != "")
-                {
-                    e.Effect = DragDropEffects.None;
-                }
-                else if (e.Data.GetDataPresent(DataFormats.Text))
-                {
-                    e.Effect = DragDropEffects.Copy;
-                }
-                else
-                {
-                    e.Effect = DragDropEffects.None;
-                }
-            }
-            catch (System.Data.SqlTypes.SqlTypeException sqlEx)
-            {
-                Microsoft.Practices.EnterpriseLibrary.ExceptionHandling.ExceptionPolicy.HandleException(sqlEx, "SQL_Exception");
-                System.Windows.Forms.MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "SQLException", sqlEx.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-            }
-            catch (System.InvalidCastException invCEx)
-            {
-                Microsoft.Practices.EnterpriseLibrary.ExceptionHandling.ExceptionPolicy.HandleException(invCEx, "InvalidCast");
-                System.Windows.Forms.MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "InvalidCastException", invCEx.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-            }
-            catch (IndexOutOfRangeException IOORangeEx)
-            {
-                Microsoft.Practices.EnterpriseLibrary.ExceptionHandling.ExceptionPolicy.HandleException(IOORangeEx, "IndexOutOfRangeException");
-                System.Windows.Forms.MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "IndexOutOfRange", IOORangeEx.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-            }
-            catch (DivideByZeroException dBZEx)
-            {
-                Microsoft.Practices.EnterpriseLibrary.ExceptionHandling.ExceptionPolicy.HandleException(dBZEx, "DivideByZeroException");
-                System.Windows.Forms.MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "DivideByZeroException", dBZEx.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-            }
-            catch (Exception Ex)
-            {
-                System.Windows.Forms.MessageBox.Show(Ex.Message, msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-            }
+            CellDragEnter(pnl54, lblPnl54Reason1, lblPnl54Reason2, 3, 4, e);
         }
-
         private void pnl54_DragDrop(object sender, DragEventArgs e)
         {
-            try
-            {
-                string fromDragged = (e.Data.GetData(DataFormats.Text, true) as string);
-                dropAbsenceReason(pnl54, lblPnl54Reason1, lblPnl54Reason2, lblDate54, fromDragged);
-            }
-            catch (System.Data.SqlTypes.SqlTypeException sqlEx)
-            {
-                Microsoft.Practices.EnterpriseLibrary.ExceptionHandling.ExceptionPolicy.HandleException(sqlEx, "SQL_Exception");
-                System.Windows.Forms.MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "SQLException", sqlEx.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-            }
-            catch (System.InvalidCastException invCEx)
-            {
-                Microsoft.Practices.EnterpriseLibrary.ExceptionHandling.ExceptionPolicy.HandleException(invCEx, "InvalidCast");
-                System.Windows.Forms.MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "InvalidCastException", invCEx.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-            }
-            catch (IndexOutOfRangeException IOORangeEx)
-            {
-                Microsoft.Practices.EnterpriseLibrary.ExceptionHandling.ExceptionPolicy.HandleException(IOORangeEx, "IndexOutOfRangeException");
-                System.Windows.Forms.MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "IndexOutOfRange", IOORangeEx.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-            }
-            catch (DivideByZeroException dBZEx)
-            {
-                Microsoft.Practices.EnterpriseLibrary.ExceptionHandling.ExceptionPolicy.HandleException(dBZEx, "DivideByZeroException");
-                System.Windows.Forms.MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "DivideByZeroException", dBZEx.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-            }
-            catch (Exception Ex)
-            {
-                System.Windows.Forms.MessageBox.Show(Ex.Message, msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-            }
+            CellDragDrop(pnl54, lblPnl54Reason1, lblPnl54Reason2, lblDate54, e);
         }
         private void pnl55_DragEnter(object sender, DragEventArgs e)
         {
-            try
-            {
-                int dateNotValid = 0;
-                int dex = tabMonths.SelectedIndex;
-                DateTime dtDate =
-                    Convert.ToDateTime(dates.allDates[4, 4]);
-                if (lblHireDateText.Text != "")
-                {
-                    DateTime hireDate = Convert.ToDateTime(lblHireDateText.Text);
-                    if (DateTime.Compare(dtDate, hireDate) < 0)
-                        dateNotValid = 1;
-                }
-                if (pnl55.BackgroundImage == Excused || pnl55.BackgroundImage == Unexcused ||
-                    pnl55.BackgroundImage == inactiveMonth ||
-                    lblShowingEmpNo.Text == "Showing Employee 0 of 0" || dateNotValid == 1 || lblPnl55Reason1.ForeColor == Color.White || lblPnl55Reason2.Text != "")
-                {
-                    e.Effect = DragDropEffects.None;
-                }
-                else if (e.Data.GetDataPresent(DataFormats.Text))
-                {
-                    e.Effect = DragDropEffects.Copy;
-                }
-                else
-                {
-                    e.Effect = DragDropEffects.None;
-                }
-            }
-            catch (System.Data.SqlTypes.SqlTypeException sqlEx)
-            {
-                Microsoft.Practices.EnterpriseLibrary.ExceptionHandling.ExceptionPolicy.HandleException(sqlEx, "SQL_Exception");
-                System.Windows.Forms.MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "SQLException", sqlEx.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-            }
-            catch (System.InvalidCastException invCEx)
-            {
-                Microsoft.Practices.EnterpriseLibrary.ExceptionHandling.ExceptionPolicy.HandleException(invCEx, "InvalidCast");
-                System.Windows.Forms.MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "InvalidCastException", invCEx.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-            }
-            catch (IndexOutOfRangeException IOORangeEx)
-            {
-                Microsoft.Practices.EnterpriseLibrary.ExceptionHandling.ExceptionPolicy.HandleException(IOORangeEx, "IndexOutOfRangeException");
-                System.Windows.Forms.MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "IndexOutOfRange", IOORangeEx.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-            }
-            catch (DivideByZeroException dBZEx)
-            {
-                Microsoft.Practices.EnterpriseLibrary.ExceptionHandling.ExceptionPolicy.HandleException(dBZEx, "DivideByZeroException");
-                System.Windows.Forms.MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "DivideByZeroException", dBZEx.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-            }
-            catch (Exception Ex)
-            {
-                System.Windows.Forms.MessageBox.Show(Ex.Message, msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-            }
+            CellDragEnter(pnl55, lblPnl55Reason1, lblPnl55Reason2, 4, 4, e);
         }
-
         private void pnl55_DragDrop(object sender, DragEventArgs e)
         {
-            try
-            {
-                string fromDragged = (e.Data.GetData(DataFormats.Text, true) as string);
-                dropAbsenceReason(pnl55, lblPnl55Reason1, lblPnl55Reason2, lblDate55, fromDragged);
-            }
-            catch (System.Data.SqlTypes.SqlTypeException sqlEx)
-            {
-                Microsoft.Practices.EnterpriseLibrary.ExceptionHandling.ExceptionPolicy.HandleException(sqlEx, "SQL_Exception");
-                System.Windows.Forms.MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "SQLException", sqlEx.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-            }
-            catch (System.InvalidCastException invCEx)
-            {
-                Microsoft.Practices.EnterpriseLibrary.ExceptionHandling.ExceptionPolicy.HandleException(invCEx, "InvalidCast");
-                System.Windows.Forms.MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "InvalidCastException", invCEx.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-            }
-            catch (IndexOutOfRangeException IOORangeEx)
-            {
-                Microsoft.Practices.EnterpriseLibrary.ExceptionHandling.ExceptionPolicy.HandleException(IOORangeEx, "IndexOutOfRangeException");
-                System.Windows.Forms.MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "IndexOutOfRange", IOORangeEx.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-            }
-            catch (DivideByZeroException dBZEx)
-            {
-                Microsoft.Practices.EnterpriseLibrary.ExceptionHandling.ExceptionPolicy.HandleException(dBZEx, "DivideByZeroException");
-                System.Windows.Forms.MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "DivideByZeroException", dBZEx.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-            }
-            catch (Exception Ex)
-            {
-                System.Windows.Forms.MessageBox.Show(Ex.Message, msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-            }
+            CellDragDrop(pnl55, lblPnl55Reason1, lblPnl55Reason2, lblDate55, e);
         }
         private void pnl56_DragEnter(object sender, DragEventArgs e)
         {
-            try
-            {
-                int dateNotValid = 0;
-                int dex = tabMonths.SelectedIndex;
-                DateTime dtDate =
-                    Convert.ToDateTime(dates.allDates[5, 4]);
-                if (lblHireDateText.Text != "")
-                {
-                    DateTime hireDate = Convert.ToDateTime(lblHireDateText.Text);
-                    if (DateTime.Compare(dtDate, hireDate) < 0)
-                        dateNotValid = 1;
-                }
-                if (pnl56.BackgroundImage == Excused || pnl56.BackgroundImage == Unexcused ||
-                    pnl56.BackgroundImage == inactiveMonth ||
-                    lblShowingEmpNo.Text == "Showing Employee 0 of 0" || dateNotValid == 1 || lblPnl56Reason1.ForeColor == Color.White || lblPnl56Reason2.Text != "")
-                {
-                    e.Effect = DragDropEffects.None;
-                }
-                else if (e.Data.GetDataPresent(DataFormats.Text))
-                {
-                    e.Effect = DragDropEffects.Copy;
-                }
-                else
-                {
-                    e.Effect = DragDropEffects.None;
-                }
-            }
-            catch (System.Data.SqlTypes.SqlTypeException sqlEx)
-            {
-                Microsoft.Practices.EnterpriseLibrary.ExceptionHandling.ExceptionPolicy.HandleException(sqlEx, "SQL_Exception");
-                System.Windows.Forms.MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "SQLException", sqlEx.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-            }
-            catch (System.InvalidCastException invCEx)
-            {
-                Microsoft.Practices.EnterpriseLibrary.ExceptionHandling.ExceptionPolicy.HandleException(invCEx, "InvalidCast");
-                System.Windows.Forms.MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "InvalidCastException", invCEx.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-            }
-            catch (IndexOutOfRangeException IOORangeEx)
-            {
-                Microsoft.Practices.EnterpriseLibrary.ExceptionHandling.ExceptionPolicy.HandleException(IOORangeEx, "IndexOutOfRangeException");
-                System.Windows.Forms.MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "IndexOutOfRange", IOORangeEx.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-            }
-            catch (DivideByZeroException dBZEx)
-            {
-                Microsoft.Practices.EnterpriseLibrary.ExceptionHandling.ExceptionPolicy.HandleException(dBZEx, "DivideByZeroException");
-                System.Windows.Forms.MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "DivideByZeroException", dBZEx.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-            }
-            catch (Exception Ex)
-            {
-                System.Windows.Forms.MessageBox.Show(Ex.Message, msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-            }
+            CellDragEnter(pnl56, lblPnl56Reason1, lblPnl56Reason2, 5, 4, e);
         }
-
         private void pnl56_DragDrop(object sender, DragEventArgs e)
         {
-            try
-            {
-                string fromDragged = (e.Data.GetData(DataFormats.Text, true) as string);
-                dropAbsenceReason(pnl56, lblPnl56Reason1, lblPnl56Reason2, lblDate56, fromDragged);
-            }
-            catch (System.Data.SqlTypes.SqlTypeException sqlEx)
-            {
-                Microsoft.Practices.EnterpriseLibrary.ExceptionHandling.ExceptionPolicy.HandleException(sqlEx, "SQL_Exception");
-                System.Windows.Forms.MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "SQLException", sqlEx.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-            }
-            catch (System.InvalidCastException invCEx)
-            {
-                Microsoft.Practices.EnterpriseLibrary.ExceptionHandling.ExceptionPolicy.HandleException(invCEx, "InvalidCast");
-                System.Windows.Forms.MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "InvalidCastException", invCEx.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-            }
-            catch (IndexOutOfRangeException IOORangeEx)
-            {
-                Microsoft.Practices.EnterpriseLibrary.ExceptionHandling.ExceptionPolicy.HandleException(IOORangeEx, "IndexOutOfRangeException");
-                System.Windows.Forms.MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "IndexOutOfRange", IOORangeEx.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-            }
-            catch (DivideByZeroException dBZEx)
-            {
-                Microsoft.Practices.EnterpriseLibrary.ExceptionHandling.ExceptionPolicy.HandleException(dBZEx, "DivideByZeroException");
-                System.Windows.Forms.MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "DivideByZeroException", dBZEx.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-            }
-            catch (Exception Ex)
-            {
-                System.Windows.Forms.MessageBox.Show(Ex.Message, msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-            }
+            CellDragDrop(pnl56, lblPnl56Reason1, lblPnl56Reason2, lblDate56, e);
         }
         private void pnl57_DragEnter(object sender, DragEventArgs e)
         {
-            try
-            {
-                int dateNotValid = 0;
-                int dex = tabMonths.SelectedIndex;
-                DateTime dtDate =
-                    Convert.ToDateTime(dates.allDates[6, 4]);
-                if (lblHireDateText.Text != "")
-                {
-                    DateTime hireDate = Convert.ToDateTime(lblHireDateText.Text);
-                    if (DateTime.Compare(dtDate, hireDate) < 0)
-                        dateNotValid = 1;
-                }
-                if (pnl57.BackgroundImage == Excused || pnl57.BackgroundImage == Unexcused ||
-                    pnl57.BackgroundImage == inactiveMonth ||
-                    lblShowingEmpNo.Text == "Showing Employee 0 of 0" || dateNotValid == 1 || lblPnl57Reason1.ForeColor == Color.White || lblPnl57Reason2.Text != "")
-                {
-                    e.Effect = DragDropEffects.None;
-                }
-                else if (e.Data.GetDataPresent(DataFormats.Text))
-                {
-                    e.Effect = DragDropEffects.Copy;
-                }
-                else
-                {
-                    e.Effect = DragDropEffects.None;
-                }
-            }
-            catch (System.Data.SqlTypes.SqlTypeException sqlEx)
-            {
-                Microsoft.Practices.EnterpriseLibrary.ExceptionHandling.ExceptionPolicy.HandleException(sqlEx, "SQL_Exception");
-                System.Windows.Forms.MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "SQLException", sqlEx.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-            }
-            catch (System.InvalidCastException invCEx)
-            {
-                Microsoft.Practices.EnterpriseLibrary.ExceptionHandling.ExceptionPolicy.HandleException(invCEx, "InvalidCast");
-                System.Windows.Forms.MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "InvalidCastException", invCEx.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-            }
-            catch (IndexOutOfRangeException IOORangeEx)
-            {
-                Microsoft.Practices.EnterpriseLibrary.ExceptionHandling.ExceptionPolicy.HandleException(IOORangeEx, "IndexOutOfRangeException");
-                System.Windows.Forms.MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "IndexOutOfRange", IOORangeEx.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-            }
-            catch (DivideByZeroException dBZEx)
-            {
-                Microsoft.Practices.EnterpriseLibrary.ExceptionHandling.ExceptionPolicy.HandleException(dBZEx, "DivideByZeroException");
-                System.Windows.Forms.MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "DivideByZeroException", dBZEx.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-            }
-            catch (Exception Ex)
-            {
-                System.Windows.Forms.MessageBox.Show(Ex.Message, msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-            }
+            CellDragEnter(pnl57, lblPnl57Reason1, lblPnl57Reason2, 6, 4, e);
         }
-
         private void pnl57_DragDrop(object sender, DragEventArgs e)
         {
-            try
-            {
-                string fromDragged = (e.Data.GetData(DataFormats.Text, true) as string);
-                dropAbsenceReason(pnl57, lblPnl57Reason1, lblPnl57Reason2, lblDate57, fromDragged);
-            }
-            catch (System.Data.SqlTypes.SqlTypeException sqlEx)
-            {
-                Microsoft.Practices.EnterpriseLibrary.ExceptionHandling.ExceptionPolicy.HandleException(sqlEx, "SQL_Exception");
-                System.Windows.Forms.MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "SQLException", sqlEx.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-            }
-            catch (System.InvalidCastException invCEx)
-            {
-                Microsoft.Practices.EnterpriseLibrary.ExceptionHandling.ExceptionPolicy.HandleException(invCEx, "InvalidCast");
-                System.Windows.Forms.MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "InvalidCastException", invCEx.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-            }
-            catch (IndexOutOfRangeException IOORangeEx)
-            {
-                Microsoft.Practices.EnterpriseLibrary.ExceptionHandling.ExceptionPolicy.HandleException(IOORangeEx, "IndexOutOfRangeException");
-                System.Windows.Forms.MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "IndexOutOfRange", IOORangeEx.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-            }
-            catch (DivideByZeroException dBZEx)
-            {
-                Microsoft.Practices.EnterpriseLibrary.ExceptionHandling.ExceptionPolicy.HandleException(dBZEx, "DivideByZeroException");
-                System.Windows.Forms.MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "DivideByZeroException", dBZEx.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-            }
-            catch (Exception Ex)
-            {
-                System.Windows.Forms.MessageBox.Show(Ex.Message, msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-            }
+            CellDragDrop(pnl57, lblPnl57Reason1, lblPnl57Reason2, lblDate57, e);
         }
         private void pnl61_DragEnter(object sender, DragEventArgs e)
         {
-            try
-            {
-                int dateNotValid = 0;
-                int dex = tabMonths.SelectedIndex;
-                DateTime dtDate =
-                    Convert.ToDateTime(dates.allDates[0, 5]);
-                if (lblHireDateText.Text != "")
-                {
-                    DateTime hireDate = Convert.ToDateTime(lblHireDateText.Text);
-                    if (DateTime.Compare(dtDate, hireDate) < 0)
-                        dateNotValid = 1;
-                }
-                if (pnl61.BackgroundImage == Excused || pnl61.BackgroundImage == Unexcused ||
-                    pnl61.BackgroundImage == inactiveMonth ||
-                    lblShowingEmpNo.Text == "Showing Employee 0 of 0" || dateNotValid == 1 || lblPnl61Reason1.ForeColor == Color.White || lblPnl61Reason2.Text != "")
-                {
-                    e.Effect = DragDropEffects.None;
-                }
-                else if (e.Data.GetDataPresent(DataFormats.Text))
-                {
-                    e.Effect = DragDropEffects.Copy;
-                }
-                else
-                {
-                    e.Effect = DragDropEffects.None;
-                }
-            }
-            catch (System.Data.SqlTypes.SqlTypeException sqlEx)
-            {
-                Microsoft.Practices.EnterpriseLibrary.ExceptionHandling.ExceptionPolicy.HandleException(sqlEx, "SQL_Exception");
-                System.Windows.Forms.MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "SQLException", sqlEx.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-            }
-            catch (System.InvalidCastException invCEx)
-            {
-                Microsoft.Practices.EnterpriseLibrary.ExceptionHandling.ExceptionPolicy.HandleException(invCEx, "InvalidCast");
-                System.Windows.Forms.MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "InvalidCastException", invCEx.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-            }
-            catch (IndexOutOfRangeException IOORangeEx)
-            {
-                Microsoft.Practices.EnterpriseLibrary.ExceptionHandling.ExceptionPolicy.HandleException(IOORangeEx, "IndexOutOfRangeException");
-                System.Windows.Forms.MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "IndexOutOfRange", IOORangeEx.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-            }
-            catch (DivideByZeroException dBZEx)
-            {
-                Microsoft.Practices.EnterpriseLibrary.ExceptionHandling.ExceptionPolicy.HandleException(dBZEx, "DivideByZeroException");
-                System.Windows.Forms.MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "DivideByZeroException", dBZEx.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-            }
-            catch (Exception Ex)
-            {
-                System.Windows.Forms.MessageBox.Show(Ex.Message, msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-            }
+            CellDragEnter(pnl61, lblPnl61Reason1, lblPnl61Reason2, 0, 5, e);
         }
-
         private void pnl61_DragDrop(object sender, DragEventArgs e)
         {
-            try
-            {
-                string fromDragged = (e.Data.GetData(DataFormats.Text, true) as string);
-                dropAbsenceReason(pnl61, lblPnl61Reason1, lblPnl61Reason2, lblDate61, fromDragged);
-            }
-            catch (System.Data.SqlTypes.SqlTypeException sqlEx)
-            {
-                Microsoft.Practices.EnterpriseLibrary.ExceptionHandling.ExceptionPolicy.HandleException(sqlEx, "SQL_Exception");
-                System.Windows.Forms.MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "SQLException", sqlEx.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-            }
-            catch (System.InvalidCastException invCEx)
-            {
-                Microsoft.Practices.EnterpriseLibrary.ExceptionHandling.ExceptionPolicy.HandleException(invCEx, "InvalidCast");
-                System.Windows.Forms.MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "InvalidCastException", invCEx.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-            }
-            catch (IndexOutOfRangeException IOORangeEx)
-            {
-                Microsoft.Practices.EnterpriseLibrary.ExceptionHandling.ExceptionPolicy.HandleException(IOORangeEx, "IndexOutOfRangeException");
-                System.Windows.Forms.MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "IndexOutOfRange", IOORangeEx.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-            }
-            catch (DivideByZeroException dBZEx)
-            {
-                Microsoft.Practices.EnterpriseLibrary.ExceptionHandling.ExceptionPolicy.HandleException(dBZEx, "DivideByZeroException");
-                System.Windows.Forms.MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "DivideByZeroException", dBZEx.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-            }
-            catch (Exception Ex)
-            {
-                System.Windows.Forms.MessageBox.Show(Ex.Message, msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-            }
+            CellDragDrop(pnl61, lblPnl61Reason1, lblPnl61Reason2, lblDate61, e);
         }
         private void pnl62_DragEnter(object sender, DragEventArgs e)
         {
-            try
-            {
-                int dateNotValid = 0;
-                int dex = tabMonths.SelectedIndex;
-                DateTime dtDate =
-                    Convert.ToDateTime(dates.allDates[1, 5]);
-                if (lblHireDateText.Text != "")
-                {
-                    DateTime hireDate = Convert.ToDateTime(lblHireDateText.Text);
-                    if (DateTime.Compare(dtDate, hireDate) < 0)
-                        dateNotValid = 1;
-                }
-                if (pnl62.BackgroundImage == Excused || pnl62.BackgroundImage == Unexcused ||
-                    pnl62.BackgroundImage == inactiveMonth ||
-                    lblShowingEmpNo.Text == "Showing Employee 0 of 0" || dateNotValid == 1 || lblPnl62Reason1.ForeColor == Color.White || lblPnl62Reason2.Text != "")
-                {
-                    e.Effect = DragDropEffects.None;
-                }
-                else if (e.Data.GetDataPresent(DataFormats.Text))
-                {
-                    e.Effect = DragDropEffects.Copy;
-                }
-                else
-                {
-                    e.Effect = DragDropEffects.None;
-                }
-            }
-            catch (System.Data.SqlTypes.SqlTypeException sqlEx)
-            {
-                Microsoft.Practices.EnterpriseLibrary.ExceptionHandling.ExceptionPolicy.HandleException(sqlEx, "SQL_Exception");
-                System.Windows.Forms.MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "SQLException", sqlEx.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-            }
-            catch (System.InvalidCastException invCEx)
-            {
-                Microsoft.Practices.EnterpriseLibrary.ExceptionHandling.ExceptionPolicy.HandleException(invCEx, "InvalidCast");
-                System.Windows.Forms.MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "InvalidCastException", invCEx.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-            }
-            catch (IndexOutOfRangeException IOORangeEx)
-            {
-                Microsoft.Practices.EnterpriseLibrary.ExceptionHandling.ExceptionPolicy.HandleException(IOORangeEx, "IndexOutOfRangeException");
-                System.Windows.Forms.MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "IndexOutOfRange", IOORangeEx.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-            }
-            catch (DivideByZeroException dBZEx)
-            {
-                Microsoft.Practices.EnterpriseLibrary.ExceptionHandling.ExceptionPolicy.HandleException(dBZEx, "DivideByZeroException");
-                System.Windows.Forms.MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "DivideByZeroException", dBZEx.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-            }
-            catch (Exception Ex)
-            {
-                System.Windows.Forms.MessageBox.Show(Ex.Message, msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-            }
+            CellDragEnter(pnl62, lblPnl62Reason1, lblPnl62Reason2, 1, 5, e);
         }
-
         private void pnl62_DragDrop(object sender, DragEventArgs e)
         {
-            try
-            {
-                string fromDragged = (e.Data.GetData(DataFormats.Text, true) as string);
-                dropAbsenceReason(pnl62, lblPnl62Reason1, lblPnl62Reason2, lblDate62, fromDragged);
-            }
-            catch (System.Data.SqlTypes.SqlTypeException sqlEx)
-            {
-                Microsoft.Practices.EnterpriseLibrary.ExceptionHandling.ExceptionPolicy.HandleException(sqlEx, "SQL_Exception");
-                System.Windows.Forms.MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "SQLException", sqlEx.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-            }
-            catch (System.InvalidCastException invCEx)
-            {
-                Microsoft.Practices.EnterpriseLibrary.ExceptionHandling.ExceptionPolicy.HandleException(invCEx, "InvalidCast");
-                System.Windows.Forms.MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "InvalidCastException", invCEx.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-            }
-            catch (IndexOutOfRangeException IOORangeEx)
-            {
-                Microsoft.Practices.EnterpriseLibrary.ExceptionHandling.ExceptionPolicy.HandleException(IOORangeEx, "IndexOutOfRangeException");
-                System.Windows.Forms.MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "IndexOutOfRange", IOORangeEx.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-            }
-            catch (DivideByZeroException dBZEx)
-            {
-                Microsoft.Practices.EnterpriseLibrary.ExceptionHandling.ExceptionPolicy.HandleException(dBZEx, "DivideByZeroException");
-                System.Windows.Forms.MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "DivideByZeroException", dBZEx.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-            }
-            catch (Exception Ex)
-            {
-                System.Windows.Forms.MessageBox.Show(Ex.Message, msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-            }
+            CellDragDrop(pnl62, lblPnl62Reason1, lblPnl62Reason2, lblDate62, e);
         }
         private void pnl63_DragEnter(object sender, DragEventArgs e)
         {
-            try
-            {
-                int dateNotValid = 0;
-                int dex = tabMonths.SelectedIndex;
-                DateTime dtDate =
-                    Convert.ToDateTime(dates.allDates[2, 5]);
-                if (lblHireDateText.Text != "")
-                {
-                    DateTime hireDate = Convert.ToDateTime(lblHireDateText.Text);
-                    if (DateTime.Compare(dtDate, hireDate) < 0)
-                        dateNotValid = 1;
-                }
-                if (pnl63.BackgroundImage == Excused || pnl63.BackgroundImage == Unexcused ||
-                    pnl63.BackgroundImage == inactiveMonth ||
-                    lblShowingEmpNo.Text == "Showing Employee 0 of 0" || dateNotValid == 1 || lblPnl63Reason1.ForeColor == Color.White || lblPnl63Reason2.Text != "")
-                {
-                    e.Effect = DragDropEffects.None;
-                }
-                else if (e.Data.GetDataPresent(DataFormats.Text))
-                {
-                    e.Effect = DragDropEffects.Copy;
-                }
-                else
-                {
-                    e.Effect = DragDropEffects.None;
-                }
-            }
-            catch (System.Data.SqlTypes.SqlTypeException sqlEx)
-            {
-                Microsoft.Practices.EnterpriseLibrary.ExceptionHandling.ExceptionPolicy.HandleException(sqlEx, "SQL_Exception");
-                System.Windows.Forms.MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "SQLException", sqlEx.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-            }
-            catch (System.InvalidCastException invCEx)
-            {
-                Microsoft.Practices.EnterpriseLibrary.ExceptionHandling.ExceptionPolicy.HandleException(invCEx, "InvalidCast");
-                System.Windows.Forms.MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "InvalidCastException", invCEx.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-            }
-            catch (IndexOutOfRangeException IOORangeEx)
-            {
-                Microsoft.Practices.EnterpriseLibrary.ExceptionHandling.ExceptionPolicy.HandleException(IOORangeEx, "IndexOutOfRangeException");
-                System.Windows.Forms.MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "IndexOutOfRange", IOORangeEx.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-            }
-            catch (DivideByZeroException dBZEx)
-            {
-                Microsoft.Practices.EnterpriseLibrary.ExceptionHandling.ExceptionPolicy.HandleException(dBZEx, "DivideByZeroException");
-                System.Windows.Forms.MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "DivideByZeroException", dBZEx.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-            }
-            catch (Exception Ex)
-            {
-                System.Windows.Forms.MessageBox.Show(Ex.Message, msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-            }
+            CellDragEnter(pnl63, lblPnl63Reason1, lblPnl63Reason2, 2, 5, e);
         }
-
         private void pnl63_DragDrop(object sender, DragEventArgs e)
         {
-            try
-            {
-                string fromDragged = (e.Data.GetData(DataFormats.Text, true) as string);
-                dropAbsenceReason(pnl63, lblPnl63Reason1, lblPnl63Reason2, lblDate63, fromDragged);
-            }
-            catch (System.Data.SqlTypes.SqlTypeException sqlEx)
-            {
-                Microsoft.Practices.EnterpriseLibrary.ExceptionHandling.ExceptionPolicy.HandleException(sqlEx, "SQL_Exception");
-                System.Windows.Forms.MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "SQLException", sqlEx.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-            }
-            catch (System.InvalidCastException invCEx)
-            {
-                Microsoft.Practices.EnterpriseLibrary.ExceptionHandling.ExceptionPolicy.HandleException(invCEx, "InvalidCast");
-                System.Windows.Forms.MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "InvalidCastException", invCEx.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-            }
-            catch (IndexOutOfRangeException IOORangeEx)
-            {
-                Microsoft.Practices.EnterpriseLibrary.ExceptionHandling.ExceptionPolicy.HandleException(IOORangeEx, "IndexOutOfRangeException");
-                System.Windows.Forms.MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "IndexOutOfRange", IOORangeEx.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-            }
-            catch (DivideByZeroException dBZEx)
-            {
-                Microsoft.Practices.EnterpriseLibrary.ExceptionHandling.ExceptionPolicy.HandleException(dBZEx, "DivideByZeroException");
-                System.Windows.Forms.MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "DivideByZeroException", dBZEx.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-            }
-            catch (Exception Ex)
-            {
-                System.Windows.Forms.MessageBox.Show(Ex.Message, msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-            }
+            CellDragDrop(pnl63, lblPnl63Reason1, lblPnl63Reason2, lblDate63, e);
         }
         private void pnl64_DragEnter(object sender, DragEventArgs e)
         {
-            try
-            {
-                int dateNotValid = 0;
-                int dex = tabMonths.SelectedIndex;
-                DateTime dtDate =
-                    Convert.ToDateTime(dates.allDates[3, 5]);
-                if (lblHireDateText.Text != "")
-                {
-                    DateTime hireDate = Convert.ToDateTime(lblHireDateText.Text);
-                    if (DateTime.Compare(dtDate, hireDate) < 0)
-                        dateNotValid = 1;
-                }
-                if (pnl64.BackgroundImage == Excused || pnl64.BackgroundImage == Unexcused ||
-                    pnl64.BackgroundImage == inactiveMonth ||
-                    lblShowingEmpNo.Text == "Showing Employee 0 of 0" || dateNotValid == 1 || lblPnl64Reason1.ForeColor == Color.White || lblPnl64Reason2.Text != "")
-                {
-                    e.Effect = DragDropEffects.None;
-                }
-                else if (e.Data.GetDataPresent(DataFormats.Text))
-                {
-                    e.Effect = DragDropEffects.Copy;
-                }
-                else
-                {
-                    e.Effect = DragDropEffects.None;
-                }
-            }
-            catch (System.Data.SqlTypes.SqlTypeException sqlEx)
-            {
-                Microsoft.Practices.EnterpriseLibrary.ExceptionHandling.ExceptionPolicy.HandleException(sqlEx, "SQL_Exception");
-                System.Windows.Forms.MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "SQLException", sqlEx.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-            }
-            catch (System.InvalidCastException invCEx)
-            {
-                Microsoft.Practices.EnterpriseLibrary.ExceptionHandling.ExceptionPolicy.HandleException(invCEx, "InvalidCast");
-                System.Windows.Forms.MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "InvalidCastException", invCEx.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-            }
-            catch (IndexOutOfRangeException IOORangeEx)
-            {
-                Microsoft.Practices.EnterpriseLibrary.ExceptionHandling.ExceptionPolicy.HandleException(IOORangeEx, "IndexOutOfRangeException");
-                System.Windows.Forms.MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "IndexOutOfRange", IOORangeEx.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-            }
-            catch (DivideByZeroException dBZEx)
-            {
-                Microsoft.Practices.EnterpriseLibrary.ExceptionHandling.ExceptionPolicy.HandleException(dBZEx, "DivideByZeroException");
-                System.Windows.Forms.MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "DivideByZeroException", dBZEx.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-            }
-            catch (Exception Ex)
-            {
-                System.Windows.Forms.MessageBox.Show(Ex.Message, msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-            }
+            CellDragEnter(pnl64, lblPnl64Reason1, lblPnl64Reason2, 3, 5, e);
         }
-
         private void pnl64_DragDrop(object sender, DragEventArgs e)
         {
-            try
-            {
-                string fromDragged = (e.Data.GetData(DataFormats.Text, true) as string);
-                dropAbsenceReason(pnl64, lblPnl64Reason1, lblPnl64Reason2, lblDate64, fromDragged);
-            }
-            catch (System.Data.SqlTypes.SqlTypeException sqlEx)
-            {
-                Microsoft.Practices.EnterpriseLibrary.ExceptionHandling.ExceptionPolicy.HandleException(sqlEx, "SQL_Exception");
-                System.Windows.Forms.MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "SQLException", sqlEx.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-            }
-            catch (System.InvalidCastException invCEx)
-            {
-                Microsoft.Practices.EnterpriseLibrary.ExceptionHandling.ExceptionPolicy.HandleException(invCEx, "InvalidCast");
-                System.Windows.Forms.MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "InvalidCastException", invCEx.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-            }
-            catch (IndexOutOfRangeException IOORangeEx)
-            {
-                Microsoft.Practices.EnterpriseLibrary.ExceptionHandling.ExceptionPolicy.HandleException(IOORangeEx, "IndexOutOfRangeException");
-                System.Windows.Forms.MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "IndexOutOfRange", IOORangeEx.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-            }
-            catch (DivideByZeroException dBZEx)
-            {
-                Microsoft.Practices.EnterpriseLibrary.ExceptionHandling.ExceptionPolicy.HandleException(dBZEx, "DivideByZeroException");
-                System.Windows.Forms.MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "DivideByZeroException", dBZEx.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-            }
-            catch (Exception Ex)
-            {
-                System.Windows.Forms.MessageBox.Show(Ex.Message, msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-            }
+            CellDragDrop(pnl64, lblPnl64Reason1, lblPnl64Reason2, lblDate64, e);
         }
         private void pnl65_DragEnter(object sender, DragEventArgs e)
         {
-            try
-            {
-                int dateNotValid = 0;
-                int dex = tabMonths.SelectedIndex;
-                DateTime dtDate =
-                    Convert.ToDateTime(dates.allDates[4, 5]);
-                if (lblHireDateText.Text != "")
-                {
-                    DateTime hireDate = Convert.ToDateTime(lblHireDateText.Text);
-                    if (DateTime.Compare(dtDate, hireDate) < 0)
-                        dateNotValid = 1;
-                }
-                if (pnl65.BackgroundImage == Excused || pnl65.BackgroundImage == Unexcused ||
-                    pnl65.BackgroundImage == inactiveMonth ||
-                    lblShowingEmpNo.Text == "Showing Employee 0 of 0" || dateNotValid == 1 || lblPnl65Reason1.ForeColor == Color.White || lblPnl65Reason2.Text != "")
-                {
-                    e.Effect = DragDropEffects.None;
-                }
-                else if (e.Data.GetDataPresent(DataFormats.Text))
-                {
-                    e.Effect = DragDropEffects.Copy;
-                }
-                else
-                {
-                    e.Effect = DragDropEffects.None;
-                }
-            }
-            catch (System.Data.SqlTypes.SqlTypeException sqlEx)
-            {
-                Microsoft.Practices.EnterpriseLibrary.ExceptionHandling.ExceptionPolicy.HandleException(sqlEx, "SQL_Exception");
-                System.Windows.Forms.MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "SQLException", sqlEx.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-            }
-            catch (System.InvalidCastException invCEx)
-            {
-                Microsoft.Practices.EnterpriseLibrary.ExceptionHandling.ExceptionPolicy.HandleException(invCEx, "InvalidCast");
-                System.Windows.Forms.MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "InvalidCastException", invCEx.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-            }
-            catch (IndexOutOfRangeException IOORangeEx)
-            {
-                Microsoft.Practices.EnterpriseLibrary.ExceptionHandling.ExceptionPolicy.HandleException(IOORangeEx, "IndexOutOfRangeException");
-                System.Windows.Forms.MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "IndexOutOfRange", IOORangeEx.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-            }
-            catch (DivideByZeroException dBZEx)
-            {
-                Microsoft.Practices.EnterpriseLibrary.ExceptionHandling.ExceptionPolicy.HandleException(dBZEx, "DivideByZeroException");
-                System.Windows.Forms.MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "DivideByZeroException", dBZEx.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-            }
-            catch (Exception Ex)
-            {
-                System.Windows.Forms.MessageBox.Show(Ex.Message, msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-            }
+            CellDragEnter(pnl65, lblPnl65Reason1, lblPnl65Reason2, 4, 5, e);
         }
-
         private void pnl65_DragDrop(object sender, DragEventArgs e)
         {
-            try
-            {
-                string fromDragged = (e.Data.GetData(DataFormats.Text, true) as string);
-                dropAbsenceReason(pnl65, lblPnl65Reason1, lblPnl65Reason2, lblDate65, fromDragged);
-            }
-            catch (System.Data.SqlTypes.SqlTypeException sqlEx)
-            {
-                Microsoft.Practices.EnterpriseLibrary.ExceptionHandling.ExceptionPolicy.HandleException(sqlEx, "SQL_Exception");
-                System.Windows.Forms.MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "SQLException", sqlEx.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-            }
-            catch (System.InvalidCastException invCEx)
-            {
-                Microsoft.Practices.EnterpriseLibrary.ExceptionHandling.ExceptionPolicy.HandleException(invCEx, "InvalidCast");
-                System.Windows.Forms.MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "InvalidCastException", invCEx.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-            }
-            catch (IndexOutOfRangeException IOORangeEx)
-            {
-                Microsoft.Practices.EnterpriseLibrary.ExceptionHandling.ExceptionPolicy.HandleException(IOORangeEx, "IndexOutOfRangeException");
-                System.Windows.Forms.MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "IndexOutOfRange", IOORangeEx.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-            }
-            catch (DivideByZeroException dBZEx)
-            {
-                Microsoft.Practices.EnterpriseLibrary.ExceptionHandling.ExceptionPolicy.HandleException(dBZEx, "DivideByZeroException");
-                System.Windows.Forms.MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "DivideByZeroException", dBZEx.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-            }
-            catch (Exception Ex)
-            {
-                System.Windows.Forms.MessageBox.Show(Ex.Message, msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-            }
+            CellDragDrop(pnl65, lblPnl65Reason1, lblPnl65Reason2, lblDate65, e);
         }
         private void pnl66_DragEnter(object sender, DragEventArgs e)
         {
-            try
-            {
-                int dateNotValid = 0;
-                int dex = tabMonths.SelectedIndex;
-                DateTime dtDate =
-                    Convert.ToDateTime(dates.allDates[5, 5]);
-                if (lblHireDateText.Text != "")
-                {
-                    DateTime hireDate = Convert.ToDateTime(lblHireDateText.Text);
-                    if (DateTime.Compare(dtDate, hireDate) < 0)
-                        dateNotValid = 1;
-                }
-                if (pnl66.BackgroundImage == Excused || pnl66.BackgroundImage == Unexcused ||
-                    pnl66.BackgroundImage == inactiveMonth ||
-                    lblShowingEmpNo.Text == "Showing Employee 0 of 0" || dateNotValid == 1 || lblPnl66Reason1.ForeColor == Color.White || lblPnl66Reason2.Text != "")
-                {
-                    e.Effect = DragDropEffects.None;
-                }
-                else if (e.Data.GetDataPresent(DataFormats.Text))
-                {
-                    e.Effect = DragDropEffects.Copy;
-                }
-                else
-                {
-                    e.Effect = DragDropEffects.None;
-                }
-            }
-            catch (System.Data.SqlTypes.SqlTypeException sqlEx)
-            {
-                Microsoft.Practices.EnterpriseLibrary.ExceptionHandling.ExceptionPolicy.HandleException(sqlEx, "SQL_Exception");
-                System.Windows.Forms.MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "SQLException", sqlEx.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-            }
-            catch (System.InvalidCastException invCEx)
-            {
-                Microsoft.Practices.EnterpriseLibrary.ExceptionHandling.ExceptionPolicy.HandleException(invCEx, "InvalidCast");
-                System.Windows.Forms.MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "InvalidCastException", invCEx.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-            }
-            catch (IndexOutOfRangeException IOORangeEx)
-            {
-                Microsoft.Practices.EnterpriseLibrary.ExceptionHandling.ExceptionPolicy.HandleException(IOORangeEx, "IndexOutOfRangeException");
-                System.Windows.Forms.MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "IndexOutOfRange", IOORangeEx.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-            }
-            catch (DivideByZeroException dBZEx)
-            {
-                Microsoft.Practices.EnterpriseLibrary.ExceptionHandling.ExceptionPolicy.HandleException(dBZEx, "DivideByZeroException");
-                System.Windows.Forms.MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "DivideByZeroException", dBZEx.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-            }
-            catch (Exception Ex)
-            {
-                System.Windows.Forms.MessageBox.Show(Ex.Message, msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-            }
+            CellDragEnter(pnl66, lblPnl66Reason1, lblPnl66Reason2, 5, 5, e);
         }
-
         private void pnl66_DragDrop(object sender, DragEventArgs e)
         {
-            try
-            {
-                string fromDragged = (e.Data.GetData(DataFormats.Text, true) as string);
-                dropAbsenceReason(pnl66, lblPnl66Reason1, lblPnl66Reason2, lblDate66, fromDragged);
-            }
-            catch (System.Data.SqlTypes.SqlTypeException sqlEx)
-            {
-                Microsoft.Practices.EnterpriseLibrary.ExceptionHandling.ExceptionPolicy.HandleException(sqlEx, "SQL_Exception");
-                System.Windows.Forms.MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "SQLException", sqlEx.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-            }
-            catch (System.InvalidCastException invCEx)
-            {
-                Microsoft.Practices.EnterpriseLibrary.ExceptionHandling.ExceptionPolicy.HandleException(invCEx, "InvalidCast");
-                System.Windows.Forms.MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "InvalidCastException", invCEx.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-            }
-            catch (IndexOutOfRangeException IOORangeEx)
-            {
-                Microsoft.Practices.EnterpriseLibrary.ExceptionHandling.ExceptionPolicy.HandleException(IOORangeEx, "IndexOutOfRangeException");
-                System.Windows.Forms.MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "IndexOutOfRange", IOORangeEx.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-            }
-            catch (DivideByZeroException dBZEx)
-            {
-                Microsoft.Practices.EnterpriseLibrary.ExceptionHandling.ExceptionPolicy.HandleException(dBZEx, "DivideByZeroException");
-                System.Windows.Forms.MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "DivideByZeroException", dBZEx.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-            }
-            catch (Exception Ex)
-            {
-                System.Windows.Forms.MessageBox.Show(Ex.Message, msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-            }
+            CellDragDrop(pnl66, lblPnl66Reason1, lblPnl66Reason2, lblDate66, e);
         }
         private void pnl67_DragEnter(object sender, DragEventArgs e)
         {
+            CellDragEnter(pnl67, lblPnl67Reason1, lblPnl67Reason2, 6, 5, e);
+        }
+        private void pnl67_DragDrop(object sender, DragEventArgs e)
+        {
+            CellDragDrop(pnl67, lblPnl67Reason1, lblPnl67Reason2, lblDate67, e);
+        }
+
+        private void CellDragEnter(Panel pnl, Label reason1, Label reason2, int column, int row, DragEventArgs e)
+        {
             try
             {
                 int dateNotValid = 0;
-                int dex = tabMonths.SelectedIndex;
                 DateTime dtDate =
-                    Convert.ToDateTime(dates.allDates[6, 5]);
+                    Convert.ToDateTime(dates.allDates[column, row]);
                 if (lblHireDateText.Text != "")
                 {
                     DateTime hireDate = Convert.ToDateTime(lblHireDateText.Text);
                     if (DateTime.Compare(dtDate, hireDate) < 0)
                         dateNotValid = 1;
                 }
-                if (pnl67.BackgroundImage == Excused || pnl67.BackgroundImage == Unexcused ||
-                    pnl67.BackgroundImage == inactiveMonth ||
-                    lblShowingEmpNo.Text == "Showing Employee 0 of 0" || dateNotValid == 1 || lblPnl67Reason1.ForeColor == Color.White || lblPnl67Reason2.Text != "")
+                if (pnl.BackgroundImage == Excused || pnl.BackgroundImage == Unexcused ||
+                    pnl.BackgroundImage == inactiveMonth ||
+                    lblShowingEmpNo.Text == "Showing Employee 0 of 0" || dateNotValid == 1 || reason1.ForeColor == Color.White || reason2.Text != "")
                 {
                     e.Effect = DragDropEffects.None;
                 }
@@ -1455,12 +199,12 @@ namespace SytaNix
             }
         }
 
-        private void pnl67_DragDrop(object sender, DragEventArgs e)
+        private void CellDragDrop(Panel pnl, Label reason1, Label reason2, Label date, DragEventArgs e)
         {
             try
             {
                 string fromDragged = (e.Data.GetData(DataFormats.Text, true) as string);
-                dropAbsenceReason(pnl67, lblPnl67Reason1, lblPnl67Reason2, lblDate67, fromDragged);
+                dropAbsenceReason(pnl, reason1, reason2, date, fromDragged);
             }
             catch (System.Data.SqlTypes.SqlTypeException sqlEx)
             {
