@@ -1,9 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using SytaNix;
+using Tests.Global;
 
 namespace Tests.Attendance
 {
@@ -19,18 +19,9 @@ namespace Tests.Attendance
         {
             Control.Dock = DockStyle.Fill;
             Get<Panel>(Form, "pnlAttendanceUserWorkSpaceInnerPanel").Controls.Add(Control);
-            // The window is not shown, so each control is given its window here (Mono's date
-            // picker shows its value in Text only once it has one).
-            MakeHandles(Control);
+            Host.MakeHandles(Control);
             if (loadHandler != null)
                 Raise(loadHandler);
-        }
-
-        static void MakeHandles(Control control)
-        {
-            IntPtr handle = control.Handle;
-            foreach (Control child in control.Controls)
-                MakeHandles(child);
         }
 
         public void Dispose()
@@ -39,39 +30,20 @@ namespace Tests.Attendance
             GradienceGlobal.GlobalEmployeeId = savedEmployee;
         }
 
-        static MemberInfo Member(object o, string name)
-        {
-            for (Type t = o.GetType(); t != null; t = t.BaseType)
-                foreach (MemberInfo m in t.GetMember(name, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance))
-                    return m;
-            throw new MissingMemberException(o.GetType().Name, name);
-        }
-
         public static TField Get<TField>(object o, string name)
         {
-            return (TField)((FieldInfo)Member(o, name)).GetValue(o);
+            return Host.Get<TField>(o, name);
         }
 
         public TField Get<TField>(string name)
         {
-            return Get<TField>(Control, name);
+            return Host.Get<TField>(Control, name);
         }
 
         /// <summary>Calls the screen's handler (or method) as its event would.</summary>
         public object Raise(string handler, params object[] args)
         {
-            MethodInfo method = (MethodInfo)Member(Control, handler);
-            if (args.Length == 0 && method.GetParameters().Length == 2)
-                args = new object[] { null, EventArgs.Empty };
-            try
-            {
-                return method.Invoke(Control, args);
-            }
-            catch (TargetInvocationException ex)
-            {
-                System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(ex.InnerException).Throw();
-                throw;
-            }
+            return Host.Call(Control, handler, args);
         }
 
         /// <summary>
@@ -79,26 +51,7 @@ namespace Tests.Attendance
         /// </summary>
         public static List<string> Answer(DialogResult answer, Action action)
         {
-            List<string> texts = new List<string>();
-            Timer timer = new Timer { Interval = 100 };
-            timer.Tick += (s, e) =>
-            {
-                foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToArray())
-                {
-                    texts.Add(Get<string>(box, "msgbox_text"));
-                    box.DialogResult = answer;
-                }
-            };
-            timer.Start();
-            try
-            {
-                action();
-            }
-            finally
-            {
-                timer.Dispose();
-            }
-            return texts;
+            return Host.Answer(answer, action);
         }
 
         /// <summary>A folder of its own for the files the tests choose (the dialogs list it).</summary>

@@ -1,10 +1,10 @@
 using System;
 using System.IO;
-using System.Reflection;
 using System.Windows.Forms;
 using BLLSytaNix;
 using QuaviVik;
 using SytaNix;
+using Tests.Global;
 using Xunit;
 
 namespace Tests.AttendanceCalendar
@@ -14,16 +14,6 @@ namespace Tests.AttendanceCalendar
     // absence-window handlers.
     public class AttendanceCalendarTests
     {
-        static T Field<T>(object o, string name)
-        {
-            return (T)o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(o);
-        }
-
-        static void Call(object o, string name, params object[] args)
-        {
-            o.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(o, args);
-        }
-
         static DragEventArgs Drag(string reason)
         {
             return new DragEventArgs(new DataObject(DataFormats.Text, reason), 0, 0, 0, DragDropEffects.Copy, DragDropEffects.None);
@@ -52,7 +42,7 @@ namespace Tests.AttendanceCalendar
             host.Controls.Add(calendar);
             calendar.LoadAttendanceData();
             host.Show();
-            Field<TabControl>(calendar, "tabMonths").SelectedIndex = 5;
+            Host.Get<TabControl>(calendar, "tabMonths").SelectedIndex = 5;
             return calendar;
         }
 
@@ -67,21 +57,21 @@ namespace Tests.AttendanceCalendar
                 try
                 {
                     var calendar = Calendar(host, emp, new DateTime(2020, 1, 6));
-                    Panel pnl = Field<Panel>(calendar, "pnl" + cell);
-                    Label reason = Field<Label>(calendar, "lblPnl" + cell + "Reason1");
-                    Assert.Equal("10", Field<Label>(calendar, "lblDate" + cell).Text);
+                    Panel pnl = Host.Get<Panel>(calendar, "pnl" + cell);
+                    Label reason = Host.Get<Label>(calendar, "lblPnl" + cell + "Reason1");
+                    Assert.Equal("10", Host.Get<Label>(calendar, "lblDate" + cell).Text);
 
                     DragEventArgs enter = Drag("Vacation");
-                    Call(calendar, "pnl" + cell + "_DragEnter", calendar, enter);
+                    Host.Call(calendar, "pnl" + cell + "_DragEnter", calendar, enter);
                     Assert.Equal(DragDropEffects.Copy, enter.Effect);
-                    Call(calendar, "pnl" + cell + "_DragDrop", calendar, Drag("Vacation"));
-                    Form window = Field<Form>(calendar, "bv");
-                    Field<CheckBox>(window, "chkTimeRange").Checked = true;
-                    Field<DateTimePicker>(window, "dtpFromTime").Value = day.AddHours(9);
-                    Field<DateTimePicker>(window, "dtpToTime").Value = day.AddHours(13).AddMinutes(30);
-                    Field<ComboBox>(window, "cmbDeductFrom").SelectedItem = "Vacation";
-                    Field<TextBox>(window, "txtNotes").Text = "Dentist";
-                    Call(window, "btnSave_Click", window, EventArgs.Empty);
+                    Host.Call(calendar, "pnl" + cell + "_DragDrop", calendar, Drag("Vacation"));
+                    Form window = Host.Get<Form>(calendar, "bv");
+                    Host.Get<CheckBox>(window, "chkTimeRange").Checked = true;
+                    Host.Get<DateTimePicker>(window, "dtpFromTime").Value = day.AddHours(9);
+                    Host.Get<DateTimePicker>(window, "dtpToTime").Value = day.AddHours(13).AddMinutes(30);
+                    Host.Get<ComboBox>(window, "cmbDeductFrom").SelectedItem = "Vacation";
+                    Host.Get<TextBox>(window, "txtNotes").Text = "Dentist";
+                    Host.Call(window, "btnSave_Click", window, EventArgs.Empty);
 
                     var query = new WELVITRAAttendanceAttendance { EmployeeId = emp, Date = day };
                     WELVITRAAttendanceAttendance saved = BLLAttendanceAttendance.AbsenceReasonDetails(query);
@@ -89,30 +79,30 @@ namespace Tests.AttendanceCalendar
                     Assert.Equal(day.AddHours(13).AddMinutes(30), saved.ToTime);
                     Assert.Equal("Vacation", reason.Text);
                     Assert.True(reason.Visible);
-                    Assert.Same(Field<System.Drawing.Image>(calendar, "Excused"), pnl.BackgroundImage);
-                    Assert.Equal(4.5m, decimal.Parse(Field<Label>(calendar, "lblVacationUsedHours").Text));
+                    Assert.Same(Host.Get<System.Drawing.Image>(calendar, "Excused"), pnl.BackgroundImage);
+                    Assert.Equal(4.5m, decimal.Parse(Host.Get<Label>(calendar, "lblVacationUsedHours").Text));
 
                     // The recorded day takes no second drop; its label opens the absence.
                     enter = Drag("Vacation");
-                    Call(calendar, "pnl" + cell + "_DragEnter", calendar, enter);
+                    Host.Call(calendar, "pnl" + cell + "_DragEnter", calendar, enter);
                     Assert.Equal(DragDropEffects.None, enter.Effect);
-                    Call(calendar, "lblPnl" + cell + "Reason1_Click", reason, EventArgs.Empty);
-                    window = Field<Form>(calendar, "bv");
-                    Assert.Equal("Dentist", Field<TextBox>(window, "txtNotes").Text);
-                    Field<TextBox>(window, "txtNotes").Text = "Dentist, moved";
-                    Field<CheckBox>(window, "chkExcused").Checked = false;
-                    Call(window, "btnSave_Click", window, EventArgs.Empty);
+                    Host.Call(calendar, "lblPnl" + cell + "Reason1_Click", reason, EventArgs.Empty);
+                    window = Host.Get<Form>(calendar, "bv");
+                    Assert.Equal("Dentist", Host.Get<TextBox>(window, "txtNotes").Text);
+                    Host.Get<TextBox>(window, "txtNotes").Text = "Dentist, moved";
+                    Host.Get<CheckBox>(window, "chkExcused").Checked = false;
+                    Host.Call(window, "btnSave_Click", window, EventArgs.Empty);
                     saved = BLLAttendanceAttendance.AbsenceReasonDetails(query);
                     Assert.Equal("Dentist, moved", saved.Notes);
                     Assert.Equal("False", saved.LeaveStatus);
-                    Assert.Same(Field<System.Drawing.Image>(calendar, "Unexcused"), pnl.BackgroundImage);
+                    Assert.Same(Host.Get<System.Drawing.Image>(calendar, "Unexcused"), pnl.BackgroundImage);
 
-                    Call(calendar, "lblPnl" + cell + "Reason1_Click", reason, EventArgs.Empty);
-                    window = Field<Form>(calendar, "bv");
-                    Call(window, "btnRemove_Click", window, EventArgs.Empty);
+                    Host.Call(calendar, "lblPnl" + cell + "Reason1_Click", reason, EventArgs.Empty);
+                    window = Host.Get<Form>(calendar, "bv");
+                    Host.Call(window, "btnRemove_Click", window, EventArgs.Empty);
                     Assert.Equal(0, BLLAttendanceAttendance.OverlapAbsenceReason(emp, day));
                     Assert.False(reason.Visible);
-                    Assert.Same(Field<System.Drawing.Image>(calendar, "activeMonth"), pnl.BackgroundImage);
+                    Assert.Same(Host.Get<System.Drawing.Image>(calendar, "activeMonth"), pnl.BackgroundImage);
                 }
                 finally
                 {
@@ -133,9 +123,9 @@ namespace Tests.AttendanceCalendar
                 {
                     var calendar = Calendar(host, emp, hired);
                     DragEventArgs before = Drag("Vacation"), after = Drag("Vacation"), otherMonth = Drag("Vacation");
-                    Call(calendar, "pnl" + Cell(hired.AddDays(-1)) + "_DragEnter", calendar, before);
-                    Call(calendar, "pnl" + Cell(hired) + "_DragEnter", calendar, after);
-                    Call(calendar, "pnl67_DragEnter", calendar, otherMonth);
+                    Host.Call(calendar, "pnl" + Cell(hired.AddDays(-1)) + "_DragEnter", calendar, before);
+                    Host.Call(calendar, "pnl" + Cell(hired) + "_DragEnter", calendar, after);
+                    Host.Call(calendar, "pnl67_DragEnter", calendar, otherMonth);
                     Assert.Equal(DragDropEffects.None, before.Effect);
                     Assert.Equal(DragDropEffects.Copy, after.Effect);
                     Assert.Equal(DragDropEffects.None, otherMonth.Effect);

@@ -11,6 +11,7 @@ using BLLSytaNix;
 using DALSytaNix;
 using Microsoft.Win32;
 using SytaNix;
+using Tests.Global;
 using Xunit;
 
 namespace Tests.Desktop
@@ -79,11 +80,6 @@ namespace Tests.Desktop
             return messages;
         }
 
-        static T Field<T>(object owner, string name)
-        {
-            return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(owner);
-        }
-
         static Control Find(Form form, string name)
         {
             return form.Controls.Find(name, true).Single();
@@ -126,10 +122,10 @@ namespace Tests.Desktop
                     if (!form.ShowInTaskbar)
                         return false;
                     title = form.Text;
-                    menu = Field<MenuStrip>(form, "mnuTopMenuAttendance").Visible && !Field<MenuStrip>(form, "mnuTopMenuTimeClock").Visible;
-                    tab = Field<Control>(form, "AttendenceTab").Visible && Field<Control>(form, "pnlAttendance").Visible;
-                    screen = ((frmGradience)form).checkEmployee ? Field<Control>(form, "objAttendanceAttendance").Visible
-                        : Field<Control>(form, "objAttendanceEmployee").Visible;
+                    menu = Host.Get<MenuStrip>(form, "mnuTopMenuAttendance").Visible && !Host.Get<MenuStrip>(form, "mnuTopMenuTimeClock").Visible;
+                    tab = Host.Get<Control>(form, "AttendenceTab").Visible && Host.Get<Control>(form, "pnlAttendance").Visible;
+                    screen = ((frmGradience)form).checkEmployee ? Host.Get<Control>(form, "objAttendanceAttendance").Visible
+                        : Host.Get<Control>(form, "objAttendanceEmployee").Visible;
                     form.Close();
                     return true;
                 }

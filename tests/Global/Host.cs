@@ -45,6 +45,17 @@ namespace Tests.Global
             }
         }
 
+        /// <summary>
+        /// Gives the control and its children their windows, as a shown screen has them (Mono's date
+        /// picker shows its value in Text only once it has one).
+        /// </summary>
+        public static void MakeHandles(Control control)
+        {
+            IntPtr handle = control.Handle;
+            foreach (Control child in control.Controls)
+                MakeHandles(child);
+        }
+
         /// <summary>Runs action, answering every message box it shows with answer; returns the boxes' texts.</summary>
         public static List<string> Answer(DialogResult answer, Action action)
         {

@@ -7,6 +7,7 @@ using System.Windows.Forms;
 using BLLSytaNix;
 using QuaviVik;
 using SytaNix;
+using Tests.Global;
 using Xunit;
 
 namespace Tests.RecordsEmployee
@@ -39,10 +40,10 @@ namespace Tests.RecordsEmployee
                     {
                         if (file == null || ++waited < 5)
                             continue;   // Open is pressed once the dialog has settled
-                        object dialog = Field(f, "owner");
-                        ((ComboBox)Field(dialog, "fileNameComboBox")).Text = file;
+                        object dialog = Host.Get<object>(f, "owner");
+                        Host.Get<ComboBox>(dialog, "fileNameComboBox").Text = file;
                         file = null;
-                        ((Button)Field(dialog, "openSaveButton")).PerformClick();
+                        Host.Get<Button>(dialog, "openSaveButton").PerformClick();
                         continue;
                     }
                     FieldInfo text = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
@@ -56,7 +57,7 @@ namespace Tests.RecordsEmployee
             form = new frmGradience("7", false, "RECORDS");
             ctl = new uscRecordsEmployee(new RecordsEmployeeSaveCancelMenuEnableDelegate((key, folder, field) => screen = key));
             form.Controls.Add(ctl);
-            Windows(ctl);
+            Host.MakeHandles(ctl);
             On("uscRecordsEmployee_Load", null, EventArgs.Empty);
             ctl.LoadRecordEmployee();
         }
@@ -70,26 +71,11 @@ namespace Tests.RecordsEmployee
             Environment.CurrentDirectory = directory;
         }
 
-        static object Field(object o, string name)
-        {
-            Type type = o.GetType();
-            while (type.GetField(name, BindingFlags.NonPublic | BindingFlags.Instance) == null)
-                type = type.BaseType;
-            return type.GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
-        }
-
-        // The pickers of a shown screen have windows (Mono's picker gives its Text only then).
-        static void Windows(Control c)
-        {
-            IntPtr h = c.Handle;
-            foreach (Control k in c.Controls) Windows(k);
-        }
-
-        T F<T>(string name) { return (T)typeof(uscRecordsEmployee).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public).GetValue(ctl); }
+        T F<T>(string name) { return Host.Get<T>(ctl, name); }
 
         void On(string handler, object sender, EventArgs e)
         {
-            typeof(uscRecordsEmployee).GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public).Invoke(ctl, new[] { sender, e });
+            Host.Call(ctl, handler, sender, e);
         }
 
         void Type(string box, string text)
@@ -103,7 +89,7 @@ namespace Tests.RecordsEmployee
         {
             On(newLink, null, null);
             var tlp = F<TableLayoutPanel>(table);
-            Windows(tlp);
+            Host.MakeHandles(tlp);
             return (T)tlp.GetControlFromPosition(column, tlp.RowCount);
         }
 

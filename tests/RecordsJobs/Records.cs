@@ -18,15 +18,8 @@ namespace Tests.RecordsJobs
         {
             Control.Dock = DockStyle.Fill;
             Host.Get<Panel>(Form, "pnlRecordsUserWorkSpaceInnerPanel").Controls.Add(Control);
-            MakeHandles(Control);
+            Host.MakeHandles(Control);
             Host.Call(Control, load);
-        }
-
-        static void MakeHandles(Control control)
-        {
-            IntPtr handle = control.Handle;
-            foreach (Control child in control.Controls)
-                MakeHandles(child);
         }
 
         public TField Get<TField>(string name) { return Host.Get<TField>(Control, name); }

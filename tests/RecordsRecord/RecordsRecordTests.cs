@@ -1,10 +1,10 @@
 using System;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using BLLSytaNix;
 using QuaviVik;
 using SytaNix;
+using Tests.Global;
 using Xunit;
 
 namespace Tests.RecordsRecord
@@ -45,41 +45,24 @@ namespace Tests.RecordsRecord
             BLLRecordEmployee.DeleteRecordEmployeeSingleRelation(emp);
         }
 
-        static MemberInfo Member(object o, string name)
-        {
-            for (Type t = o.GetType(); ; t = t.BaseType)
-                foreach (MemberInfo m in t.GetMember(name, BindingFlags.NonPublic | BindingFlags.Instance))
-                    return m;
-        }
-
-        static T Get<T>(object o, string name)
-        {
-            return (T)((FieldInfo)Member(o, name)).GetValue(o);
-        }
-
-        static void Raise(object o, string handler, object sender)
-        {
-            ((MethodInfo)Member(o, handler)).Invoke(o, new object[] { sender, EventArgs.Empty });
-        }
-
         [Fact]
         public void Overview_ShowsTheEmployeesFoldersWithTheirMarks_AndItsLinksJump()
         {
             GradienceGlobal.GlobalEmployeeId = emp;
             overview.LoadRecordEmloyeeData();
 
-            Assert.Equal(first, Get<Label>(overview, "lblEmployeeFirstName").Text);
-            Assert.Equal("Complete", Get<Label>(overview, "lblEmergencyStatus").Text);
-            Assert.Equal("Incomplete", Get<Label>(overview, "lblStatusStatus").Text);
-            Assert.Equal("Sister", Get<Label>(overview, "lblRelationshipComplete").Text);
-            Assert.False(Get<PictureBox>(overview, "pbRelationship").Visible);
-            Assert.True(Get<PictureBox>(overview, "pbSecurityLevel").Visible);
-            Assert.True(Get<PictureBox>(overview, "pbAttachEmergency").Visible);
-            Assert.False(Get<PictureBox>(overview, "pbAttachStatus").Visible);
+            Assert.Equal(first, Host.Get<Label>(overview, "lblEmployeeFirstName").Text);
+            Assert.Equal("Complete", Host.Get<Label>(overview, "lblEmergencyStatus").Text);
+            Assert.Equal("Incomplete", Host.Get<Label>(overview, "lblStatusStatus").Text);
+            Assert.Equal("Sister", Host.Get<Label>(overview, "lblRelationshipComplete").Text);
+            Assert.False(Host.Get<PictureBox>(overview, "pbRelationship").Visible);
+            Assert.True(Host.Get<PictureBox>(overview, "pbSecurityLevel").Visible);
+            Assert.True(Host.Get<PictureBox>(overview, "pbAttachEmergency").Visible);
+            Assert.False(Host.Get<PictureBox>(overview, "pbAttachStatus").Visible);
 
-            Raise(overview, "lnkEditStatus_Click", null);
+            Host.Call(overview, "lnkEditStatus_Click", null, EventArgs.Empty);
             Assert.Equal(new object[] { "RECORDSEMPLOYEES", "STATUS", null }, jump);
-            Raise(overview, "pbAttachEmergency_Click", null);
+            Host.Call(overview, "pbAttachEmergency_Click", null, EventArgs.Empty);
             Assert.Equal(new object[] { "RECORDSATTACHMENTS", null, null }, jump);
         }
 
@@ -91,7 +74,7 @@ namespace Tests.RecordsRecord
             {
                 GradienceGlobal.GlobalEmployeeId = other;
                 overview.LoadRecordEmloyeeData();
-                ComboBox search = Get<ComboBox>(overview, "cmbSearchEmployee");
+                ComboBox search = Host.Get<ComboBox>(overview, "cmbSearchEmployee");
                 search.Text = first;
                 overview.SearchEmployee(search, null);
             }
@@ -100,8 +83,8 @@ namespace Tests.RecordsRecord
                 BLLRecordEmployee.DeleteRecordEmployeeSingleRelation(other);
             }
 
-            frmRecordsEmployeeOverlayWindow window = Get<frmRecordsEmployeeEmergencyOverlayWindow>(overview, "oEmpEmergencyOverLay");
-            Control[] fields = Get<TableLayoutPanel>(window, "tlpFields").Controls.Cast<Control>().ToArray();
+            frmRecordsEmployeeOverlayWindow window = Host.Get<frmRecordsEmployeeEmergencyOverlayWindow>(overview, "oEmpEmergencyOverLay");
+            Control[] fields = Host.Get<TableLayoutPanel>(window, "tlpFields").Controls.Cast<Control>().ToArray();
             Assert.Equal(new[] { "Name:", "Ann Overview", "Relationship:", "Sister", "Day Phone:", "(555) 222-3333" }, fields.Select(c => c.Text));
 
             // The window is modal: a timer in its message loop chooses the Relationship field.
@@ -113,18 +96,18 @@ namespace Tests.RecordsRecord
                 choose.Stop();
                 try
                 {
-                    attachOffered = Get<LinkLabel>(window, "lnkAttachment").Visible;
-                    Raise(window, "lnkField_Click", fields[2]);
+                    attachOffered = Host.Get<LinkLabel>(window, "lnkAttachment").Visible;
+                    Host.Call(window, "lnkField_Click", fields[2], EventArgs.Empty);
                 }
                 catch (Exception ex) { inLoop = ex; window.Close(); }
             };
             choose.Start();
-            overview.showEmergencyWindow(Get<Label>(overview, "lblEmergencyContact"), Get<Label>(overview, "lblFolderEmergencyStatus"), true, null);
+            overview.showEmergencyWindow(Host.Get<Label>(overview, "lblEmergencyContact"), Host.Get<Label>(overview, "lblFolderEmergencyStatus"), true, null);
             Assert.Null(inLoop);
             Assert.True(attachOffered);
             Assert.Equal(new object[] { "RECORDSEMPLOYEES", "Emergency Contact", "Relationship" }, jump);
 
-            Raise(window, "lnkAttachment_Click", null);
+            Host.Call(window, "lnkAttachment_Click", null, EventArgs.Empty);
             Assert.True(window.IsAttachment);
             Assert.Null(window.FieldName);
             Assert.Equal(DialogResult.OK, window.DialogResult);

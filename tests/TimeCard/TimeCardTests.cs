@@ -10,6 +10,7 @@ using BLLSytaNix;
 using DALSytaNix;
 using Microsoft.Win32;
 using SytaNix;
+using Tests.Global;
 using Xunit;
 
 namespace Tests.TimeCard
@@ -19,7 +20,6 @@ namespace Tests.TimeCard
     // boxes are answered with their first button and their texts kept in messages.
     public class TimeCardTests : IDisposable
     {
-        const BindingFlags Any = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance;
         readonly string emp;
         readonly Form host = new Form { Size = new Size(1100, 850) };
         readonly uscTimeClockTimeCard card;
@@ -40,7 +40,7 @@ namespace Tests.TimeCard
             {
                 foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
                 {
-                    messages.Add((string)box.GetType().GetField("msgbox_text", Any).GetValue(box));
+                    messages.Add(Host.Get<string>(box, "msgbox_text"));
                     box.Controls.OfType<Button>().First().PerformClick();
                 }
             };
@@ -66,11 +66,11 @@ namespace Tests.TimeCard
             return card.timecard.allDates[day, 0].Date.AddHours(hour).AddMinutes(minute);
         }
 
-        Label Cell(int day, int hour) { return (Label)typeof(uscTimeClockTimeCard).GetField("lblFirst" + hour + day, Any).GetValue(card); }
-        string CardText(string label) { return ((Label)typeof(uscTimeClockTimeCard).GetField(label, Any).GetValue(card)).Text; }
+        Label Cell(int day, int hour) { return Host.Get<Label>(card, "lblFirst" + hour + day); }
+        string CardText(string label) { return Host.Get<Label>(card, label).Text; }
         static bool Empty(Label cell) { return cell.BackColor == Color.White || cell.BackColor == Color.FromArgb(239, 239, 239); }
-        static DateTimePicker Picker(HourOverlayWindow win, string name) { return (DateTimePicker)typeof(HourOverlayWindow).GetField(name, Any).GetValue(win); }
-        static void Call(object target, string handler) { target.GetType().GetMethod(handler, Any).Invoke(target, new object[] { target, EventArgs.Empty }); }
+        static DateTimePicker Picker(HourOverlayWindow win, string name) { return Host.Get<DateTimePicker>(win, name); }
+        static void Call(object target, string handler) { Host.Call(target, handler, target, EventArgs.Empty); }
 
         // The window of an hour cell, shown beside the card as its hover does.
         HourOverlayWindow Open(int day, int hour)
@@ -171,8 +171,8 @@ namespace Tests.TimeCard
         public void PtoAddedWithReasonAndTimeRange_ThenRemoved()
         {
             HourOverlayWindow win = Open(4, 10);
-            ((CheckBox)typeof(HourOverlayWindow).GetField("checkBoxPTO", Any).GetValue(win)).Checked = true;
-            ((ComboBox)typeof(HourOverlayWindow).GetField("comboReason", Any).GetValue(win)).SelectedItem = "Vacation";
+            Host.Get<CheckBox>(win, "checkBoxPTO").Checked = true;
+            Host.Get<ComboBox>(win, "comboReason").SelectedItem = "Vacation";
             Call(win, "dateTimePickerFromTime_Enter");
             Picker(win, "dateTimePickerFromTime").Value = At(4, 10, 0);
             Call(win, "dateTimePickerToTime_Enter");
