@@ -63,32 +63,30 @@ namespace Microsoft.SqlServer.Management.Smo
 
     public delegate void PercentCompleteEventHandler(object sender, PercentCompleteEventArgs e);
 
-    public class Backup
+    /// <summary>What Backup and Restore share: the database, its devices, and the run of the statement.</summary>
+    public abstract class BackupRestoreBase
     {
-        public Backup()
+        protected BackupRestoreBase()
         {
             Devices = new BackupDeviceList();
         }
 
-        public BackupActionType Action { get; set; }
         public string Database { get; set; }
         public BackupDeviceList Devices { get; private set; }
-        public bool Initialize { get; set; }
-        public bool Checksum { get; set; }
-        public bool ContinueAfterError { get; set; }
-        public bool Incremental { get; set; }
-        public BackupTruncateLogType LogTruncation { get; set; }
 
         public event PercentCompleteEventHandler PercentComplete;
         public event ServerMessageEventHandler Complete;
 
-        /// <summary>Backs the database up to the devices on the given server, raising PercentComplete and Complete.</summary>
-        public void SqlBackup(Server srv)
+        /// <summary>
+        /// Sends "verb DATABASE [db] direction DISK = N'file', ...suffix" through the server's connection,
+        /// then raises PercentComplete and Complete.
+        /// </summary>
+        protected void Run(Server srv, string verb, string direction, string suffix)
         {
             if (string.IsNullOrEmpty(Database) || Devices.Count == 0)
-                throw new InvalidOperationException("Backup needs a database and at least one device.");
-            string sql = "BACKUP DATABASE [" + Database.Replace("]", "]]") + "] TO "
-                + string.Join(", ", Devices.Select(d => "DISK = N'" + d.Name.Replace("'", "''") + "'"));
+                throw new InvalidOperationException(GetType().Name + " needs a database and at least one device.");
+            string sql = verb + " DATABASE [" + Database.Replace("]", "]]") + "] " + direction + " "
+                + string.Join(", ", Devices.Select(d => "DISK = N'" + d.Name.Replace("'", "''") + "'")) + suffix;
             using (SqlCommand command = new SqlCommand(sql, srv.ConnectionContext.SqlConnectionObject))
             {
                 command.CommandType = CommandType.Text;
@@ -100,6 +98,22 @@ namespace Microsoft.SqlServer.Management.Smo
                     PercentComplete(this, new PercentCompleteEventArgs(percent));
             if (Complete != null)
                 Complete(this, new ServerMessageEventArgs());
+        }
+    }
+
+    public class Backup : BackupRestoreBase
+    {
+        public BackupActionType Action { get; set; }
+        public bool Initialize { get; set; }
+        public bool Checksum { get; set; }
+        public bool ContinueAfterError { get; set; }
+        public bool Incremental { get; set; }
+        public BackupTruncateLogType LogTruncation { get; set; }
+
+        /// <summary>Backs the database up to the devices on the given server, raising PercentComplete and Complete.</summary>
+        public void SqlBackup(Server srv)
+        {
+            Run(srv, "BACKUP", "TO", "");
         }
     }
 }
