@@ -49,6 +49,7 @@ namespace SytaNix
                 GradienceGlobal.AppPath = rootPath;
 
                 Application.ThreadException += new ThreadExceptionEventHandler(Application_ThreadException);
+                MonoEvents.Start();
                 string moduleName = string.Empty;
                 // Without an argument, the module is chosen later from the first registry key
                 // found, in the order Attendance, Records, TimeClock. An unknown argument ends the
