@@ -1,9 +1,9 @@
 #!/usr/bin/env bash
 # Start command of the desktop program: scripts/start-desktop.sh [ATTENDANCE|RECORDS|TIMECLOCK]
 # Builds it if needed, lays out the install folder install/ (install/bin/SytaNix.exe, the data files the
-# program reads from its AppPath beside bin/), creates the module registry keys without a serial as the
-# installer does (the program then runs on its own trial clock), starts the database and the SQL Server
-# replacement, and runs the program from install/bin under mono (under Xvfb when no display is set).
+# program reads from its AppPath beside bin/), creates the module registry keys without a serial, with their
+# install date, as the installer does (the program then runs on its own trial clock), starts the database and
+# the SQL Server replacement, and runs the program from install/bin under mono (under Xvfb when no display is set).
 set -u
 ROOT=$(cd "$(dirname "$0")/.." && pwd)
 OUT=$ROOT/005_SytaNix/bin/Release/net48
@@ -17,16 +17,9 @@ fi
 mkdir -p "$INSTALL/bin"
 cp -a "$OUT/." "$INSTALL/bin/"
 cp -a "$ROOT/005_SytaNix/app/." "$INSTALL/"
-# Each key holds an empty Serial value, as the installer leaves it (Help > Change Product License reads it).
-for module in attendance records timeclock; do
-  key="$HOME/.mono/registry/CurrentUser/software/gradience_basics/$module"
-  mkdir -p "$key"
-  if [ ! -f "$key/values.xml" ]; then
-    echo '<values><value name="Serial" type="string"></value></values>' > "$key/values.xml"
-  elif ! grep -q 'name="Serial"' "$key/values.xml"; then
-    sed -i 's|</values>|<value name="Serial" type="string"></value></values>|' "$key/values.xml"
-  fi
-done
+# The module keys as the installer leaves them: an empty Serial (Help > Change Product License reads it) and
+# the install date (DOI), which the Time Clock's time card reads whenever its key is there.
+bash "$ROOT/scripts/install-keys.sh" "$INSTALL/bin" || exit 1
 bash "$ROOT/scripts/services.sh" start || exit 1
 cd "$INSTALL/bin"
 export MONO_IOMAP=all

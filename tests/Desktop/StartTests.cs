@@ -85,10 +85,18 @@ namespace Tests.Desktop
             return form.Controls.Find(name, true).Single();
         }
 
-        /// <summary>The installer's module key, with no serial.</summary>
-        static void InstallModule(string module)
+        /// <summary>
+        /// A fresh install of all three modules, as start-desktop.sh makes it (scripts/install-keys.sh):
+        /// the module keys with no serial. The keys are dropped first, so Mono's registry reads them anew.
+        /// </summary>
+        static void InstallModules()
         {
-            Registry.CurrentUser.CreateSubKey(@"Software\Gradience_Basics\" + module).Close();
+            Registry.CurrentUser.DeleteSubKeyTree(@"Software\Gradience_Basics", false);
+            string root = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "..", ".."));
+            Process install = Process.Start(new ProcessStartInfo("bash", "\"" + Path.Combine(root, "scripts", "install-keys.sh")
+                + "\" \"" + AppDomain.CurrentDomain.BaseDirectory + "\"") { UseShellExecute = false });
+            install.WaitForExit();
+            Assert.Equal(0, install.ExitCode);
         }
 
         /// <summary>Skip on the registration dialog, after reading the trial days it shows.</summary>
@@ -104,7 +112,7 @@ namespace Tests.Desktop
         [Fact]
         public void Attendance_TrialSkipped_OpensTheMainWindowOnTheAttendanceModule()
         {
-            InstallModule("Attendance");
+            InstallModules();
             List<string> trialDays = new List<string>();
             string title = null;
             bool menu = false, tab = false, screen = false;
@@ -154,7 +162,7 @@ namespace Tests.Desktop
         [Fact]
         public void TimeClock_OpensOnlyOnceTheCompanyIsSetUp()
         {
-            InstallModule("TimeClock");
+            InstallModules();
             DataTable before = DALTimeStationUpdatePassword.GetCompanyInformation().Tables[0];
             string root = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "..", ".."));
             Process clear = Process.Start(new ProcessStartInfo("mariadb", "--socket=" + Path.Combine(root, ".services", "run", "mysqld.sock")
