@@ -6,6 +6,8 @@
 //   Table: Company
 //   Parameter: SSN              (parameter fields, in index order)
 //   Section: Section1           (report sections, in index order)
+//   Mask: SSN by SSN            (column SSN of every table shows only its last four digits, as XXX-XX-4321,
+//                                while parameter SSN is true)
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -23,6 +25,7 @@ namespace CrystalDecisions.CrystalReports.Engine
         private Database database;
         private DataDefinition dataDefinition;
         private ReportDefinition reportDefinition;
+        private List<string[]> masks;
         private readonly PrintOptions printOptions = new PrintOptions();
 
         /// <summary>Reads the report definition at path.</summary>
@@ -74,6 +77,12 @@ namespace CrystalDecisions.CrystalReports.Engine
             get { EnsureLoaded(); return title; }
         }
 
+        /// <summary>The Mask lines: column, parameter.</summary>
+        internal List<string[]> Masks
+        {
+            get { EnsureLoaded(); return masks; }
+        }
+
         internal virtual void EnsureLoaded()
         {
             if (!loaded)
@@ -85,6 +94,7 @@ namespace CrystalDecisions.CrystalReports.Engine
             List<Table> tables = new List<Table>();
             List<ParameterFieldDefinition> parameters = new List<ParameterFieldDefinition>();
             List<Section> sections = new List<Section>();
+            List<string[]> newMasks = new List<string[]>();
             string newTitle = defaultTitle;
             string line;
             int number = 0;
@@ -103,6 +113,7 @@ namespace CrystalDecisions.CrystalReports.Engine
                     case "Table": tables.Add(new Table(value)); break;
                     case "Parameter": parameters.Add(new ParameterFieldDefinition(value)); break;
                     case "Section": sections.Add(new Section(value)); break;
+                    case "Mask": newMasks.Add(value.Split(new[] { " by " }, StringSplitOptions.None)); break;
                     default:
                         throw new InvalidDataException(string.Format("Load report failed: line {0} of the report definition is not understood: {1}", number, line));
                 }
@@ -111,6 +122,7 @@ namespace CrystalDecisions.CrystalReports.Engine
             database = new Database(new Tables(tables));
             dataDefinition = new DataDefinition(new ParameterFieldDefinitions(parameters));
             reportDefinition = new ReportDefinition(new Sections(sections));
+            masks = newMasks;
             loaded = true;
         }
 

@@ -10,6 +10,7 @@ using System.IO;
 using System.Linq;
 using System.Net;
 using System.Text;
+using System.Text.RegularExpressions;
 using CrystalDecisions.CrystalReports.Engine;
 using CrystalDecisions.Shared;
 
@@ -19,10 +20,26 @@ namespace CrystalDecisions
     {
         private const int MaxColumnWidth = 40;
 
-        /// <summary>The report tables given data, in the report's order.</summary>
+        /// <summary>The report tables given data, in the report's order, masked by the report's Mask lines.</summary>
         internal static IEnumerable<Table> BoundTables(ReportDocument report)
         {
-            return report.Database.Tables.All.Where(t => t.Data != null);
+            return report.Database.Tables.All.Where(t => t.Data != null).Select(t => Masked(report, t));
+        }
+
+        /// <summary>The table, or while a Mask line's parameter is true a copy whose column of that line has every
+        /// digit but the last four as X (987-65-4321 -> XXX-XX-4321).</summary>
+        private static Table Masked(ReportDocument report, Table table)
+        {
+            string[] columns = report.Masks.Where(m => table.Data.Columns.Contains(m[0])
+                && report.DataDefinition.ParameterFields[m[1]].CurrentValues.Any(v => true.Equals(v.Value))).Select(m => m[0]).ToArray();
+            if (columns.Length == 0)
+                return table;
+            Table masked = new Table(table.Name);
+            masked.SetDataSource(table.Data.Copy());
+            foreach (DataRow row in masked.Data.Rows)
+                foreach (string column in columns)
+                    row[column] = Regex.Replace(Format(row[column]), @"\d(?=(\D*\d){4})", "X");
+            return masked;
         }
 
         /// <summary>The columns shown: every column but binary ones (pictures).</summary>

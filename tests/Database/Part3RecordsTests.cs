@@ -13,13 +13,13 @@ namespace Tests.Database
     {
         static readonly DateTime NoDate = new DateTime(1900, 1, 1);
 
-        internal static string NewEmployee(string first, string last)
+        internal static string NewEmployee(string first, string last, string ssn = "___-__-____")
         {
             var e = new WELVITRAAttendanceEmployee
             {
                 EmployeeId = Guid.NewGuid().ToString(), EmployeeFirstName = first, EmployeeLastName = last,
                 EmployeeFullName = first + " " + last, EmployeeHireDate = new DateTime(2020, 1, 6),
-                DateOfBirth = NoDate, Ssn = "___-__-____", Department = "", Address = "1 Main St", PhoneNumber = "(555) 123-4567"
+                DateOfBirth = NoDate, Ssn = ssn, Department = "", Address = "1 Main St", PhoneNumber = "(555) 123-4567"
             };
             BLLAttendanceEmployee.SaveEmployeeDetails(e);
             return e.EmployeeId;

@@ -12,7 +12,8 @@ namespace Tests.RecordsJobs
 {
     // The Records report screen (uscRecordReports) over an employee of its own with a record in
     // every report: each of the eight reports exported for that employee, one previewed in
-    // frmReports, labels for all employees, and the end date that may not precede the start.
+    // frmReports, labels for all employees, its SSN masked or in full by the mask SSN preference,
+    // and the end date that may not precede the start.
     public class ReportsTests : IDisposable
     {
         readonly string tag = Guid.NewGuid().ToString("N").Substring(0, 8), emp;
@@ -23,7 +24,7 @@ namespace Tests.RecordsJobs
         {
             if (BLLTimeStationUpdatePassword.GetCompanyInfo() != 1)
                 DALTimeStationUpdatePassword.SaveCompanyInformation(new byte[] { 1 }, "Company " + tag, "admin", BLLGBEUtilities.Encrypt("admin"));
-            emp = Tests.Database.Part3RecordsTests.NewEmployee("Rep" + tag, "Reports");
+            emp = Tests.Database.Part3RecordsTests.NewEmployee("Rep" + tag, "Reports", BLLGBEUtilities.Encrypt("987-65-4321"));
             BLLRecordEmployee.UpdateRecordEmergecy(new WELVITRARecordEmergencyContact
             {
                 EmployeeId = emp, EmergencyContactFirstName = "Ann", EmergencyContactLastName = "Sister", EmergencyContactRelationship = "Sibling",
@@ -107,6 +108,26 @@ namespace Tests.RecordsJobs
             var everyone = BLLAttendanceEmployee.GetAllEmployeeDetails();
             string all = ExportHtml();
             Assert.All(everyone, e => Assert.Contains(System.Net.WebUtility.HtmlEncode(e.EmployeeFirstName), all));
+        }
+
+        [Fact]
+        public void EmployeeDetails_ShowTheSsnMasked_WhileThePreferenceIsOn_AndInFullWhileOff()
+        {
+            bool saved = (bool)BLLRecordPreferences.GetRecordsPreferences().Tables[0].Rows[0]["Reports_Mask_SSN"];
+            try
+            {
+                foreach (bool mask in new[] { true, false })
+                {
+                    BLLRecordPreferences.RecordPreferenceReportSSNChange(mask);
+                    screen.Call("LoadRecordReport");
+                    Field<RadioButton>("rbSingleEmployee").Checked = true;
+                    Field<ComboBox>("comboEmployee").SelectedValue = emp;
+                    string html = ExportHtml();
+                    Assert.Contains(mask ? "SSN : XXX-XX-4321" : "SSN : 987-65-4321", html);
+                    Assert.DoesNotContain(mask ? "987-65" : "XXX-XX", html);
+                }
+            }
+            finally { BLLRecordPreferences.RecordPreferenceReportSSNChange(saved); }
         }
 
         [Fact]
