@@ -235,17 +235,18 @@ namespace SytaNix
         }
 
         /// <summary>
-        /// Shows the time-clock view, then calls DecrementTimeClockEmployee. Errors are reported
-        /// the same way as in the reminder handlers.
+        /// Shows the time-clock view, then steps its card to the previous employee as the card's own
+        /// arrow does. Errors are reported the same way as in the reminder handlers.
         /// </summary>
         private void timeClockPreviousToolStripMenuItem_Click(object sender, EventArgs e)
         {
             try
             {
                 // The view shown here is "TIMECLOCKTIMECLOCK", while Add and Delete show
-                // "TIMECLOCKEMPLOYEE". Both paths act on objTimeClockEmployee.
+                // "TIMECLOCKEMPLOYEE". Showing it loads the card at GlobalEmployeeId, from which the
+                // card steps (the Employees screen keeps its own row until it is shown again).
                 ShowHideUserControl("TIMECLOCKTIMECLOCK", "", "");
-                this.objTimeClockEmployee.DecrementTimeClockEmployee();
+                this.objTimeclockTimecard.pbEmployeePrevious_Click(sender, e);
             }
             catch (SqlTypeException ex)
             {
@@ -278,14 +279,14 @@ namespace SytaNix
         }
 
         /// <summary>
-        /// Mirrors Previous: it shows the same view, then calls IncrementTimeClockEmployee.
+        /// Mirrors Previous: it shows the same view, then steps its card to the next employee.
         /// </summary>
         private void timeClockNextToolStripMenuItem_Click(object sender, EventArgs e)
         {
             try
             {
                 ShowHideUserControl("TIMECLOCKTIMECLOCK", "", "");
-                this.objTimeClockEmployee.IncrementTimeClockEmployee();
+                this.objTimeclockTimecard.pbEmployeeNext_Click(sender, e);
             }
             catch (SqlTypeException ex)
             {

@@ -56,7 +56,7 @@ namespace SytaNix
             }
         }
 
-        private void pbEmployeeNext_Click(object sender, EventArgs e)
+        internal void pbEmployeeNext_Click(object sender, EventArgs e)
         {
             try
             {
@@ -96,7 +96,7 @@ namespace SytaNix
             }
         }
 
-        private void pbEmployeePrevious_Click(object sender, EventArgs e)
+        internal void pbEmployeePrevious_Click(object sender, EventArgs e)
         {
             try
             {
