@@ -2409,7 +2409,7 @@ namespace SytaNix
             // 
             // pbRegularHoursWorked
             // 
-            this.pbRegularHoursWorked.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(103)))), ((int)(((byte)(48)))), ((int)(((byte)(119)))));
+            this.pbRegularHoursWorked.BackColor = System.Drawing.Color.PowderBlue;
             this.pbRegularHoursWorked.Name = "pbRegularHoursWorked";
             this.pbRegularHoursWorked.Size = new System.Drawing.Size(16, 16);
             this.pbRegularHoursWorked.TabStop = false;
@@ -2422,7 +2422,7 @@ namespace SytaNix
             // 
             // pbOvertimeHoursWorked
             // 
-            this.pbOvertimeHoursWorked.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(153)))), ((int)(((byte)(0)))));
+            this.pbOvertimeHoursWorked.BackColor = System.Drawing.Color.CadetBlue;
             this.pbOvertimeHoursWorked.Name = "pbOvertimeHoursWorked";
             this.pbOvertimeHoursWorked.Size = new System.Drawing.Size(16, 16);
             this.pbOvertimeHoursWorked.TabStop = false;
@@ -2435,7 +2435,7 @@ namespace SytaNix
             // 
             // pbPtoHoursWorked
             // 
-            this.pbPtoHoursWorked.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(54)))), ((int)(((byte)(178)))), ((int)(((byte)(141)))));
+            this.pbPtoHoursWorked.BackColor = System.Drawing.Color.LemonChiffon;
             this.pbPtoHoursWorked.Name = "pbPtoHoursWorked";
             this.pbPtoHoursWorked.Size = new System.Drawing.Size(16, 16);
             this.pbPtoHoursWorked.TabStop = false;
