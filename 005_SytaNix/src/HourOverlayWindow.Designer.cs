@@ -248,6 +248,7 @@ namespace SytaNix
             this.linkRemove.TabIndex = 1;
             this.linkRemove.TabStop = true;
             this.linkRemove.Text = "Remove";
+            this.linkRemove.LinkClicked += delegate { this.RemovePTO(); };
             // 
             // lblReason
             // 
