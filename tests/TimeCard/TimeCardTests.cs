@@ -132,6 +132,45 @@ namespace Tests.TimeCard
         }
 
         [Fact]
+        public void TimeClockMenuNextAndPreviousEmployee_MoveTheShownCardAnEmployeeEachWay()
+        {
+            string other = Tests.Database.Part3RecordsTests.NewEmployee("Card" + Guid.NewGuid().ToString("N").Substring(0, 8), "Next");
+            card.timecard.InsertPunchTimeCard(Guid.NewGuid().ToString(), At(1, 9, 0), At(1, 11, 0), emp);
+            frmGradience form = new frmGradience("3", false, "TIMECLOCK");
+            try
+            {
+                // As the form's Load does (the reminders left out): the screens are built, the time card
+                // loaded at GlobalEmployeeId, there are employees and nothing is being edited.
+                Host.Call(form, "loadControls");
+                form.checkEmployee = true;
+                Host.Get<uscTimeClockEmployee>(form, "objTimeClockEmployee").btnSave.Enabled = false;
+                uscTimeClockTimeCard shown = Host.Get<uscTimeClockTimeCard>(form, "objTimeclockTimecard");
+                var all = BLLAttendanceEmployee.GetAllEmployeeDetails();
+                int row = all.Single(e => e.EmployeeId == emp).RowNum % all.Count + 1;
+
+                Host.Call(form, "timeClockNextToolStripMenuItem_Click");
+                Assert.Equal(all.Single(e => e.RowNum == row).EmployeeId, GradienceGlobal.GlobalEmployeeId);
+                Assert.Equal("Showing Employee " + row + " of " + all.Count, Host.Get<Label>(shown, "lblShowingEmpNo").Text);
+
+                Host.Call(form, "timeClockPreviousToolStripMenuItem_Click");
+                Assert.Equal(emp, GradienceGlobal.GlobalEmployeeId);
+                Assert.Equal("2.00", Host.Get<Label>(shown, "lblPayPeriodRegular").Text);
+
+                // Round the list once, through its end back to its start.
+                for (int i = 0; i < all.Count; i++)
+                    Host.Call(form, "timeClockNextToolStripMenuItem_Click");
+                Assert.Equal(emp, GradienceGlobal.GlobalEmployeeId);
+                Assert.Equal("2.00", Host.Get<Label>(shown, "lblPayPeriodRegular").Text);
+                Assert.Empty(messages);
+            }
+            finally
+            {
+                form.Dispose();
+                BLLRecordEmployee.DeleteRecordEmployeeSingleRelation(other);
+            }
+        }
+
+        [Fact]
         public void PunchCorrected_CardAndStoredHoursFollow()
         {
             card.timecard.InsertPunchTimeCard(Guid.NewGuid().ToString(), At(2, 9, 0), At(2, 17, 0), emp);
