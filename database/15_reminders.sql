@@ -27,15 +27,16 @@ BEGIN
   UPDATE Reminder SET Status = 1 WHERE Reminder_Id = p_Reminder_Id;
 END //
 
--- The reminders of one tab, by event date: "All Active" and "LeftPanelReminder" (not dismissed),
--- "Past Due" (not dismissed, before today), "Next 7 Days" (not dismissed, today to a week on),
--- "Dismissed".
+-- The reminders of one tab, by event date: "All Active" (not dismissed), "LeftPanelReminder" (not
+-- dismissed, today), "Past Due" (not dismissed, before today), "Next 7 Days" (not dismissed, today to a
+-- week on), "Dismissed".
 CREATE PROCEDURE USP_CALLETIX_GlobalReminder_GetAllReminderDetails(IN p_Reminder_Status VARCHAR(50))
 BEGIN
   SELECT Reminder_Id, Title, Description, Event_Date
   FROM Reminder
   WHERE CASE p_Reminder_Status
           WHEN 'Dismissed' THEN Status = 1
+          WHEN 'LeftPanelReminder' THEN Status = 0 AND Event_Date >= CURDATE() AND Event_Date < CURDATE() + INTERVAL 1 DAY
           WHEN 'Past Due' THEN Status = 0 AND Event_Date < CURDATE()
           WHEN 'Next 7 Days' THEN Status = 0 AND Event_Date >= CURDATE() AND Event_Date < CURDATE() + INTERVAL 8 DAY
           ELSE Status = 0

@@ -173,9 +173,9 @@ namespace SytaNix
             tblReminderInner02.RowCount = 0;
             try
             {                
-                //Getting Active Reminders to Display
+                //Getting Today's Reminders to Display
                 DataSet objReminders = new DataSet();                
-                // Returns the active reminders for the left panel. The first three columns of each
+                // Returns the active reminders dated today for the left panel. The first three columns of each
                 // row are used as id, title and detail text.
                 objReminders = BLLGlobalReminders.GetReminders("LeftPanelReminder");
                 int intReminders = objReminders.Tables[0].Rows.Count;
@@ -217,7 +217,7 @@ namespace SytaNix
                 {
                     lnkMore.Visible = false;
                 }
-                //Process if no Active Reminders
+                //Process if no Reminders today
                 if (intReminders == 0)
                 {
                     // With no reminders the task box is collapsed and the loop never runs, but the

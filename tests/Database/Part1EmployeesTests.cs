@@ -183,7 +183,7 @@ namespace Tests.Database
             {
                 foreach (var r in new[] { past, soon, later }) BLLGlobalReminders.SaveReminder(r);
                 Assert.Equal(3, ids("All Active").Length);
-                Assert.Equal(3, ids("LeftPanelReminder").Length);
+                Assert.Empty(ids("LeftPanelReminder"));
                 Assert.Equal(new[] { past.Reminder_Id }, ids("Past Due"));
                 Assert.Equal(new[] { soon.Reminder_Id }, ids("Next 7 Days"));
                 Assert.Empty(ids("Dismissed"));

@@ -129,14 +129,17 @@ namespace Tests.Global
         }
 
         [Fact]
-        public void SidePanel_ListsActiveReminders_TwoAtFirst_MoreShowsTheRest_DismissRemovesOne()
+        public void SidePanel_ListsTodaysReminders_TwoAtFirst_MoreShowsTheRest_DismissRemovesOne()
         {
             Host.Set(form, "objGlobalReminder", panel);
+            string ahead = Guid.NewGuid().ToString();
+            BLLGlobalReminders.SaveReminder(new WELVITRAGlobalReminders { Reminder_Id = ahead, Title = title + " ahead", Description = "Side panel", EventDate = DateTime.Today.AddDays(3), Created_Date = DateTime.Now });
             for (int i = 1; i <= 3; i++)
                 BLLGlobalReminders.SaveReminder(new WELVITRAGlobalReminders { Reminder_Id = Guid.NewGuid().ToString(), Title = title + " " + i, Description = "Side panel", EventDate = DateTime.Today, Created_Date = DateTime.Now });
             int count = Ids("LeftPanelReminder").Count;
 
             Host.Call(form, "DisplayDailyReminders");
+            Assert.Null(DismissLink(ahead));
             Assert.Equal(2, Host.Get<TableLayoutPanel>(form, "tblReminderInner01").Controls.Count);
             Assert.Equal(count - 2, Host.Get<TableLayoutPanel>(form, "tblReminderInner02").Controls.Count);
             LinkLabel more = Host.Get<LinkLabel>(form, "lnkMore");
