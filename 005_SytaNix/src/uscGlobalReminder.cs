@@ -551,6 +551,9 @@ namespace SytaNix
                     dt.Rows.Add(dr);
                 }
 
+                // Mono builds a bound grid's columns anew when the grid gets its window, which a grid on
+                // a tab page not yet shown gets later; so it gets it now, before the columns are set.
+                IntPtr handle = dgvReminder.Handle;
                 dgvReminder.DataSource = dt;
                 dgvReminder.DataMember = dt.ToString();
                 // The id and description columns are hidden but keep their values, which RowEnter
