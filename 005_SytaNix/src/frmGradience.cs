@@ -361,7 +361,10 @@ namespace SytaNix
 
         private void gradienceInitialState()
         {
-            ShowInTaskbar = false;
+            // Under Mono the flag stays on: turning it on again after Load recreates the window's handle,
+            // and Mono leaves the old windows of the panels beneath the new ones, where they show the
+            // old pixels (e.g. a second smart tip) wherever a panel has since shrunk.
+            ShowInTaskbar = Type.GetType("Mono.Runtime") != null;
             WindowState = FormWindowState.Minimized;
 
             // Both private events are wired once here, in the constructor. Subscribing again would
