@@ -1,4 +1,5 @@
 using System;
+using System.Reflection;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 
@@ -42,6 +43,38 @@ namespace SytaNix
 
         /// <summary>Combo boxes: KeyUp.</summary>
         static partial void HookComboBox(ComboBox combo);
+
+        /// <summary>
+        /// Mono sends the keys of a combo box that has auto-complete suggestions to the text box inside
+        /// it (its field textbox_ctrl) and raises no KeyUp of the combo box; otherwise it raises the
+        /// combo box's KeyUp and then passes the key on to that text box. The text box's KeyUp is raised
+        /// as the combo box's unless the combo box raised it for this key itself. The text box is made
+        /// anew when the style changes, so it is looked up again then and when the handle is made.
+        /// </summary>
+        static partial void HookComboBox(ComboBox combo)
+        {
+            FieldInfo inner = typeof(ComboBox).GetField("textbox_ctrl", BindingFlags.NonPublic | BindingFlags.Instance);
+            MethodInfo onKeyUp = typeof(Control).GetMethod("OnKeyUp", BindingFlags.NonPublic | BindingFlags.Instance);
+            if (inner == null) return;
+            Control box = null;
+            bool raised = false;
+            combo.KeyUp += delegate { raised = true; };
+            EventHandler hook = delegate
+            {
+                Control text = inner.GetValue(combo) as Control;
+                if (text == null || text == box) return;
+                box = text;
+                box.KeyDown += delegate { raised = false; };
+                box.KeyUp += delegate(object sender, KeyEventArgs e)
+                {
+                    if (!raised) onKeyUp.Invoke(combo, new object[] { e });
+                    raised = false;
+                };
+            };
+            hook(combo, EventArgs.Empty);
+            combo.HandleCreated += hook;
+            combo.DropDownStyleChanged += hook;
+        }
 
         /// <summary>Grids: RowHeaderMouseClick.</summary>
         static partial void HookGrid(DataGridView grid);

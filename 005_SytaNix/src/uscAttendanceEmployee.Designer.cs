@@ -79,7 +79,7 @@ namespace SytaNix
             this.lblVacationHoursAllowed = new System.Windows.Forms.Label();
             this.dtpDob = new DatePicker();
             this.dtpHireDate = new DatePicker();
-            this.cmbSearchEmployee = new SearchBox();
+            this.cmbSearchEmployee = new System.Windows.Forms.ComboBox();
             this.mstxtPhoneNumber = new System.Windows.Forms.MaskedTextBox();
             this.tableLayoutPanel1 = new System.Windows.Forms.TableLayoutPanel();
             this.pbEmployeePicture = new System.Windows.Forms.PictureBox();
@@ -1423,29 +1423,6 @@ namespace SytaNix
         public Joaqs.UI.XpButton btnSave;
         private System.Windows.Forms.Label lblDate;
         private System.Windows.Forms.TableLayoutPanel tableLayoutPanel5;
-
-        /// <summary>
-        /// The search box. The search runs on its KeyUp, which Mono's combo box never raises: the
-        /// keys go to the text box inside it (the field textbox_ctrl, only there on Mono), whose
-        /// KeyUp is passed on here.
-        /// </summary>
-        class SearchBox : System.Windows.Forms.ComboBox
-        {
-            System.Windows.Forms.Control box;
-
-            protected override void OnHandleCreated(System.EventArgs e)
-            {
-                base.OnHandleCreated(e);
-                System.Reflection.FieldInfo inner = typeof(System.Windows.Forms.ComboBox).GetField("textbox_ctrl",
-                    System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
-                System.Windows.Forms.Control text = inner == null ? null : inner.GetValue(this) as System.Windows.Forms.Control;
-                if (text != null && text != box)
-                {
-                    box = text;
-                    box.KeyUp += delegate(object sender, System.Windows.Forms.KeyEventArgs key) { OnKeyUp(key); };
-                }
-            }
-        }
 
         /// <summary>
         /// The screen's date pickers. Their Text takes any date text of the current culture, as

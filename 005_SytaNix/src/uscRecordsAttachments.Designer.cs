@@ -21,7 +21,7 @@ namespace SytaNix
             this.pbEmployeeNext = new System.Windows.Forms.PictureBox();
             this.pbEmployeePrevious = new System.Windows.Forms.PictureBox();
             this.lblShowingEmpNo = new System.Windows.Forms.Label();
-            this.cmbSearchEmployee = new SearchBox();
+            this.cmbSearchEmployee = new System.Windows.Forms.ComboBox();
             this.pnlAttendanceEmployeeMain = new CustomPanel.CustomPanel();
             this.tableLayoutPanel20 = new System.Windows.Forms.TableLayoutPanel();
             this.pbEmployeePicture = new System.Windows.Forms.PictureBox();
@@ -758,28 +758,5 @@ namespace SytaNix
         private System.Windows.Forms.DataGridViewTextBoxColumn _Location;
         private System.Windows.Forms.Label lblDate;
         private System.Windows.Forms.TableLayoutPanel tableLayoutPanel2;
-
-        /// <summary>
-        /// The search box. The search runs on its KeyUp, which Mono's combo box never raises: the
-        /// keys go to the text box inside it (the field textbox_ctrl, only there on Mono), whose
-        /// KeyUp is passed on here.
-        /// </summary>
-        class SearchBox : System.Windows.Forms.ComboBox
-        {
-            System.Windows.Forms.Control box;
-
-            protected override void OnHandleCreated(System.EventArgs e)
-            {
-                base.OnHandleCreated(e);
-                System.Reflection.FieldInfo inner = typeof(System.Windows.Forms.ComboBox).GetField("textbox_ctrl",
-                    System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
-                System.Windows.Forms.Control text = inner == null ? null : inner.GetValue(this) as System.Windows.Forms.Control;
-                if (text != null && text != box)
-                {
-                    box = text;
-                    box.KeyUp += delegate(object sender, System.Windows.Forms.KeyEventArgs key) { OnKeyUp(key); };
-                }
-            }
-        }
     }
 }

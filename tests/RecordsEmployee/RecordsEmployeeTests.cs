@@ -57,6 +57,8 @@ namespace Tests.RecordsEmployee
             form = new frmGradience("7", false, "RECORDS");
             ctl = new uscRecordsEmployee(new RecordsEmployeeSaveCancelMenuEnableDelegate((key, folder, field) => screen = key));
             form.Controls.Add(ctl);
+            // Hooked as Program.Main hooks every open form under Mono.
+            typeof(frmGradience).Assembly.GetType("SytaNix.MonoEvents").GetMethod("Attach").Invoke(null, new object[] { form });
             Host.MakeHandles(ctl);
             On("uscRecordsEmployee_Load", null, EventArgs.Empty);
             ctl.LoadRecordEmployee();
@@ -115,11 +117,16 @@ namespace Tests.RecordsEmployee
             return Stored(first).EmployeeId;
         }
 
+        // Typed key by key into the search box's window as Mono delivers them (key down, character,
+        // key up): while the list suggests a name, Mono passes the keys to the text box inside the box.
         void Search(string name)
         {
             var box = F<ComboBox>("cmbSearchEmployee");
-            box.Text = name + tag;
-            On("cmbSearchEmployee_KeyUp", box, new KeyEventArgs(Keys.Enter));
+            box.Text = "";
+            MethodInfo wndProc = typeof(ComboBox).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance);
+            foreach (char c in name + tag)
+                foreach (int msg in new[] { 0x100, 0x102, 0x101 })
+                    wndProc.Invoke(box, new object[] { Message.Create(box.Handle, msg, (IntPtr)(msg == 0x102 ? c : char.ToUpper(c)), IntPtr.Zero) });
         }
 
         [Fact]
