@@ -78,5 +78,21 @@ namespace SytaNix
 
         /// <summary>Grids: RowHeaderMouseClick.</summary>
         static partial void HookGrid(DataGridView grid);
+
+        /// <summary>
+        /// Mono's grid raises CellMouseClick and ColumnHeaderMouseClick from its MouseClick, but
+        /// nothing for a click on a row header: such a click raises RowHeaderMouseClick here, with the
+        /// arguments the .NET Framework gives it (column -1, the row, the point within the header).
+        /// </summary>
+        static partial void HookGrid(DataGridView grid)
+        {
+            MethodInfo onRowHeaderMouseClick = typeof(DataGridView).GetMethod("OnRowHeaderMouseClick", BindingFlags.NonPublic | BindingFlags.Instance);
+            grid.MouseClick += delegate(object sender, MouseEventArgs e)
+            {
+                DataGridView.HitTestInfo hit = grid.HitTest(e.X, e.Y);
+                if (hit.Type == DataGridViewHitTestType.RowHeader)
+                    onRowHeaderMouseClick.Invoke(grid, new object[] { new DataGridViewCellMouseEventArgs(-1, hit.RowIndex, e.X - hit.ColumnX, e.Y - hit.RowY, e) });
+            };
+        }
     }
 }

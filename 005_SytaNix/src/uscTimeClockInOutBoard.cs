@@ -81,6 +81,7 @@ namespace SytaNix
 
                 if (tabName == "inBoard")
                 {
+                    activeTab = false;
                     InBoardColumns();
                     dsInOutBoard = BLLTimeClockInOutBoard.GetAllInBoard(Convert.ToBoolean(dsTcPrefs.Tables[0].Rows[0]["In_Out_Board_Name_Sequence"]));
                     dtRtnInBd = InBoardUser(dsInOutBoard);
@@ -90,6 +91,7 @@ namespace SytaNix
                 }
                 else if (tabName == "outBoard")
                 {
+                    activeTab = true;
                     OutBoardColumns();
                     dsInOutBoard = BLLTimeClockInOutBoard.GetAllOutBoard(Convert.ToBoolean(dsTcPrefs.Tables[0].Rows[0]["In_Out_Board_Name_Sequence"]));
                     dtRtnInBd = OutBoardUser(dsInOutBoard);
@@ -106,6 +108,9 @@ namespace SytaNix
                 // The returned table is the same field instance on every call. Each rebind refills
                 // that table in place.
                 dgInBoard.DataSource = dtRtnInBd;
+                // Mono leaves the rows it binds (here, and on its own rebinds: DataBindingComplete) at
+                // the 16-pixel template height, too low to show their text.
+                dgInBoard.AutoResizeRows();
             }
             catch
             {
@@ -569,6 +574,7 @@ namespace SytaNix
             this.dgInBoard.Size = new Size(616, 524);
             this.dgInBoard.TabIndex = 0;
             this.dgInBoard.RowHeaderMouseClick += new DataGridViewCellMouseEventHandler(this.dgInBoard_RowHeaderMouseClick);
+            this.dgInBoard.DataBindingComplete += delegate { this.dgInBoard.AutoResizeRows(); };
             // 
             // InboardTab
             // 

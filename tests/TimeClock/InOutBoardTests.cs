@@ -87,5 +87,18 @@ namespace Tests.TimeClock
             Assert.Equal(late, GradienceGlobal.GlobalEmployeeId);
             Assert.Equal(new object[] { "TIMECLOCKTIMECLOCK", null, null }, opened);
         }
+
+        // In/Out Board > View In binds the In board after the Out board tab was chosen: the timer's
+        // refresh stays on the In board.
+        [Fact]
+        public void Board_ShownByViewIn_StaysTheInBoardThroughARefresh()
+        {
+            screen.Control.LoadInOutBoard();
+            screen.Raise("OutboardTab_Click");
+            Assert.Empty(Rows());
+            screen.Control.BindGrid("inBoard");
+            screen.Raise("timer1_Tick");
+            Assert.Equal(new[] { early + " Aaa" + tag + ", Zed" + tag, late + " Zzz" + tag + ", Abe" + tag }, Rows());
+        }
     }
 }
