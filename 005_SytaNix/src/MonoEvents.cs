@@ -1,4 +1,5 @@
 using System;
+using System.Reflection;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 
@@ -43,7 +44,55 @@ namespace SytaNix
         /// <summary>Combo boxes: KeyUp.</summary>
         static partial void HookComboBox(ComboBox combo);
 
+        /// <summary>
+        /// Mono sends the keys of a combo box that has auto-complete suggestions to the text box inside
+        /// it (its field textbox_ctrl) and raises no KeyUp of the combo box; otherwise it raises the
+        /// combo box's KeyUp and then passes the key on to that text box. The text box's KeyUp is raised
+        /// as the combo box's unless the combo box raised it for this key itself. The text box is made
+        /// anew when the style changes, so it is looked up again then and when the handle is made.
+        /// </summary>
+        static partial void HookComboBox(ComboBox combo)
+        {
+            FieldInfo inner = typeof(ComboBox).GetField("textbox_ctrl", BindingFlags.NonPublic | BindingFlags.Instance);
+            MethodInfo onKeyUp = typeof(Control).GetMethod("OnKeyUp", BindingFlags.NonPublic | BindingFlags.Instance);
+            if (inner == null) return;
+            Control box = null;
+            bool raised = false;
+            combo.KeyUp += delegate { raised = true; };
+            EventHandler hook = delegate
+            {
+                Control text = inner.GetValue(combo) as Control;
+                if (text == null || text == box) return;
+                box = text;
+                box.KeyDown += delegate { raised = false; };
+                box.KeyUp += delegate(object sender, KeyEventArgs e)
+                {
+                    if (!raised) onKeyUp.Invoke(combo, new object[] { e });
+                    raised = false;
+                };
+            };
+            hook(combo, EventArgs.Empty);
+            combo.HandleCreated += hook;
+            combo.DropDownStyleChanged += hook;
+        }
+
         /// <summary>Grids: RowHeaderMouseClick.</summary>
         static partial void HookGrid(DataGridView grid);
+
+        /// <summary>
+        /// Mono's grid raises CellMouseClick and ColumnHeaderMouseClick from its MouseClick, but
+        /// nothing for a click on a row header: such a click raises RowHeaderMouseClick here, with the
+        /// arguments the .NET Framework gives it (column -1, the row, the point within the header).
+        /// </summary>
+        static partial void HookGrid(DataGridView grid)
+        {
+            MethodInfo onRowHeaderMouseClick = typeof(DataGridView).GetMethod("OnRowHeaderMouseClick", BindingFlags.NonPublic | BindingFlags.Instance);
+            grid.MouseClick += delegate(object sender, MouseEventArgs e)
+            {
+                DataGridView.HitTestInfo hit = grid.HitTest(e.X, e.Y);
+                if (hit.Type == DataGridViewHitTestType.RowHeader)
+                    onRowHeaderMouseClick.Invoke(grid, new object[] { new DataGridViewCellMouseEventArgs(-1, hit.RowIndex, e.X - hit.ColumnX, e.Y - hit.RowY, e) });
+            };
+        }
     }
 }
