@@ -40,6 +40,27 @@ namespace SytaNix
         /// <summary>Date pickers: CloseUp.</summary>
         static partial void HookPicker(DateTimePicker picker);
 
+        /// <summary>
+        /// Mono's picker hides its drop-down month calendar (HideMonthCalendar) without raising CloseUp:
+        /// it is raised as the calendar hides, once the picked day (or Today) is in Value. The calendar
+        /// draws a text only where its whole line fits, and its day cells are one Font.Height high, less
+        /// than a line as drawn here: the day names and numbers were not drawn until that rule is lifted.
+        /// </summary>
+        static partial void HookPicker(DateTimePicker picker)
+        {
+            const System.Reflection.BindingFlags inside = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance;
+            System.Reflection.FieldInfo field = typeof(DateTimePicker).GetField("month_calendar", inside);
+            System.Reflection.MethodInfo closeUp = typeof(DateTimePicker).GetMethod("OnCloseUp", inside);
+            MonthCalendar calendar = field == null ? null : field.GetValue(picker) as MonthCalendar;
+            if (calendar == null || closeUp == null) return;
+            System.Drawing.StringFormat format = (System.Drawing.StringFormat)typeof(MonthCalendar).GetField("centered_format", inside).GetValue(calendar);
+            format.FormatFlags &= ~System.Drawing.StringFormatFlags.LineLimit;
+            calendar.VisibleChanged += delegate
+            {
+                if (!calendar.Visible) closeUp.Invoke(picker, new object[] { EventArgs.Empty });
+            };
+        }
+
         /// <summary>Combo boxes: KeyUp.</summary>
         static partial void HookComboBox(ComboBox combo);
 
