@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using BLLSytaNix;
 using DALSytaNix;
 using SytaNix;
+using Tests.Global;
 using Xunit;
 using Boxes = Tests.Attendance.Screen<System.Windows.Forms.UserControl>;
 
@@ -79,6 +80,31 @@ namespace Tests.TimeClock
 
             Field<RadioButton>("rbAllEmployees").Checked = true;
             Assert.Contains(name, Export(3));
+        }
+
+        // Opens the picker's drop-down calendar and picks a day in it, as a click on the day does under Mono.
+        static void Pick(DateTimePicker picker, DateTime date)
+        {
+            Host.Call(picker, "DropDownButtonClicked");
+            MonthCalendar calendar = Host.Get<MonthCalendar>(picker, "month_calendar");
+            calendar.SetDate(date);
+            Host.Call(calendar, "OnDateSelected", new DateRangeEventArgs(date, date));
+        }
+
+        [Fact]
+        public void Dates_PickedInTheDropDownCalendars_AreShownCheckedAndEnableTheReports()
+        {
+            // Under Mono the pickers' CloseUp comes from MonoEvents, as their calendars close.
+            typeof(frmGradience).Assembly.GetType("SytaNix.MonoEvents").GetMethod("Attach").Invoke(null, new object[] { screen.Control });
+            DateTimePicker start = Field<DateTimePicker>("dtpStartDate"), end = Field<DateTimePicker>("dtpEndDate");
+            Pick(start, Day);
+            Assert.Equal(Day.ToString(GradienceGlobal.GlobalDateFormat), start.Text);
+            Assert.False(Field<Button>("btnPreview").Enabled);
+
+            Assert.Equal(new[] { BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "EndDateComparision") },
+                Boxes.Answer(DialogResult.OK, () => Pick(end, Day.AddDays(-1))));
+            Assert.Equal(Day, end.Value.Date);
+            Assert.True(Field<Button>("btnPreview").Enabled);
         }
     }
 }
