@@ -42,9 +42,10 @@ namespace SytaNix
 
         /// <summary>
         /// Mono's picker hides its drop-down month calendar (HideMonthCalendar) without raising CloseUp:
-        /// it is raised as the calendar hides, once the picked day (or Today) is in Value. The calendar
-        /// draws a text only where its whole line fits, and its day cells are one Font.Height high, less
-        /// than a line as drawn here: the day names and numbers were not drawn until that rule is lifted.
+        /// it is raised as the calendar hides, once the picked day (or Today) is in Value, and the picker
+        /// is drawn again, which Mono leaves out when the handlers change CustomFormat. The calendar draws
+        /// a text only where its whole line fits, and its day cells are one Font.Height high, less than a
+        /// line as drawn here: the day names and numbers were not drawn until that rule is lifted.
         /// </summary>
         static partial void HookPicker(DateTimePicker picker)
         {
@@ -57,7 +58,9 @@ namespace SytaNix
             format.FormatFlags &= ~System.Drawing.StringFormatFlags.LineLimit;
             calendar.VisibleChanged += delegate
             {
-                if (!calendar.Visible) closeUp.Invoke(picker, new object[] { EventArgs.Empty });
+                if (calendar.Visible) return;
+                closeUp.Invoke(picker, new object[] { EventArgs.Empty });
+                picker.Invalidate();
             };
         }
 
