@@ -2425,13 +2425,17 @@ namespace SytaNix
         private void cmb_Enter(object sender, EventArgs e)
         {
             ComboBox cmb = (ComboBox)sender;
-            cmb.Select();
+            // Mono raises Enter before it records the box as focused: selecting the box it has
+            // already made active raised Enter again, without end.
+            if (ActiveControl != cmb)
+                cmb.Select();
         }
 
         private void dtp_Enter(object sender, EventArgs e)
         {
             DateTimePicker dtp = (DateTimePicker)sender;
-            dtp.Select();
+            if (ActiveControl != dtp)
+                dtp.Select();
         }
 
         private void mstxt_Enter(object sender, EventArgs e)

@@ -280,7 +280,8 @@ namespace SytaNix
         /// </summary>
         private void dtpPersonalDOB_Enter(object sender, EventArgs e)
         {
-            dtpPersonalDOB.Select();
+            if (ActiveControl != dtpPersonalDOB)
+                dtpPersonalDOB.Select();
         }
 
         private void txtPersonalNoOfDependent_Enter(object sender, EventArgs e)
@@ -509,7 +510,8 @@ namespace SytaNix
 
         private void dtpStatusSeperationDate_Enter(object sender, EventArgs e)
         {
-            dtpStatusSeperationDate.Select();
+            if (ActiveControl != dtpStatusSeperationDate)
+                dtpStatusSeperationDate.Select();
         }
 
         private void cmbStatusExitInterview_Enter(object sender, EventArgs e)
@@ -743,7 +745,8 @@ namespace SytaNix
 
         private void dtpHireDate_Enter(object sender, EventArgs e)
         {
-            dtpHireDate.Select();
+            if (ActiveControl != dtpHireDate)
+                dtpHireDate.Select();
         }
 
         /// <summary>

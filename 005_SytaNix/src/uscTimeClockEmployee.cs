@@ -2137,7 +2137,8 @@ namespace SytaNix
 
         private void dtpDob_Enter(object sender, EventArgs e)
         {
-            dtpDob.Select();
+            if (ActiveControl != dtpDob)
+                dtpDob.Select();
         }
 
         private void txtCardNumber_Enter(object sender, EventArgs e)

@@ -122,5 +122,22 @@ namespace Tests.Attendance
             refused(msg("EmpNumberExist"), () => Field<TextBox>("txtEmpNumber").Text = other.EmployeeNumber);
             refused(msg("EmpSsnExist"), () => Field<MaskedTextBox>("mstxtSsn").Text = Ssn(1));
         }
+
+        [Fact]
+        public void Employee_PickersAndComboBoxes_EnteredFromOutsideTheScreen_TakeTheFocusOnce()
+        {
+            // Focus comes from the main window's Records tab button; Mono raises Enter on the
+            // box's parent, then on the box, each time the box is selected while being entered.
+            Control outside = Screen<uscAttendanceEmployee>.Get<Control>(screen.Form, "tabRecords");
+            foreach (string name in new[] { "dtpHireDate", "dtpDob", "cmbStatus", "cmbGender", "cmbDepartment", "cmbState" })
+            {
+                Control box = Field<Control>(name);
+                int entered = 0;
+                box.Parent.Enter += (s, e) => { if (++entered > 20) throw new InvalidOperationException(name + " is entered again and again"); };
+                screen.Form.ActiveControl = outside;
+                box.Select();
+                Assert.Same(box, screen.Control.ActiveControl);
+            }
+        }
     }
 }
