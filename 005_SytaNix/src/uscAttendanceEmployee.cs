@@ -2107,6 +2107,10 @@ namespace SytaNix
 
         private void txtTitle_Leave(object sender, EventArgs e)
         {
+            // A click leaves for the box clicked: moving the focus on from here sent what was
+            // typed next into another box. Tab still moves it on.
+            if (MouseButtons != MouseButtons.None)
+                return;
             cmbDepartment.Focus();
         }
 
@@ -2121,6 +2125,8 @@ namespace SytaNix
 
         private void txtAdditionalInfo_Leave(object sender, EventArgs e)
         {
+            if (MouseButtons != MouseButtons.None)
+                return;
             // Focus moves to the first enabled action button, in the order Add, Save, Cancel,
             // Delete.
             if (btnAdd.Enabled)
@@ -2148,6 +2154,8 @@ namespace SytaNix
 
         private void btnDelete_Leave(object sender, EventArgs e)
         {
+            if (MouseButtons != MouseButtons.None)
+                return;
             txtFirstName.Focus();
         }
 
@@ -2224,6 +2232,8 @@ namespace SytaNix
 
         private void btnCancel_Leave(object sender, EventArgs e)
         {
+            if (MouseButtons != MouseButtons.None)
+                return;
             // In edit mode Delete is disabled, so Cancel is the last stop and Tab wraps back to
             // the first name.
             if (!btnDelete.Enabled)
@@ -2234,6 +2244,8 @@ namespace SytaNix
 
         private void btnAdd_Leave(object sender, EventArgs e)
         {
+            if (MouseButtons != MouseButtons.None)
+                return;
             btnDelete.Focus();
         }
 

@@ -208,6 +208,10 @@ namespace SytaNix
         /// </summary>
         private void txtLastName_Leave(object sender, EventArgs e)
         {
+            // A click leaves for the box clicked: moving the focus on from here sent what was
+            // typed next into another box. Tab still moves it on.
+            if (MouseButtons != MouseButtons.None)
+                return;
             txtPersonalSupervisor.Focus();
         }
         #endregion EmergencyContactTextBoxSelection
@@ -219,6 +223,8 @@ namespace SytaNix
         /// </summary>
         private void dtpHireDate_Leave(object sender, EventArgs e)
         {
+            if (MouseButtons != MouseButtons.None)
+                return;
             mstxtPersonalSsn.Focus();
             mstxtPersonalSsn.SelectAll();
         }
@@ -229,6 +235,8 @@ namespace SytaNix
         /// </summary>
         private void txtPersonalAdditionalInfo_Leave(object sender, EventArgs e)
         {
+            if (MouseButtons != MouseButtons.None)
+                return;
             txtECInfoFirstName.Focus();
         }
         #endregion personalInformationSectionNextFocus
@@ -367,6 +375,8 @@ namespace SytaNix
         /// </summary>
         private void txtECInfoLastName_Leave(object sender, EventArgs e)
         {
+            if (MouseButtons != MouseButtons.None)
+                return;
             txtECInfoRelationship.Focus();
         }
 
@@ -375,6 +385,8 @@ namespace SytaNix
         /// </summary>
         private void mstxtECInfoNightPhone_Leave(object sender, EventArgs e)
         {
+            if (MouseButtons != MouseButtons.None)
+                return;
             cmbStatusUnion.Focus();
         }
         #endregion emergencyContactNextFocus
@@ -416,6 +428,8 @@ namespace SytaNix
         /// </summary>
         private void txtWithholdingsCityTax_Leave(object sender, EventArgs e)
         {
+            if (MouseButtons != MouseButtons.None)
+                return;
             if (btnRecordAdd.Enabled)
             {
                 btnRecordAdd.Focus();
@@ -440,6 +454,8 @@ namespace SytaNix
         /// </summary>
         private void btnRecordAdd_Leave(object sender, EventArgs e)
         {
+            if (MouseButtons != MouseButtons.None)
+                return;
             btnRecordDelete.Focus();
         }
 
@@ -449,6 +465,8 @@ namespace SytaNix
         /// </summary>
         private void btnRecordCancel_Leave(object sender, EventArgs e)
         {
+            if (MouseButtons != MouseButtons.None)
+                return;
             if (btnRecordDelete.Enabled == false)
             {
                 txtFirstName.Focus();
@@ -483,6 +501,8 @@ namespace SytaNix
 
         private void dtpStatusDateGranted_Leave(object sender, EventArgs e)
         {
+            if (MouseButtons != MouseButtons.None)
+                return;
             cmbStatusType.Focus();
         }
 
@@ -498,6 +518,8 @@ namespace SytaNix
 
         private void cmbStatusType_Leave(object sender, EventArgs e)
         {
+            if (MouseButtons != MouseButtons.None)
+                return;
             cmbStatusReason.Focus();
         }
         #endregion StatusNextFocus
@@ -532,21 +554,29 @@ namespace SytaNix
         /// </summary>
         private void cmbStatusEligibleForReHire_Leave(object sender, EventArgs e)
         {
+            if (MouseButtons != MouseButtons.None)
+                return;
             dtpInsuranceMedicalSelfDateEligible.Focus();
         }
 
         private void dtpInsuranceDentalDependentDateWithdrawn_Leave(object sender, EventArgs e)
         {
+            if (MouseButtons != MouseButtons.None)
+                return;
             dtpBenefitsPensionPlanDateEligible.Focus();
         }
 
         private void dtpBenefitsProfitSharingDateWithdrawn_Leave(object sender, EventArgs e)
         {
+            if (MouseButtons != MouseButtons.None)
+                return;
             dtpCobraBenifitEndingDateEmployer.Focus();
         }
 
         private void cmbCorbaResponse_Leave(object sender, EventArgs e)
         {
+            if (MouseButtons != MouseButtons.None)
+                return;
             dtpWithholdingsDate.Focus();
         }
         #endregion StatusNextFocus
@@ -576,6 +606,8 @@ namespace SytaNix
         /// </summary>
         private void btnRecordDelete_Leave(object sender, EventArgs e)
         {
+            if (MouseButtons != MouseButtons.None)
+                return;
             txtFirstName.Focus();
         }
         #endregion TapControlNextSelection

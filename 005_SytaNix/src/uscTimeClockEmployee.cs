@@ -2091,12 +2091,18 @@ namespace SytaNix
 
         private void dtpHireDate_Leave(object sender, EventArgs e)
         {
+            // A click leaves for the box clicked: moving the focus on from here sent what was
+            // typed next into another box. Tab still moves it on.
+            if (MouseButtons != MouseButtons.None)
+                return;
             mstxtSsn.Focus();
             mstxtSsn.SelectAll();
         }
 
         private void btnDelete_Leave(object sender, EventArgs e)
         {
+            if (MouseButtons != MouseButtons.None)
+                return;
             txtFirstName.Focus();
         }
 
@@ -2204,6 +2210,8 @@ namespace SytaNix
 
         private void btnCancel_Leave(object sender, EventArgs e)
         {
+            if (MouseButtons != MouseButtons.None)
+                return;
             if (!this.btnDelete.Enabled)
                 txtFirstName.Focus();
         }
