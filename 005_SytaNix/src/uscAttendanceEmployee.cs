@@ -2437,9 +2437,10 @@ namespace SytaNix
         private void cmb_Enter(object sender, EventArgs e)
         {
             ComboBox cmb = (ComboBox)sender;
-            // Mono raises Enter before it records the box as focused: selecting the box it has
-            // already made active raised Enter again, without end.
-            if (ActiveControl != cmb)
+            // Mono raises Enter before it records the box as focused: selecting the box (or the
+            // text box inside it) it has already made active raised Enter again, without end, or
+            // took the focus from the text box, so typing went nowhere.
+            if (ActiveControl != cmb && !cmb.Contains(ActiveControl))
                 cmb.Select();
         }
 
