@@ -208,6 +208,10 @@ namespace SytaNix
         /// </summary>
         private void txtLastName_Leave(object sender, EventArgs e)
         {
+            // A click leaves for the box clicked: moving the focus on from here sent what was
+            // typed next into another box. Tab still moves it on.
+            if (MouseButtons != MouseButtons.None)
+                return;
             txtPersonalSupervisor.Focus();
         }
         #endregion EmergencyContactTextBoxSelection
@@ -219,6 +223,8 @@ namespace SytaNix
         /// </summary>
         private void dtpHireDate_Leave(object sender, EventArgs e)
         {
+            if (MouseButtons != MouseButtons.None)
+                return;
             mstxtPersonalSsn.Focus();
             mstxtPersonalSsn.SelectAll();
         }
@@ -229,6 +235,8 @@ namespace SytaNix
         /// </summary>
         private void txtPersonalAdditionalInfo_Leave(object sender, EventArgs e)
         {
+            if (MouseButtons != MouseButtons.None)
+                return;
             txtECInfoFirstName.Focus();
         }
         #endregion personalInformationSectionNextFocus
@@ -280,7 +288,8 @@ namespace SytaNix
         /// </summary>
         private void dtpPersonalDOB_Enter(object sender, EventArgs e)
         {
-            dtpPersonalDOB.Select();
+            if (ActiveControl != dtpPersonalDOB)
+                dtpPersonalDOB.Select();
         }
 
         private void txtPersonalNoOfDependent_Enter(object sender, EventArgs e)
@@ -366,6 +375,8 @@ namespace SytaNix
         /// </summary>
         private void txtECInfoLastName_Leave(object sender, EventArgs e)
         {
+            if (MouseButtons != MouseButtons.None)
+                return;
             txtECInfoRelationship.Focus();
         }
 
@@ -374,6 +385,8 @@ namespace SytaNix
         /// </summary>
         private void mstxtECInfoNightPhone_Leave(object sender, EventArgs e)
         {
+            if (MouseButtons != MouseButtons.None)
+                return;
             cmbStatusUnion.Focus();
         }
         #endregion emergencyContactNextFocus
@@ -415,6 +428,8 @@ namespace SytaNix
         /// </summary>
         private void txtWithholdingsCityTax_Leave(object sender, EventArgs e)
         {
+            if (MouseButtons != MouseButtons.None)
+                return;
             if (btnRecordAdd.Enabled)
             {
                 btnRecordAdd.Focus();
@@ -439,6 +454,8 @@ namespace SytaNix
         /// </summary>
         private void btnRecordAdd_Leave(object sender, EventArgs e)
         {
+            if (MouseButtons != MouseButtons.None)
+                return;
             btnRecordDelete.Focus();
         }
 
@@ -448,6 +465,8 @@ namespace SytaNix
         /// </summary>
         private void btnRecordCancel_Leave(object sender, EventArgs e)
         {
+            if (MouseButtons != MouseButtons.None)
+                return;
             if (btnRecordDelete.Enabled == false)
             {
                 txtFirstName.Focus();
@@ -482,6 +501,8 @@ namespace SytaNix
 
         private void dtpStatusDateGranted_Leave(object sender, EventArgs e)
         {
+            if (MouseButtons != MouseButtons.None)
+                return;
             cmbStatusType.Focus();
         }
 
@@ -497,6 +518,8 @@ namespace SytaNix
 
         private void cmbStatusType_Leave(object sender, EventArgs e)
         {
+            if (MouseButtons != MouseButtons.None)
+                return;
             cmbStatusReason.Focus();
         }
         #endregion StatusNextFocus
@@ -509,7 +532,8 @@ namespace SytaNix
 
         private void dtpStatusSeperationDate_Enter(object sender, EventArgs e)
         {
-            dtpStatusSeperationDate.Select();
+            if (ActiveControl != dtpStatusSeperationDate)
+                dtpStatusSeperationDate.Select();
         }
 
         private void cmbStatusExitInterview_Enter(object sender, EventArgs e)
@@ -530,21 +554,29 @@ namespace SytaNix
         /// </summary>
         private void cmbStatusEligibleForReHire_Leave(object sender, EventArgs e)
         {
+            if (MouseButtons != MouseButtons.None)
+                return;
             dtpInsuranceMedicalSelfDateEligible.Focus();
         }
 
         private void dtpInsuranceDentalDependentDateWithdrawn_Leave(object sender, EventArgs e)
         {
+            if (MouseButtons != MouseButtons.None)
+                return;
             dtpBenefitsPensionPlanDateEligible.Focus();
         }
 
         private void dtpBenefitsProfitSharingDateWithdrawn_Leave(object sender, EventArgs e)
         {
+            if (MouseButtons != MouseButtons.None)
+                return;
             dtpCobraBenifitEndingDateEmployer.Focus();
         }
 
         private void cmbCorbaResponse_Leave(object sender, EventArgs e)
         {
+            if (MouseButtons != MouseButtons.None)
+                return;
             dtpWithholdingsDate.Focus();
         }
         #endregion StatusNextFocus
@@ -574,6 +606,8 @@ namespace SytaNix
         /// </summary>
         private void btnRecordDelete_Leave(object sender, EventArgs e)
         {
+            if (MouseButtons != MouseButtons.None)
+                return;
             txtFirstName.Focus();
         }
         #endregion TapControlNextSelection
@@ -743,7 +777,8 @@ namespace SytaNix
 
         private void dtpHireDate_Enter(object sender, EventArgs e)
         {
-            dtpHireDate.Select();
+            if (ActiveControl != dtpHireDate)
+                dtpHireDate.Select();
         }
 
         /// <summary>
