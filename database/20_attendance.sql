@@ -52,7 +52,8 @@ BEGIN
           IFNULL(p_actualhours, 0), p_notes, IFNULL(p_created_date, NOW()), IFNULL(p_leave_status, 1), p_from_time, p_to_time);
 END //
 
--- Updates the absence with that id (or, without an id, the employee's absence on the date).
+-- Updates the absence with that id (or, without an id, the employee's absence on the date, not a
+-- company holiday there; Delete below acts on the same row).
 CREATE PROCEDURE USP_CALLETIX_AttendanceAttendance_UpdateEmployeeAbsenceReason(
   IN p_absencereason_id VARCHAR(20), IN p_employee_id VARCHAR(36), IN p_reason VARCHAR(100), IN p_hours INT,
   IN p_date DATETIME, IN p_deduct_from VARCHAR(100), IN p_notes TEXT, IN p_created_date DATETIME, IN p_minutes INT,
@@ -67,7 +68,8 @@ BEGIN
       Actual_Hours = IFNULL(p_actualhours, 0), Notes = p_notes, Created_Date = IFNULL(p_created_date, Created_Date),
       Leave_Status = IFNULL(p_leave_status, Leave_Status), From_Time = p_from_time, To_Time = p_to_time
   WHERE IF(IFNULL(p_absencereason_id, '') <> '', Absence_Reason_Id = p_absencereason_id,
-           Employee_Id = p_employee_id AND DATE(Date) = DATE(p_date));
+           Employee_Id = p_employee_id AND DATE(Date) = DATE(p_date) AND Absence_Reason_Code_Id NOT IN
+           (SELECT Absence_Reason_Code_Id FROM Absence_Reason_Code WHERE Reason_Type = 'CH'));
 END //
 
 CREATE PROCEDURE USP_CALLETIX_AttendanceAttendance_DeleteEmployeeAbsenceReasons(
@@ -75,7 +77,8 @@ CREATE PROCEDURE USP_CALLETIX_AttendanceAttendance_DeleteEmployeeAbsenceReasons(
 BEGIN
   DELETE FROM Employee_Absence
   WHERE IF(IFNULL(p_absencereason_id, '') <> '', Absence_Reason_Id = p_absencereason_id,
-           Employee_Id = p_employee_id AND DATE(Date) = DATE(p_date));
+           Employee_Id = p_employee_id AND DATE(Date) = DATE(p_date) AND Absence_Reason_Code_Id NOT IN
+           (SELECT Absence_Reason_Code_Id FROM Absence_Reason_Code WHERE Reason_Type = 'CH'));
 END //
 
 CREATE PROCEDURE USP_CALLETIX_AttendanceAttendance_GetAbsenceReasonsDetails(IN p_employee_id VARCHAR(36), IN p_date DATETIME)

@@ -302,8 +302,8 @@ namespace BLLSytaNix
         }
 
         /// <summary>
-        /// Returns an empty object when the result has no table or no rows. Only the first row is
-        /// read.
+        /// Returns an empty object when the result has no table or no rows. The row of the reason
+        /// named in ReasonName is read (a day can also hold a company holiday), else the first row.
         /// </summary>
         public static WELVITRAAttendanceAttendance AbsenceReasonDetails(WELVITRAAttendanceAttendance calendar)
         {
@@ -320,11 +320,18 @@ namespace BLLSytaNix
                     int records = absenceDetails.Tables[0].Rows.Count;
                     if (records > 0)
                     {
-                        absence.DeductFrom = absenceDetails.Tables[0].Rows[0]["Deduct_From"].ToString();
-                        absence.LeaveStatus = absenceDetails.Tables[0].Rows[0]["Leave_Status"].ToString();
-                        absence.Notes = absenceDetails.Tables[0].Rows[0]["Notes"].ToString();
-                        absence.FromTime = Convert.ToDateTime(absenceDetails.Tables[0].Rows[0]["From_Time"]);
-                        absence.ToTime = Convert.ToDateTime(absenceDetails.Tables[0].Rows[0]["To_Time"]);
+                        DataRow row = absenceDetails.Tables[0].Rows[0];
+                        foreach (DataRow reasonRow in absenceDetails.Tables[0].Rows)
+                        {
+                            if (reasonRow["Name"].ToString() == calendar.ReasonName)
+                                row = reasonRow;
+                        }
+                        absence.AbsenceReasonId = row["Absence_Reason_Id"].ToString();
+                        absence.DeductFrom = row["Deduct_From"].ToString();
+                        absence.LeaveStatus = row["Leave_Status"].ToString();
+                        absence.Notes = row["Notes"].ToString();
+                        absence.FromTime = Convert.ToDateTime(row["From_Time"]);
+                        absence.ToTime = Convert.ToDateTime(row["To_Time"]);
                     }
                 }
                 return absence;

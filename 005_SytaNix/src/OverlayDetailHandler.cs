@@ -20,6 +20,8 @@ namespace SytaNix
         DateTime absenceDate;
         // True when the window shows an absence already recorded.
         bool recorded;
+        // The shown absence's own row (its day can also hold a company holiday).
+        string absenceReasonId;
         string msgBoxCaption = "Gradience";
 
         Label lblReason = new Label();
@@ -98,6 +100,7 @@ namespace SytaNix
             {
                 WELVITRAAttendanceAttendance absence = NewAbsence();
                 absence = BLLAttendanceAttendance.AbsenceReasonDetails(absence);
+                absenceReasonId = absence.AbsenceReasonId;
                 TimeSpan span = absence.ToTime.Subtract(absence.FromTime);
                 chkTimeRange.Checked = absence.FromTime.TimeOfDay != TimeSpan.Zero;
                 nudHours.Value = Math.Min(nudHours.Maximum, Math.Max(0, (decimal)span.TotalHours));
@@ -132,6 +135,7 @@ namespace SytaNix
         {
             WELVITRAAttendanceAttendance absence = new WELVITRAAttendanceAttendance();
             absence.EmployeeId = GradienceGlobal.GlobalEmployeeId;
+            absence.AbsenceReasonId = absenceReasonId;
             absence.ReasonName = absenceReason;
             absence.Date = absenceDate;
             return absence;

@@ -113,6 +113,59 @@ namespace Tests.AttendanceCalendar
         }
 
         [Fact]
+        public void AbsenceOnACompanyHoliday_ItsLabelShowsChangesAndRemovesOnlyThatAbsence()
+        {
+            string emp = Guid.NewGuid().ToString();
+            DateTime day = new DateTime(DateTime.Now.Year, 6, 12);
+            string cell = Cell(day);
+            // The holiday given to the employee as the preferences screen gives it.
+            var holiday = new WELVITRAAttendancePreferences { HolidayName = "Office Closure", Date = day, Notes = "", FromTime = day.AddHours(9), ToTime = day.AddHours(17) };
+            int id = BLLAttendancePreferences.InsertEditCompanyHolidays(holiday);
+            holiday.AbsenceReasonCodeId = id;
+            holiday.NumberOfHours = holiday.ActualHours = 8;
+            holiday.DeductFrom = "Company Holiday";
+            holiday.LeaveStatus = true;
+            holiday.EmployeeId = emp;
+            BLLAttendancePreferences.InsertEditHolidayForEmployees(holiday);
+            using (var host = new Form())
+            {
+                try
+                {
+                    var calendar = Calendar(host, emp, new DateTime(2020, 1, 6));
+                    Label tardy = Host.Get<Label>(calendar, "lblPnl" + cell + "Reason2");
+                    Host.Call(calendar, "pnl" + cell + "_DragDrop", calendar, Drag("Tardy"));
+                    Form window = Host.Get<Form>(calendar, "bv");
+                    Host.Get<NumericUpDown>(window, "nudHours").Value = 2;
+                    Host.Call(window, "btnSave_Click", window, EventArgs.Empty);
+                    Assert.Equal("Tardy", tardy.Text);
+
+                    Host.Call(calendar, "lblPnl" + cell + "Reason2_Click", tardy, EventArgs.Empty);
+                    window = Host.Get<Form>(calendar, "bv");
+                    Assert.False(Host.Get<CheckBox>(window, "chkTimeRange").Checked);
+                    Assert.Equal(2m, Host.Get<NumericUpDown>(window, "nudHours").Value);
+                    Host.Get<TextBox>(window, "txtNotes").Text = "Late train";
+                    Host.Call(window, "btnSave_Click", window, EventArgs.Empty);
+                    Host.Call(calendar, "lblPnl" + cell + "Reason2_Click", tardy, EventArgs.Empty);
+                    window = Host.Get<Form>(calendar, "bv");
+                    Assert.Equal("Late train", Host.Get<TextBox>(window, "txtNotes").Text);
+                    Host.Call(window, "btnRemove_Click", window, EventArgs.Empty);
+
+                    Assert.Equal("", tardy.Text);
+                    Assert.Equal("Office Closure", Host.Get<Label>(calendar, "lblPnl" + cell + "Reason1").Text);
+                    WELVITRAAttendanceAttendance left = BLLAttendanceAttendance.AbsenceReasonDetails(new WELVITRAAttendanceAttendance { EmployeeId = emp, Date = day });
+                    Assert.Equal("Company Holiday", left.DeductFrom);
+                    Assert.Equal(day.AddHours(17), left.ToTime);
+                }
+                finally
+                {
+                    BLLAttendanceEmployee.DeleteEmployee(emp);
+                    BLLAttendancePreferences.DeleteCompanyHoliday(id);
+                    GradienceGlobal.GlobalEmployeeId = "";
+                }
+            }
+        }
+
+        [Fact]
         public void Drop_RefusedBeforeTheHireDateAndOnAnotherMonthsDay()
         {
             string emp = Guid.NewGuid().ToString();
