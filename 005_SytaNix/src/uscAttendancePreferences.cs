@@ -193,7 +193,8 @@ namespace SytaNix
 
         /// <summary>
         /// The message key that refuses a holiday on the date, or "" if the date is free: no
-        /// company holiday may fall on a legal holiday or on the date of another company holiday.
+        /// company holiday may fall on a legal holiday, on the date of another company holiday or
+        /// on a day an employee already has an absence.
         /// </summary>
         private string CheckHolidayDate(DateTime date)
         {
@@ -201,6 +202,8 @@ namespace SytaNix
                 return "LegalHolidayExists";
             if (date != holidayDate && BLLAttendancePreferences.CheckExistingCompanyHoliday(date) != 0)
                 return "CompanyHolidayExists";
+            if (date != holidayDate && BLLAttendancePreferences.GetAbsenceReasons(date).Count != 0)
+                return "PTOOverlapsOverCompanyHoliday";
             return "";
         }
 

@@ -108,6 +108,11 @@ namespace Tests.Attendance
                 Assert.Equal(msg("CompanyHolidayExists"), save("Again " + tag, day));
                 DateTime legal = new DateTime(2043, 1, 1);
                 Assert.Equal(msg("LegalHolidayExists"), save("Again " + tag, legal));
+                DateTime absent = day.AddDays(1);
+                while (BLLAttendancePreferences.RestrictCompanyHoliday(absent) != 0 || BLLAttendancePreferences.CheckExistingCompanyHoliday(absent) != 0)
+                    absent = absent.AddDays(1);
+                new BLLAttendanceAttendance().Insert(new WELVITRAAttendanceAttendance { EmployeeId = e.EmployeeId, ReasonName = "Vacation", DeductFrom = "Vacation", Notes = "", Date = absent, CreatedDate = absent, FromTime = absent, ToTime = absent.AddHours(8), LeaveStatus = "True" });
+                Assert.Equal(msg("PTOOverlapsOverCompanyHoliday"), save("Again " + tag, absent));
                 Assert.Single(BLLAttendancePreferences.GetCompanyHoliday(0).Where(h => h.HolidayName.EndsWith(tag)));
 
                 Field<ListView>("lvHolidays").Items.Cast<ListViewItem>().Single(i => (int)i.Tag == id).Selected = true;
