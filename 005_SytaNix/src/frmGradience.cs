@@ -361,7 +361,11 @@ namespace SytaNix
 
         private void gradienceInitialState()
         {
-            ShowInTaskbar = false;
+            // Mono recreates the window when Load sets ShowInTaskbar back, and leaves the first
+            // windows of every screen behind it, shown and never repainted (a calendar day kept the
+            // text of the day first shown in its cell): under Mono the window stays in the taskbar.
+            if (Type.GetType("Mono.Runtime") == null)
+                ShowInTaskbar = false;
             WindowState = FormWindowState.Minimized;
 
             // Both private events are wired once here, in the constructor. Subscribing again would
