@@ -361,10 +361,12 @@ namespace SytaNix
 
         private void gradienceInitialState()
         {
-            // Under Mono the flag stays on: turning it on again after Load recreates the window's handle,
-            // and Mono leaves the old windows of the panels beneath the new ones, where they show the
-            // old pixels (e.g. a second smart tip) wherever a panel has since shrunk.
-            ShowInTaskbar = Type.GetType("Mono.Runtime") != null;
+            // Mono recreates the window when Load sets ShowInTaskbar back, and leaves the first
+            // windows of every screen behind it, shown and never repainted (a calendar day kept the
+            // text of the day first shown in its cell, the smart tips a previous screen's second
+            // tip): under Mono the window stays in the taskbar.
+            if (Type.GetType("Mono.Runtime") == null)
+                ShowInTaskbar = false;
             WindowState = FormWindowState.Minimized;
 
             // Both private events are wired once here, in the constructor. Subscribing again would
