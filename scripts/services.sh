@@ -1,6 +1,7 @@
 #!/usr/bin/env bash
 # Starts/stops what the program and the tests need: MariaDB (own data folder, 127.0.0.1:3307) holding the
 # project's database from database/*.sql, and the SQL Server replacement (stubs/SqlServer) on 127.0.0.1:1433.
+# `start` also starts the system's CUPS scheduler with its PDF printer when they are installed (see start_cups).
 # Usage: scripts/services.sh start|stop|reload
 set -u
 ROOT=$(cd "$(dirname "$0")/.." && pwd)
@@ -52,6 +53,21 @@ start_sqlserver() {
   tail "$S/sqlserver.log"; return 1
 }
 
+# CUPS (the printer of the report screens' Print): the system's cupsd, started when installed and not running,
+# with the cups-pdf queue "PDF" added as the default printer when missing. `stop` leaves it running (a system
+# service that other programs may use). Never fails the start: without it Print says no printer is installed.
+start_cups() {
+  [ -x /usr/sbin/cupsd ] || return 0
+  if ! lpstat -r 2>/dev/null | grep -qx "scheduler is running"; then
+    /usr/sbin/cupsd || { echo "cupsd did not start"; return 0; }
+    for i in $(seq 1 50); do lpstat -r 2>/dev/null | grep -qx "scheduler is running" && break; sleep 0.1; done
+  fi
+  if [ -x /usr/lib/cups/backend/cups-pdf ] && ! lpstat -p PDF >/dev/null 2>&1; then
+    /usr/sbin/lpadmin -p PDF -E -v cups-pdf:/ -m lsb/usr/cups-pdf/CUPS-PDF_opt.ppd && /usr/sbin/lpadmin -d PDF
+  fi
+  return 0
+}
+
 stop_all() {
   stop_sqlserver
   [ -f "$S/run/mysqld.pid" ] && kill "$(cat "$S/run/mysqld.pid")" 2>/dev/null
@@ -59,7 +75,7 @@ stop_all() {
 }
 
 case "${1:-start}" in
-  start) start_mariadb && start_sqlserver ;;
+  start) start_mariadb && start_sqlserver && start_cups ;;
   stop) stop_all ;;
   reload) start_mariadb && load_db && start_sqlserver ;;
   *) echo "usage: $0 start|stop|reload"; exit 2 ;;
