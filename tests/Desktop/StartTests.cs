@@ -125,9 +125,9 @@ namespace Tests.Desktop
                 }
                 if (form is frmGradience)
                 {
-                    // Load has run to its end once the window is back in the taskbar (maximizing needs a
-                    // window manager, which Xvfb has not).
-                    if (!form.ShowInTaskbar)
+                    // Load has run to its end once it has made the update checker (the welcome dialog
+                    // it shows first is modal).
+                    if (Host.Get<object>(form, "checker") == null)
                         return false;
                     title = form.Text;
                     menu = Host.Get<MenuStrip>(form, "mnuTopMenuAttendance").Visible && !Host.Get<MenuStrip>(form, "mnuTopMenuTimeClock").Visible;
@@ -206,6 +206,8 @@ namespace Tests.Desktop
                         });
                         return true;
                     }
+                    if (form is frmGradience && Host.Get<object>(form, "checker") == null)
+                        return false;
                     if (form is frmGradience || form is frmWelcome)
                     {
                         form.Close();
