@@ -13,6 +13,15 @@ namespace SytaNix
     static partial class MonoEvents
     {
         static readonly bool onMono = Type.GetType("Mono.Runtime") != null;
+
+        /// <summary>
+        /// Under Mono, while a mouse button is down: a Leave handler that moves the focus on to a set
+        /// box gives way to the click, which Mono lets that handler's box take.
+        /// </summary>
+        internal static bool Clicking
+        {
+            get { return onMono && Control.MouseButtons != MouseButtons.None; }
+        }
         static readonly ConditionalWeakTable<Control, object> hooked = new ConditionalWeakTable<Control, object>();
 
         /// <summary>Hooks every form of the program as it opens (called once, at the start).</summary>

@@ -2107,9 +2107,9 @@ namespace SytaNix
 
         private void txtTitle_Leave(object sender, EventArgs e)
         {
-            // A click leaves for the box clicked: moving the focus on from here sent what was
+            // Under Mono a click leaves for the box clicked: moving the focus on from here sent what was
             // typed next into another box. Tab still moves it on.
-            if (MouseButtons != MouseButtons.None)
+            if (MonoEvents.Clicking)
                 return;
             cmbDepartment.Focus();
         }
@@ -2125,7 +2125,7 @@ namespace SytaNix
 
         private void txtAdditionalInfo_Leave(object sender, EventArgs e)
         {
-            if (MouseButtons != MouseButtons.None)
+            if (MonoEvents.Clicking)
                 return;
             // Focus moves to the first enabled action button, in the order Add, Save, Cancel,
             // Delete.
@@ -2154,7 +2154,7 @@ namespace SytaNix
 
         private void btnDelete_Leave(object sender, EventArgs e)
         {
-            if (MouseButtons != MouseButtons.None)
+            if (MonoEvents.Clicking)
                 return;
             txtFirstName.Focus();
         }
@@ -2232,7 +2232,7 @@ namespace SytaNix
 
         private void btnCancel_Leave(object sender, EventArgs e)
         {
-            if (MouseButtons != MouseButtons.None)
+            if (MonoEvents.Clicking)
                 return;
             // In edit mode Delete is disabled, so Cancel is the last stop and Tab wraps back to
             // the first name.
@@ -2244,7 +2244,7 @@ namespace SytaNix
 
         private void btnAdd_Leave(object sender, EventArgs e)
         {
-            if (MouseButtons != MouseButtons.None)
+            if (MonoEvents.Clicking)
                 return;
             btnDelete.Focus();
         }

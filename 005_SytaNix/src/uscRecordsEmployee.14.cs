@@ -208,9 +208,9 @@ namespace SytaNix
         /// </summary>
         private void txtLastName_Leave(object sender, EventArgs e)
         {
-            // A click leaves for the box clicked: moving the focus on from here sent what was
+            // Under Mono a click leaves for the box clicked: moving the focus on from here sent what was
             // typed next into another box. Tab still moves it on.
-            if (MouseButtons != MouseButtons.None)
+            if (MonoEvents.Clicking)
                 return;
             txtPersonalSupervisor.Focus();
         }
@@ -223,7 +223,7 @@ namespace SytaNix
         /// </summary>
         private void dtpHireDate_Leave(object sender, EventArgs e)
         {
-            if (MouseButtons != MouseButtons.None)
+            if (MonoEvents.Clicking)
                 return;
             mstxtPersonalSsn.Focus();
             mstxtPersonalSsn.SelectAll();
@@ -235,7 +235,7 @@ namespace SytaNix
         /// </summary>
         private void txtPersonalAdditionalInfo_Leave(object sender, EventArgs e)
         {
-            if (MouseButtons != MouseButtons.None)
+            if (MonoEvents.Clicking)
                 return;
             txtECInfoFirstName.Focus();
         }
@@ -375,7 +375,7 @@ namespace SytaNix
         /// </summary>
         private void txtECInfoLastName_Leave(object sender, EventArgs e)
         {
-            if (MouseButtons != MouseButtons.None)
+            if (MonoEvents.Clicking)
                 return;
             txtECInfoRelationship.Focus();
         }
@@ -385,7 +385,7 @@ namespace SytaNix
         /// </summary>
         private void mstxtECInfoNightPhone_Leave(object sender, EventArgs e)
         {
-            if (MouseButtons != MouseButtons.None)
+            if (MonoEvents.Clicking)
                 return;
             cmbStatusUnion.Focus();
         }
@@ -428,7 +428,7 @@ namespace SytaNix
         /// </summary>
         private void txtWithholdingsCityTax_Leave(object sender, EventArgs e)
         {
-            if (MouseButtons != MouseButtons.None)
+            if (MonoEvents.Clicking)
                 return;
             if (btnRecordAdd.Enabled)
             {
@@ -454,7 +454,7 @@ namespace SytaNix
         /// </summary>
         private void btnRecordAdd_Leave(object sender, EventArgs e)
         {
-            if (MouseButtons != MouseButtons.None)
+            if (MonoEvents.Clicking)
                 return;
             btnRecordDelete.Focus();
         }
@@ -465,7 +465,7 @@ namespace SytaNix
         /// </summary>
         private void btnRecordCancel_Leave(object sender, EventArgs e)
         {
-            if (MouseButtons != MouseButtons.None)
+            if (MonoEvents.Clicking)
                 return;
             if (btnRecordDelete.Enabled == false)
             {
@@ -501,7 +501,7 @@ namespace SytaNix
 
         private void dtpStatusDateGranted_Leave(object sender, EventArgs e)
         {
-            if (MouseButtons != MouseButtons.None)
+            if (MonoEvents.Clicking)
                 return;
             cmbStatusType.Focus();
         }
@@ -518,7 +518,7 @@ namespace SytaNix
 
         private void cmbStatusType_Leave(object sender, EventArgs e)
         {
-            if (MouseButtons != MouseButtons.None)
+            if (MonoEvents.Clicking)
                 return;
             cmbStatusReason.Focus();
         }
@@ -554,28 +554,28 @@ namespace SytaNix
         /// </summary>
         private void cmbStatusEligibleForReHire_Leave(object sender, EventArgs e)
         {
-            if (MouseButtons != MouseButtons.None)
+            if (MonoEvents.Clicking)
                 return;
             dtpInsuranceMedicalSelfDateEligible.Focus();
         }
 
         private void dtpInsuranceDentalDependentDateWithdrawn_Leave(object sender, EventArgs e)
         {
-            if (MouseButtons != MouseButtons.None)
+            if (MonoEvents.Clicking)
                 return;
             dtpBenefitsPensionPlanDateEligible.Focus();
         }
 
         private void dtpBenefitsProfitSharingDateWithdrawn_Leave(object sender, EventArgs e)
         {
-            if (MouseButtons != MouseButtons.None)
+            if (MonoEvents.Clicking)
                 return;
             dtpCobraBenifitEndingDateEmployer.Focus();
         }
 
         private void cmbCorbaResponse_Leave(object sender, EventArgs e)
         {
-            if (MouseButtons != MouseButtons.None)
+            if (MonoEvents.Clicking)
                 return;
             dtpWithholdingsDate.Focus();
         }
@@ -606,7 +606,7 @@ namespace SytaNix
         /// </summary>
         private void btnRecordDelete_Leave(object sender, EventArgs e)
         {
-            if (MouseButtons != MouseButtons.None)
+            if (MonoEvents.Clicking)
                 return;
             txtFirstName.Focus();
         }

@@ -2091,9 +2091,9 @@ namespace SytaNix
 
         private void dtpHireDate_Leave(object sender, EventArgs e)
         {
-            // A click leaves for the box clicked: moving the focus on from here sent what was
+            // Under Mono a click leaves for the box clicked: moving the focus on from here sent what was
             // typed next into another box. Tab still moves it on.
-            if (MouseButtons != MouseButtons.None)
+            if (MonoEvents.Clicking)
                 return;
             mstxtSsn.Focus();
             mstxtSsn.SelectAll();
@@ -2101,7 +2101,7 @@ namespace SytaNix
 
         private void btnDelete_Leave(object sender, EventArgs e)
         {
-            if (MouseButtons != MouseButtons.None)
+            if (MonoEvents.Clicking)
                 return;
             txtFirstName.Focus();
         }
@@ -2210,7 +2210,7 @@ namespace SytaNix
 
         private void btnCancel_Leave(object sender, EventArgs e)
         {
-            if (MouseButtons != MouseButtons.None)
+            if (MonoEvents.Clicking)
                 return;
             if (!this.btnDelete.Enabled)
                 txtFirstName.Focus();
