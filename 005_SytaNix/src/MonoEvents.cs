@@ -24,6 +24,17 @@ namespace SytaNix
         }
         static readonly ConditionalWeakTable<Control, object> hooked = new ConditionalWeakTable<Control, object>();
 
+        /// <summary>
+        /// Opens a document with its associated program, as Process.Start(file) does on Windows. Mono's
+        /// shell execute first tries to run the document itself and, when that fails, never goes on to the
+        /// desktop's opener, so under Mono the opener (xdg-open) is started with the document.
+        /// </summary>
+        internal static System.Diagnostics.Process Open(string file)
+        {
+            return onMono ? System.Diagnostics.Process.Start("xdg-open", "\"" + file + "\"")
+                : System.Diagnostics.Process.Start(file);
+        }
+
         /// <summary>Hooks every form of the program as it opens (called once, at the start).</summary>
         public static void Start()
         {

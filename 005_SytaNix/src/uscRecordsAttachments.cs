@@ -514,7 +514,7 @@ namespace SytaNix
                     {
                         // This opens the file with its associated program. A Win32Exception means
                         // no program could open it.
-                        System.Diagnostics.Process.Start(filename);
+                        MonoEvents.Open(filename);
                     }
                     catch (Win32Exception)
                     {
