@@ -27,11 +27,12 @@ namespace SytaNix
         /// <summary>
         /// Opens a document with its associated program, as Process.Start(file) does on Windows. Mono's
         /// shell execute first tries to run the document itself and, when that fails, never goes on to the
-        /// desktop's opener, so under Mono the opener (xdg-open) is started with the document.
+        /// desktop's opener, so under Mono the opener (xdg-open) is started with the document, its path's
+        /// Windows separators (which only Mono's MONO_IOMAP maps) made '/'.
         /// </summary>
         internal static System.Diagnostics.Process Open(string file)
         {
-            return onMono ? System.Diagnostics.Process.Start("xdg-open", "\"" + file + "\"")
+            return onMono ? System.Diagnostics.Process.Start("xdg-open", "\"" + file.Replace('\\', '/') + "\"")
                 : System.Diagnostics.Process.Start(file);
         }
 

@@ -11,7 +11,8 @@ namespace Tests.RecordsJobs
 {
     // The attachments screen (uscRecordsAttachments) over an employee of its own, found by the
     // search box: a file attached to a folder is copied under the attachments root, moved to another
-    // folder through the grid's Area cell, refused to open once gone from disk, and deleted.
+    // folder through the grid's Area cell, opened in the desktop's opener, refused to open once gone
+    // from disk, and deleted.
     public class AttachmentsTests : IDisposable
     {
         readonly string tag = Guid.NewGuid().ToString("N").Substring(0, 7), emp, source;
@@ -72,6 +73,38 @@ namespace Tests.RecordsJobs
             Assert.Equal(new[] { Msg("ConfirmDelete") }, Host.Answer(DialogResult.Yes, () => screen.Call("btnDelete_Click")));
             Assert.Equal(0, BLLRecordAttachment.RetrieveFiles(emp).Tables[0].Rows.Count);
             Assert.False(screen.Get<Button>("btnDelete").Enabled);
+        }
+
+        [Fact]
+        public void File_Opened_InTheDesktopOpener()
+        {
+            // Open hands the copied file to the desktop's opener, xdg-open: here one of the test's own,
+            // first on PATH, which writes down the path it is given when that path names a file.
+            string bin = Path.Combine(Path.GetTempPath(), "opener" + tag), said = Path.Combine(bin, "said"),
+                path = Environment.GetEnvironmentVariable("PATH");
+            Directory.CreateDirectory(bin);
+            File.WriteAllText(Path.Combine(bin, "xdg-open"), "#!/bin/sh\n[ -f \"$1\" ] && echo \"$1\" > " + said + "\n");
+            System.Diagnostics.Process.Start("chmod", "+x " + Path.Combine(bin, "xdg-open")).WaitForExit();
+            Environment.SetEnvironmentVariable("PATH", bin + ":" + path);
+            try
+            {
+                screen.Get<ComboBox>("cmbSearchEmployee").Text = "Att" + tag;
+                Host.Call(screen.Control, "cmbSearchEmployee_KeyUp", null, new KeyEventArgs(Keys.G));
+                screen.Get<ComboBox>("comboFolder").SelectedValue = 1;
+                Assert.Empty(Tests.Attendance.Screen<uscRecordsAttachments>.ChooseFile(source, 1, () => screen.Call("btnBrowse_Click")));
+                DataGridView grid = screen.Get<DataGridView>("dgvAttachments");
+                grid.CurrentCell = grid[1, 0];
+                Assert.Empty(Host.Answer(DialogResult.OK, () => screen.Call("btnOpen_Click")));
+                for (int i = 0; i < 50 && !File.Exists(said); i++)
+                    System.Threading.Thread.Sleep(100);
+                Assert.Equal(Path.Combine(GradienceGlobal.AppPath, "Lorvirel", "Personal", "Att" + tag + " Files_resume" + tag + "_.txt"),
+                    File.ReadAllText(said).Trim());
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("PATH", path);
+                Directory.Delete(bin, true);
+            }
         }
     }
 }
