@@ -67,6 +67,8 @@ namespace SytaNix
         /// is drawn again, which Mono leaves out when the handlers change CustomFormat. The calendar draws
         /// a text only where its whole line fits, and its day cells are one Font.Height high, less than a
         /// line as drawn here: the day names and numbers were not drawn until that rule is lifted.
+        /// A picker is also drawn at once when entered: Enter handlers swap a blank CustomFormat for a
+        /// time format, and until it is drawn its fields can be neither seen nor clicked.
         /// </summary>
         static partial void HookPicker(DateTimePicker picker)
         {
@@ -75,6 +77,7 @@ namespace SytaNix
             System.Reflection.MethodInfo closeUp = typeof(DateTimePicker).GetMethod("OnCloseUp", inside);
             MonthCalendar calendar = field == null ? null : field.GetValue(picker) as MonthCalendar;
             if (calendar == null || closeUp == null) return;
+            picker.Enter += delegate { picker.Invalidate(); picker.Update(); };
             System.Drawing.StringFormat format = (System.Drawing.StringFormat)typeof(MonthCalendar).GetField("centered_format", inside).GetValue(calendar);
             format.FormatFlags &= ~System.Drawing.StringFormatFlags.LineLimit;
             calendar.VisibleChanged += delegate
