@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Reflection;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
@@ -24,6 +25,14 @@ namespace SytaNix
         }
         static readonly ConditionalWeakTable<Control, object> hooked = new ConditionalWeakTable<Control, object>();
 
+        /// <summary>A picker and the CustomFormat it was last drawn with.</summary>
+        class DrawnPicker
+        {
+            public WeakReference Picker;
+            public string Format;
+        }
+        static readonly List<DrawnPicker> pickers = new List<DrawnPicker>();
+
         /// <summary>
         /// Opens a document with its associated program, as Process.Start(file) does on Windows. Mono's
         /// shell execute first tries to run the document itself and, when that fails, never goes on to the
@@ -43,6 +52,17 @@ namespace SytaNix
             Application.Idle += delegate
             {
                 foreach (Form form in Application.OpenForms) Attach(form);
+                // Mono draws a picker anew only when its value changes, not when the code changes its
+                // CustomFormat (blank " " or a date format): a picker blanked for the next employee
+                // went on showing the previous one's date.
+                pickers.RemoveAll(delegate(DrawnPicker p) { return !p.Picker.IsAlive; });
+                foreach (DrawnPicker p in pickers)
+                {
+                    DateTimePicker picker = p.Picker.Target as DateTimePicker;
+                    if (picker == null || picker.CustomFormat == p.Format) continue;
+                    p.Format = picker.CustomFormat;
+                    picker.Invalidate();
+                }
             };
         }
 
@@ -79,6 +99,7 @@ namespace SytaNix
             MonthCalendar calendar = field == null ? null : field.GetValue(picker) as MonthCalendar;
             if (calendar == null || closeUp == null) return;
             picker.Enter += delegate { picker.Invalidate(); picker.Update(); };
+            pickers.Add(new DrawnPicker { Picker = new WeakReference(picker), Format = picker.CustomFormat });
             System.Drawing.StringFormat format = (System.Drawing.StringFormat)typeof(MonthCalendar).GetField("centered_format", inside).GetValue(calendar);
             format.FormatFlags &= ~System.Drawing.StringFormatFlags.LineLimit;
             calendar.VisibleChanged += delegate
