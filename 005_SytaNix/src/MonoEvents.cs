@@ -7,13 +7,15 @@ using System.Windows.Forms;
 namespace SytaNix
 {
     /// <summary>
-    /// Raises, under Mono, the events that Mono's Windows Forms never raises, from one place for every
-    /// screen: each open form and every control in it (and each control added later) is hooked once.
-    /// On the .NET Framework nothing is hooked and the program behaves as it always has.
+    /// Raises, under Mono, the events that Mono's Windows Forms never raises (and draws what it leaves
+    /// undrawn), from one place for every screen: each open form and every control in it (and each control
+    /// added later) is hooked once. On the .NET Framework nothing is hooked and the program behaves as it
+    /// always has.
     /// </summary>
-    static partial class MonoEvents
+    static class MonoEvents
     {
         static readonly bool onMono = Type.GetType("Mono.Runtime") != null;
+        static readonly ConditionalWeakTable<Control, object> hooked = new ConditionalWeakTable<Control, object>();
 
         /// <summary>
         /// Under Mono, while a mouse button is down: a Leave handler that moves the focus on to a set
@@ -23,7 +25,6 @@ namespace SytaNix
         {
             get { return onMono && Control.MouseButtons != MouseButtons.None; }
         }
-        static readonly ConditionalWeakTable<Control, object> hooked = new ConditionalWeakTable<Control, object>();
 
         /// <summary>A picker and the CustomFormat it was last drawn with.</summary>
         class DrawnPicker
@@ -79,9 +80,6 @@ namespace SytaNix
             if (root is DataGridView) HookGrid((DataGridView)root);
         }
 
-        /// <summary>Date pickers: CloseUp.</summary>
-        static partial void HookPicker(DateTimePicker picker);
-
         /// <summary>
         /// Mono's picker hides its drop-down month calendar (HideMonthCalendar) without raising CloseUp:
         /// it is raised as the calendar hides, once the picked day (or Today) is in Value, and the picker
@@ -91,11 +89,11 @@ namespace SytaNix
         /// A picker is also drawn at once when entered: Enter handlers swap a blank CustomFormat for a
         /// time format, and until it is drawn its fields can be neither seen nor clicked.
         /// </summary>
-        static partial void HookPicker(DateTimePicker picker)
+        static void HookPicker(DateTimePicker picker)
         {
-            const System.Reflection.BindingFlags inside = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance;
-            System.Reflection.FieldInfo field = typeof(DateTimePicker).GetField("month_calendar", inside);
-            System.Reflection.MethodInfo closeUp = typeof(DateTimePicker).GetMethod("OnCloseUp", inside);
+            const BindingFlags inside = BindingFlags.NonPublic | BindingFlags.Instance;
+            FieldInfo field = typeof(DateTimePicker).GetField("month_calendar", inside);
+            MethodInfo closeUp = typeof(DateTimePicker).GetMethod("OnCloseUp", inside);
             MonthCalendar calendar = field == null ? null : field.GetValue(picker) as MonthCalendar;
             if (calendar == null || closeUp == null) return;
             picker.Enter += delegate { picker.Invalidate(); picker.Update(); };
@@ -110,9 +108,6 @@ namespace SytaNix
             };
         }
 
-        /// <summary>Combo boxes: KeyUp.</summary>
-        static partial void HookComboBox(ComboBox combo);
-
         /// <summary>
         /// Mono sends the keys of a combo box that has auto-complete suggestions to the text box inside
         /// it (its field textbox_ctrl) and raises no KeyUp of the combo box; otherwise it raises the
@@ -120,7 +115,7 @@ namespace SytaNix
         /// as the combo box's unless the combo box raised it for this key itself. The text box is made
         /// anew when the style changes, so it is looked up again then and when the handle is made.
         /// </summary>
-        static partial void HookComboBox(ComboBox combo)
+        static void HookComboBox(ComboBox combo)
         {
             FieldInfo inner = typeof(ComboBox).GetField("textbox_ctrl", BindingFlags.NonPublic | BindingFlags.Instance);
             MethodInfo onKeyUp = typeof(Control).GetMethod("OnKeyUp", BindingFlags.NonPublic | BindingFlags.Instance);
@@ -145,15 +140,12 @@ namespace SytaNix
             combo.DropDownStyleChanged += hook;
         }
 
-        /// <summary>Grids: RowHeaderMouseClick.</summary>
-        static partial void HookGrid(DataGridView grid);
-
         /// <summary>
         /// Mono's grid raises CellMouseClick and ColumnHeaderMouseClick from its MouseClick, but
         /// nothing for a click on a row header: such a click raises RowHeaderMouseClick here, with the
         /// arguments the .NET Framework gives it (column -1, the row, the point within the header).
         /// </summary>
-        static partial void HookGrid(DataGridView grid)
+        static void HookGrid(DataGridView grid)
         {
             MethodInfo onRowHeaderMouseClick = typeof(DataGridView).GetMethod("OnRowHeaderMouseClick", BindingFlags.NonPublic | BindingFlags.Instance);
             grid.MouseClick += delegate(object sender, MouseEventArgs e)
