@@ -727,6 +727,9 @@ namespace SytaNix
             this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Gradience Basics Registration";
+            // Under Mono the title bar that Text brings to a form without a control box is taken from
+            // its client area, which cut off the buttons: the client size is set again, as .NET keeps it.
+            this.ClientSize = new System.Drawing.Size(444, 244);
             this.Load += new System.EventHandler(this.frmRegistrationMain_Load);
             this.groupBox1.ResumeLayout(false);
             this.groupBox2.ResumeLayout(false);
