@@ -105,7 +105,11 @@ namespace Tests.Desktop
             if (!(form is frmRegistrationMain))
                 return false;
             trialDays.Add(Find(form, "lblGradienceDays").Text);
-            ((Button)Find(form, "btnExit")).PerformClick();
+            Button skip = (Button)Find(form, "btnExit");
+            // Skip can be clicked: it lies whole inside the dialog's client area.
+            if (!form.ClientRectangle.Contains(skip.Bounds))
+                trialDays.Add("Skip " + skip.Bounds + " is cut off by " + form.ClientSize);
+            skip.PerformClick();
             return true;
         }
 
