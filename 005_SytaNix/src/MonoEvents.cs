@@ -82,8 +82,8 @@ namespace SytaNix
 
         /// <summary>
         /// Mono's picker hides its drop-down month calendar (HideMonthCalendar) without raising CloseUp:
-        /// it is raised as the calendar hides, once the picked day (or Today) is in Value, and the picker
-        /// is drawn again, which Mono leaves out when the handlers change CustomFormat. The calendar draws
+        /// it is raised as the calendar hides, once the picked day (or Today) is in Value (the CustomFormat
+        /// its handlers set is drawn by the check in Start). The calendar draws
         /// a text only where its whole line fits, and its day cells are one Font.Height high, less than a
         /// line as drawn here: the day names and numbers were not drawn until that rule is lifted.
         /// A picker is also drawn at once when entered: Enter handlers swap a blank CustomFormat for a
@@ -104,7 +104,6 @@ namespace SytaNix
             {
                 if (calendar.Visible) return;
                 closeUp.Invoke(picker, new object[] { EventArgs.Empty });
-                picker.Invalidate();
             };
         }
 
