@@ -18,8 +18,6 @@ namespace CrystalDecisions
 {
     internal static class ReportWriter
     {
-        private const int MaxColumnWidth = 40;
-
         /// <summary>The report tables given data, in the report's order, masked by the report's Mask lines.</summary>
         internal static IEnumerable<Table> BoundTables(ReportDocument report)
         {
@@ -61,7 +59,7 @@ namespace CrystalDecisions
                     yield return field.Name + ": " + string.Join(", ", field.CurrentValues.Select(v => Format(v.Value)));
         }
 
-        /// <summary>The report as lines of fixed-width text.</summary>
+        /// <summary>The report as lines of fixed-width text, each column as wide as its widest value.</summary>
         internal static List<string> TextLines(ReportDocument report)
         {
             List<string> lines = new List<string>();
@@ -73,8 +71,8 @@ namespace CrystalDecisions
                 lines.Add("");
                 lines.Add(table.Name);
                 DataColumn[] columns = ShownColumns(table.Data).ToArray();
-                int[] widths = columns.Select(c => Math.Min(MaxColumnWidth, Math.Max(c.ColumnName.Length,
-                    table.Data.Rows.Cast<DataRow>().Select(r => Format(r[c]).Length).DefaultIfEmpty(0).Max()))).ToArray();
+                int[] widths = columns.Select(c => Math.Max(c.ColumnName.Length,
+                    table.Data.Rows.Cast<DataRow>().Select(r => Format(r[c]).Length).DefaultIfEmpty(0).Max())).ToArray();
                 lines.Add(Row(columns.Select(c => c.ColumnName), widths));
                 lines.Add(Row(widths.Select(w => new string('-', w)), widths));
                 foreach (DataRow row in table.Data.Rows)
@@ -85,11 +83,21 @@ namespace CrystalDecisions
 
         private static string Row(IEnumerable<string> cells, int[] widths)
         {
-            return string.Join("  ", cells.Select((cell, i) =>
+            return string.Join("  ", cells.Select((cell, i) => cell.Replace("\r", " ").Replace("\n", " ").PadRight(widths[i]))).TrimEnd();
+        }
+
+        /// <summary>The lines with each one wider than the page (width characters) going on in continuation
+        /// lines, indented by two spaces.</summary>
+        private static List<string> Wrapped(List<string> lines, int width)
+        {
+            List<string> wrapped = new List<string>();
+            foreach (string line in lines)
             {
-                string text = cell.Replace("\r", " ").Replace("\n", " ");
-                return text.Length > widths[i] ? text.Substring(0, widths[i]) : text.PadRight(widths[i]);
-            })).TrimEnd();
+                wrapped.Add(line.Length > width ? line.Substring(0, width) : line);
+                for (int at = width; at < line.Length; at += width - 2)
+                    wrapped.Add("  " + line.Substring(at, Math.Min(width - 2, line.Length - at)));
+            }
+            return wrapped;
         }
 
         internal static void Export(ReportDocument report, ExportFormatType format, string fileName)
@@ -114,10 +122,11 @@ namespace CrystalDecisions
             }
         }
 
-        /// <summary>A PDF of Courier text, landscape Letter pages of 46 lines.</summary>
+        /// <summary>A PDF of Courier text, landscape Letter pages of 46 lines of 150 characters.</summary>
         private static byte[] Pdf(List<string> lines)
         {
             const int linesPerPage = 46;
+            lines = Wrapped(lines, 150);
             List<List<string>> pages = new List<List<string>>();
             for (int i = 0; i < lines.Count || pages.Count == 0; i += linesPerPage)
                 pages.Add(lines.Skip(i).Take(linesPerPage).ToList());
@@ -133,7 +142,7 @@ namespace CrystalDecisions
                 objects.Add("<< /Type /Page /Parent 2 0 R /MediaBox [0 0 792 612] /Resources << /Font << /F1 3 0 R >> >> /Contents " + (number + 1) + " 0 R >>");
                 StringBuilder content = new StringBuilder("BT /F1 8 Tf 11 TL 36 576 Td\n");
                 foreach (string line in page)
-                    content.Append('(').Append(PdfText(line.Length > 150 ? line.Substring(0, 150) : line)).Append(") Tj T*\n");
+                    content.Append('(').Append(PdfText(line)).Append(") Tj T*\n");
                 content.Append("ET");
                 objects.Add("<< /Length " + content.Length + " >>\nstream\n" + content + "\nendstream");
             }
@@ -282,36 +291,47 @@ namespace CrystalDecisions
             return result.ToString();
         }
 
-        /// <summary>Prints the text lines on the named printer (the default one when empty).</summary>
+        /// <summary>Prints the text lines on landscape pages of the named printer (the default one when empty), a
+        /// line too wide for the page going on in continuation lines.</summary>
         internal static void Print(ReportDocument report, string printerName, int copies, bool collated, int startPage, int endPage)
         {
             List<string> lines = TextLines(report);
+            // The page's bounds are in hundredths of an inch, and so is the drawing on .NET; Mono's printing
+            // draws (and measures text) in points whatever the page unit, so there they are 0.72 units each.
+            float unit = Type.GetType("Mono.Runtime") != null ? 0.72f : 1f;
             using (PrintDocument document = new PrintDocument())
             using (Font font = new Font(FontFamily.GenericMonospace, 8f))
             {
                 document.DocumentName = report.Title;
+                document.DefaultPageSettings.Landscape = true;
                 if (!string.IsNullOrEmpty(printerName))
                     document.PrinterSettings.PrinterName = printerName;
                 document.PrinterSettings.Copies = (short)Math.Max(1, copies);
                 document.PrinterSettings.Collate = collated;
                 int page = 0;
                 int next = 0;
+                List<string> printed = lines;
                 document.BeginPrint += (s, e) => { page = 0; next = 0; };
                 document.PrintPage += (s, e) =>
                 {
                     float lineHeight = font.GetHeight(e.Graphics);
-                    int perPage = Math.Max(1, (int)(e.MarginBounds.Height / lineHeight));
+                    // A character's width, without the padding that MeasureString adds to a text.
+                    float charWidth = (e.Graphics.MeasureString(new string('M', 200), font).Width
+                        - e.Graphics.MeasureString(new string('M', 100), font).Width) / 100f;
+                    if (page == 0 && next == 0)
+                        printed = Wrapped(lines, Math.Max(10, (int)(e.MarginBounds.Width * unit / charWidth)));
+                    int perPage = Math.Max(1, (int)(e.MarginBounds.Height * unit / lineHeight));
                     // Pages before startPage are laid out but not printed.
-                    while (startPage > 1 && page + 1 < startPage && next + perPage < lines.Count)
+                    while (startPage > 1 && page + 1 < startPage && next + perPage < printed.Count)
                     {
                         next += perPage;
                         page++;
                     }
                     page++;
-                    float y = e.MarginBounds.Top;
-                    for (int i = 0; i < perPage && next < lines.Count; i++, next++, y += lineHeight)
-                        e.Graphics.DrawString(lines[next], font, Brushes.Black, e.MarginBounds.Left, y);
-                    e.HasMorePages = next < lines.Count && (endPage <= 0 || page < endPage);
+                    float y = e.MarginBounds.Top * unit;
+                    for (int i = 0; i < perPage && next < printed.Count; i++, next++, y += lineHeight)
+                        e.Graphics.DrawString(printed[next], font, Brushes.Black, e.MarginBounds.Left * unit, y);
+                    e.HasMorePages = next < printed.Count && (endPage <= 0 || page < endPage);
                 };
                 document.Print();
             }

@@ -1,11 +1,14 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Net;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using BLLSytaNix;
 using DALSytaNix;
 using QuaviVik;
 using SytaNix;
+using Tests.Global;
 using Xunit;
 
 namespace Tests.Attendance
@@ -60,7 +63,7 @@ namespace Tests.Attendance
             string file = Path.Combine(Screen<uscAttendanceReports>.Folder, "report" + tag + format + new[] { "", ".pdf", ".xls", ".rtf", ".htm" }[format]);
             Assert.Equal(new[] { BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "ExportReport") },
                 Screen<uscAttendanceReports>.ChooseFile(file, format, () => screen.Raise("btnExport_Click")));
-            string text = File.ReadAllText(file);
+            string text = format == 1 ? Host.PdfText(file) : File.ReadAllText(file);
             File.Delete(file);
             return text;
         }
@@ -99,6 +102,50 @@ namespace Tests.Attendance
             string rtf = Export(3);
             Assert.Contains("Notes:- beach", rtf);
             Assert.Contains("Two" + tag + " Reports", rtf);
+        }
+
+        string Printed()
+        {
+            return Host.PdfText(Host.Printed("", () => screen.Raise("btnPrint_Click")));
+        }
+
+        /// <summary>Asserts that text holds, in order, every row of every table of the HTML export, its cells
+        /// side by side (white space aside: a line too wide for the page goes on in the next).</summary>
+        static void HoldsEveryRow(string html, string text)
+        {
+            string all = Regex.Replace(text, @"\s", "");
+            int at = 0;
+            foreach (Match row in Regex.Matches(html, "<tr>(.*?)</tr>"))
+            {
+                string cells = Regex.Replace(WebUtility.HtmlDecode(Regex.Replace(row.Groups[1].Value, "<[^>]+>", "")), @"\s", "");
+                int found = all.IndexOf(cells, at, StringComparison.Ordinal);
+                Assert.True(found >= 0, "Left out: " + cells);
+                at = found + cells.Length;
+            }
+        }
+
+        [Fact]
+        public void CalendarPrinted_HoldsEveryDayOfTheYear_OverItsPageBreaks()
+        {
+            Field<RadioButton>("rbSingleEmployee").Checked = true;
+            Field<ComboBox>("comboEmployee").SelectedValue = employee.EmployeeId;
+            Range(day.AddDays(-3), day.AddDays(3));
+            Field<RadioButton>("rbCalenderReport").Checked = true;
+            Field<ComboBox>("cmbYear").Text = day.Year.ToString();
+            string html = Export(4);
+            Assert.Equal(365, Regex.Matches(html, @"<tr><td>\d\d/\d\d/\d{4} ").Count);
+            HoldsEveryRow(html, Printed());
+        }
+
+        [Fact]
+        public void TransactionDetails_WiderThanAPage_PrintedAndExportedAsPdf_WithEveryColumn()
+        {
+            Field<RadioButton>("rbSingleEmployee").Checked = true;
+            Field<ComboBox>("comboEmployee").SelectedValue = employee.EmployeeId;
+            Range(day.AddDays(-3), day.AddDays(3));
+            string html = Export(4);
+            HoldsEveryRow(html, Export(1));
+            HoldsEveryRow(html, Printed());
         }
 
         [Fact]

@@ -56,6 +56,48 @@ namespace Tests.Global
                 MakeHandles(child);
         }
 
+        /// <summary>The text of a PDF file, as pdftotext lays it out.</summary>
+        public static string PdfText(string file)
+        {
+            var pdftotext = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("pdftotext", "-layout \"" + file + "\" -")
+                { UseShellExecute = false, RedirectStandardOutput = true });
+            string text = pdftotext.StandardOutput.ReadToEnd();
+            pdftotext.WaitForExit();
+            return text;
+        }
+
+        /// <summary>
+        /// Runs print, answering its print dialog with OK (the default printer: the cups-pdf printer PDF that
+        /// scripts/services.sh sets up) and message boxes with OK; returns the first new PDF in the printer's
+        /// output folder (~/PDF) whose name has named in it, once it is written whole.
+        /// </summary>
+        public static string Printed(string named, Action print)
+        {
+            string folder = System.IO.Path.Combine(Environment.GetEnvironmentVariable("HOME"), "PDF");
+            System.IO.Directory.CreateDirectory(folder);
+            var before = new HashSet<string>(System.IO.Directory.GetFiles(folder));
+            using (Timer timer = new Timer { Interval = 250 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "DialogForm" && f.Visible).ToArray())
+                        if (Get<object>(form, "owner") is PrintDialog)
+                            Get<Button>(Get<object>(form, "owner"), "accept_button").PerformClick();
+                };
+                timer.Start();
+                Answer(DialogResult.OK, print);
+            }
+            for (int i = 0; i < 600; i++)
+            {
+                string pdf = System.IO.Directory.GetFiles(folder, "*.pdf").FirstOrDefault(f => !before.Contains(f) && f.Contains(named));
+                // cups-pdf writes the file once the job is done: it is whole when it ends in %%EOF.
+                if (pdf != null && System.IO.File.ReadAllText(pdf).TrimEnd().EndsWith("%%EOF"))
+                    return pdf;
+                System.Threading.Thread.Sleep(100);
+            }
+            throw new TimeoutException("Nothing printed to " + folder);
+        }
+
         /// <summary>Runs action, answering every message box it shows with answer; returns the boxes' texts.</summary>
         public static List<string> Answer(DialogResult answer, Action action)
         {
