@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.ComponentModel;
 using System.Reflection;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
@@ -44,6 +45,25 @@ namespace SytaNix
         {
             return onMono ? System.Diagnostics.Process.Start("xdg-open", "\"" + file.Replace('\\', '/') + "\"")
                 : System.Diagnostics.Process.Start(file);
+        }
+
+        /// <summary>
+        /// Prints a document as the shell's "print" verb does on Windows. Mono's shell execute ignores the
+        /// verb, so under Mono the file is handed to the default printer with lp; a file that lp can't print
+        /// (or can't find) ends in a Win32Exception, as the verb's does.
+        /// </summary>
+        internal static void Print(System.Diagnostics.ProcessStartInfo verb)
+        {
+            if (!onMono)
+            {
+                System.Diagnostics.Process.Start(verb);
+                return;
+            }
+            string file = verb.FileName.Replace('\\', '/');
+            System.Diagnostics.Process lp = System.IO.File.Exists(file) ? System.Diagnostics.Process.Start(
+                new System.Diagnostics.ProcessStartInfo("lp", "\"" + file + "\"") { UseShellExecute = false }) : null;
+            if (lp == null || !lp.WaitForExit(30000) || lp.ExitCode != 0)
+                throw new Win32Exception("The file could not be printed: " + file);
         }
 
         /// <summary>Hooks every form of the program as it opens (called once, at the start).</summary>

@@ -296,9 +296,11 @@ namespace SytaNix
         {
             try
             {
-                // Add, Open and Delete each show the attachments control before acting. Print does
-                // not.
-                ShowHideUserControl("RECORDSATTACHMENTS", "", "");
+                // Add, Open and Delete each show the attachments control before acting, when it is not
+                // shown already (showing it reloads its grid, which moves the current row to the first).
+                // Print does not.
+                if (!objRecordAttachments.Visible)
+                    ShowHideUserControl("RECORDSATTACHMENTS", "", "");
                 // The method name is spelled btnBrowerClick and must be called as it stands.
                 objRecordAttachments.btnBrowerClick();
             }
@@ -348,7 +350,8 @@ namespace SytaNix
         {
             try
             {
-                ShowHideUserControl("RECORDSATTACHMENTS", "", "");
+                if (!objRecordAttachments.Visible)
+                    ShowHideUserControl("RECORDSATTACHMENTS", "", "");
                 objRecordAttachments.btnOpenClick();
             }
             catch (SqlTypeException sqlEx)
@@ -399,7 +402,8 @@ namespace SytaNix
             {
                 // The switch comes before the delete, so the attachments view is already shown
                 // even if btnDeleteClick throws.
-                ShowHideUserControl("RECORDSATTACHMENTS", "", "");
+                if (!objRecordAttachments.Visible)
+                    ShowHideUserControl("RECORDSATTACHMENTS", "", "");
                 objRecordAttachments.btnDeleteClick();
             }
             catch (SqlTypeException sqlEx)

@@ -578,7 +578,7 @@ namespace SytaNix
                 psi.FileName = filename;
                 try
                 {
-                    System.Diagnostics.Process.Start(psi); 
+                    MonoEvents.Print(psi);
                 }
                 catch (Win32Exception)
                 {

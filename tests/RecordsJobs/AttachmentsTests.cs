@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using BLLSytaNix;
 using SytaNix;
@@ -104,6 +105,60 @@ namespace Tests.RecordsJobs
             {
                 Environment.SetEnvironmentVariable("PATH", path);
                 Directory.Delete(bin, true);
+            }
+        }
+
+        [Fact]
+        public void File_Printed_OnTheDefaultPrinter_AndRefusedOnceGoneFromDisk()
+        {
+            screen.Get<ComboBox>("cmbSearchEmployee").Text = "Att" + tag;
+            Host.Call(screen.Control, "cmbSearchEmployee_KeyUp", null, new KeyEventArgs(Keys.G));
+            screen.Get<ComboBox>("comboFolder").SelectedValue = 1;
+            Assert.Empty(Tests.Attendance.Screen<uscRecordsAttachments>.ChooseFile(source, 1, () => screen.Call("btnBrowse_Click")));
+            DataGridView grid = screen.Get<DataGridView>("dgvAttachments");
+            grid.CurrentCell = grid[1, 0];
+            // The cups-pdf printer names its PDF after the printed file.
+            Assert.True(new FileInfo(Host.Printed("resume" + tag, () => screen.Call("btnPrint_Click"))).Length > 0);
+
+            File.Delete(Stored()["Location"].ToString());
+            Assert.Equal(new[] { Msg("FileNotPrinting") }, Host.Answer(DialogResult.OK, () => screen.Call("btnPrint_Click")));
+        }
+
+        [Fact]
+        public void AttachmentsMenu_ActsOnTheSelectedRow_AndAddKeepsTheChosenFolder()
+        {
+            // The main window shown on the Records module with its Attachments screen, as a user has it.
+            frmGradience form = new frmGradience("2", false, "RECORDS");
+            string second = Path.Combine(Path.GetTempPath(), "letter" + tag + ".txt");
+            File.WriteAllText(second, "letter");
+            try
+            {
+                GradienceGlobal.GlobalEmployeeId = emp;
+                Host.Answer(DialogResult.OK, form.Show);
+                Host.Call(form, "ShowHideUserControl", "RECORDSATTACHMENTS", "", "");
+                uscRecordsAttachments attachments = Host.Get<uscRecordsAttachments>(form, "objRecordAttachments");
+                ComboBox folder = Host.Get<ComboBox>(attachments, "comboFolder");
+                folder.SelectedValue = 1;
+                foreach (string file in new[] { source, second })
+                    Assert.Empty(Tests.Attendance.Screen<uscRecordsAttachments>.ChooseFile(file, 1, () => Host.Call(attachments, "btnBrowse_Click")));
+
+                DataGridView grid = Host.Get<DataGridView>(attachments, "dgvAttachments");
+                grid.CurrentCell = grid[1, 1];
+                string selected = grid[3, 1].Value.ToString();
+                Assert.Equal(new[] { Msg("ConfirmDelete") }, Host.Answer(DialogResult.Yes, () => Host.Call(form, "attachmentsRecordsDeleteToolStripMenuItem_Click")));
+                Assert.NotEqual(selected, Stored()["Location"].ToString());
+                Assert.False(File.Exists(selected));
+
+                folder.SelectedValue = 3;
+                string chosen = folder.Text;
+                File.WriteAllText(second, "again");
+                Assert.Empty(Tests.Attendance.Screen<uscRecordsAttachments>.ChooseFile(second, 1, () => Host.Call(form, "attachmentsRecordsAddToolStripMenuItem_Click")));
+                Assert.Contains(BLLRecordAttachment.RetrieveFiles(emp).Tables[0].Rows.Cast<DataRow>(), r => r["Folder_name"].ToString() == chosen);
+            }
+            finally
+            {
+                form.Dispose();
+                File.Delete(second);
             }
         }
     }
