@@ -111,7 +111,6 @@ namespace SytaNix
         /// </summary>
         static void HookPicker(DateTimePicker picker)
         {
-            const BindingFlags inside = BindingFlags.NonPublic | BindingFlags.Instance;
             FieldInfo field = typeof(DateTimePicker).GetField("month_calendar", inside);
             MethodInfo closeUp = typeof(DateTimePicker).GetMethod("OnCloseUp", inside);
             MonthCalendar calendar = field == null ? null : field.GetValue(picker) as MonthCalendar;
@@ -125,6 +124,78 @@ namespace SytaNix
                 if (calendar.Visible) return;
                 closeUp.Invoke(picker, new object[] { EventArgs.Empty });
             };
+            KeepInRange(picker);
+        }
+
+        const BindingFlags inside = BindingFlags.NonPublic | BindingFlags.Instance;
+        static readonly PropertyInfo eventsOf = typeof(Component).GetProperty("Events", inside);
+        static readonly FieldInfo minDate = typeof(DateTimePicker).GetField("min_date", inside);
+        static readonly FieldInfo maxDate = typeof(DateTimePicker).GetField("max_date", inside);
+        static readonly FieldInfo dateValue = typeof(DateTimePicker).GetField("date_value", inside);
+
+        /// <summary>
+        /// Mono's picker sets a typed or stepped value as it stands and throws when it lies outside
+        /// MinDate..MaxDate (Mono then hides the picker, and the day window that holds it was left
+        /// undisposed and crashed the finalizer); the .NET picker keeps such a value within its range.
+        /// Mono's own key, focus and mouse handlers of the picker (and its up-down timer) are run here with
+        /// the range lifted and ValueChanged held back; the value they leave is then set within the range.
+        /// </summary>
+        static void KeepInRange(DateTimePicker picker)
+        {
+            if (minDate == null || maxDate == null || dateValue == null) return;
+            EventHandlerList events = (EventHandlerList)eventsOf.GetValue(picker, null);
+            foreach (string name in new[] { "KeyPressEvent", "KeyDownEvent", "LostFocusEvent", "MouseDownEvent" })
+            {
+                object key = typeof(Control).GetField(name, BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+                Delegate[] handlers = events[key] == null ? new Delegate[0] : events[key].GetInvocationList();
+                for (int i = 0; i < handlers.Length; i++)
+                    if (handlers[i].Target == picker && handlers[i].Method.DeclaringType == typeof(DateTimePicker))
+                        handlers[i] = Guarded(picker, handlers[i]);
+                events[key] = Delegate.Combine(handlers);
+            }
+            Timer upDown = typeof(DateTimePicker).GetField("updown_timer", inside).GetValue(picker) as Timer;
+            MethodInfo tick = typeof(DateTimePicker).GetMethod("UpDownTimerTick", inside);
+            if (upDown == null || tick == null) return;
+            EventHandler own = (EventHandler)Delegate.CreateDelegate(typeof(EventHandler), picker, tick);
+            upDown.Tick -= own;
+            upDown.Tick += (EventHandler)Guarded(picker, own);
+        }
+
+        static Delegate Guarded(DateTimePicker picker, Delegate own)
+        {
+            if (own is KeyPressEventHandler)
+                return new KeyPressEventHandler(delegate(object s, KeyPressEventArgs e) { InRange(picker, delegate { ((KeyPressEventHandler)own)(s, e); }); });
+            if (own is KeyEventHandler)
+                return new KeyEventHandler(delegate(object s, KeyEventArgs e) { InRange(picker, delegate { ((KeyEventHandler)own)(s, e); }); });
+            if (own is MouseEventHandler)
+                return new MouseEventHandler(delegate(object s, MouseEventArgs e) { InRange(picker, delegate { ((MouseEventHandler)own)(s, e); }); });
+            return new EventHandler(delegate(object s, EventArgs e) { InRange(picker, delegate { ((EventHandler)own)(s, e); }); });
+        }
+
+        static void InRange(DateTimePicker picker, Action handler)
+        {
+            DateTime min = picker.MinDate, max = picker.MaxDate, before = picker.Value;
+            EventHandlerList events = (EventHandlerList)eventsOf.GetValue(picker, null);
+            object key = typeof(DateTimePicker).GetField("ValueChangedEvent", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+            Delegate changed = events[key];
+            events[key] = null;
+            minDate.SetValue(picker, DateTimePicker.MinimumDateTime);
+            maxDate.SetValue(picker, DateTimePicker.MaximumDateTime);
+            try
+            {
+                handler();
+            }
+            finally
+            {
+                minDate.SetValue(picker, min);
+                maxDate.SetValue(picker, max);
+                events[key] = changed;
+            }
+            DateTime after = picker.Value;
+            if (after == before) return;
+            dateValue.SetValue(picker, before);
+            picker.Value = after < min ? min : after > max ? max : after;
+            picker.Invalidate();
         }
 
         /// <summary>

@@ -171,6 +171,31 @@ namespace Tests.TimeCard
         }
 
         [Fact]
+        public void InTimeTypedOutsideTheClickedHour_IsKeptInTheHour_AndTheWindowSaves()
+        {
+            HourOverlayWindow win = Open(4, 9);
+            // As the program hooks every window under Mono.
+            typeof(frmGradience).Assembly.GetType("SytaNix.MonoEvents").GetMethod("Attach").Invoke(null, new object[] { win });
+            Call(win, "dateTimePickerIntime_Enter");
+            DateTimePicker inTime = Picker(win, "dateTimePickerIntime");
+            inTime.Value = At(4, 9, 30);
+            // Its hour field (MM/dd/yyyy hh:mm tt) reached with the arrow key, 08 typed, and the focus moved on.
+            Host.Call(inTime, "OnGotFocus", EventArgs.Empty);
+            for (int i = 0; i < 4; i++)
+                Host.Call(inTime, "OnKeyDown", new KeyEventArgs(Keys.Right));
+            Host.Call(inTime, "OnKeyPress", new KeyPressEventArgs('0'));
+            Host.Call(inTime, "OnKeyPress", new KeyPressEventArgs('8'));
+            Host.Call(inTime, "OnLostFocus", EventArgs.Empty);
+            Assert.Equal(At(4, 9, 0), inTime.Value);
+
+            Call(win, "dateTimePickerOuttime_Enter");
+            Picker(win, "dateTimePickerOuttime").Value = At(4, 12, 0);
+            Call(win, "btnSave_Click");
+            Assert.Empty(messages);
+            Assert.Equal(3m, Convert.ToDecimal(StoredHours(4)["Regular_Hours"]));
+        }
+
+        [Fact]
         public void PunchCorrected_CardAndStoredHoursFollow()
         {
             card.timecard.InsertPunchTimeCard(Guid.NewGuid().ToString(), At(2, 9, 0), At(2, 17, 0), emp);
