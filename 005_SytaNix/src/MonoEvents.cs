@@ -66,6 +66,17 @@ namespace SytaNix
                 throw new Win32Exception("The file could not be printed: " + file);
         }
 
+        /// <summary>
+        /// How much Mono's font autoscaling enlarged a form designed for fonts of the given dimensions
+        /// (its AutoScaleDimensions in the designer): Mono's fonts are larger, and it scales the form to them
+        /// before Load. 1 by 1 on .NET, so a form scaled by it stays as it is there.
+        /// </summary>
+        internal static System.Drawing.SizeF AutoScaled(ContainerControl form, System.Drawing.SizeF designed)
+        {
+            return onMono ? new System.Drawing.SizeF(form.AutoScaleDimensions.Width / designed.Width,
+                form.AutoScaleDimensions.Height / designed.Height) : new System.Drawing.SizeF(1F, 1F);
+        }
+
         /// <summary>Hooks every form of the program as it opens (called once, at the start).</summary>
         public static void Start()
         {

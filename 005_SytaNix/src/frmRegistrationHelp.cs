@@ -130,7 +130,11 @@ namespace SytaNix
                 // The groups sit at y = 107, 199 and 291 and are 92 pixels tall each. A hidden
                 // group leaves a gap, so the groups after it are moved up and the form is shrunk:
                 // 449 high for three groups, 354 for two, 262 for one. The pair tests must come
-                // before the single tests, or a single test would catch a pair.
+                // before the single tests, or a single test would catch a pair. These are the
+                // designer's units: under Mono, whose fonts had the form scaled up before Load, the
+                // form is scaled back to them here and up again after.
+                SizeF scaled = MonoEvents.AutoScaled(this, new SizeF(6F, 13F));
+                Scale(new SizeF(1 / scaled.Width, 1 / scaled.Height));
                 if (AttendanceString == "INSTALL" && RecordsString == "INSTALL" && TimeClockString == "INSTALL")
                 {
                     Size = new Size(450, 449);
@@ -164,6 +168,7 @@ namespace SytaNix
                     Size = new Size(450, 262);
                     grpRecords.Location = new Point(12, 107);
                 }
+                Scale(scaled);
                 // Close replaces Register and Skip only when all three keys exist and hold
                 // matching serials. If a module is not installed, its flag stays false.
                 if (AttendanceRegistered && RecordsRegistered && TimeClockRegistered)

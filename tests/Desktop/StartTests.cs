@@ -105,12 +105,22 @@ namespace Tests.Desktop
             if (!(form is frmRegistrationMain))
                 return false;
             trialDays.Add(Find(form, "lblGradienceDays").Text);
-            Button skip = (Button)Find(form, "btnExit");
-            // Skip can be clicked: it lies whole inside the dialog's client area.
-            if (!form.ClientRectangle.Contains(skip.Bounds))
-                trialDays.Add("Skip " + skip.Bounds + " is cut off by " + form.ClientSize);
-            skip.PerformClick();
+            trialDays.AddRange(CutOff(form, "btnExit"));
+            ((Button)Find(form, "btnExit")).PerformClick();
             return true;
+        }
+
+        /// <summary>What of the named buttons can't be clicked: a button that does not lie whole inside the dialog's
+        /// client area, or that lies over a shown group of serial boxes.</summary>
+        static IEnumerable<string> CutOff(Form form, params string[] buttons)
+        {
+            foreach (Button button in buttons.Select(name => (Button)Find(form, name)))
+            {
+                if (!form.ClientRectangle.Contains(button.Bounds))
+                    yield return button.Text + " " + button.Bounds + " is cut off by " + form.ClientSize;
+                foreach (GroupBox group in form.Controls.OfType<GroupBox>().Where(g => g.Visible && g.Bounds.IntersectsWith(button.Bounds)))
+                    yield return button.Text + " " + button.Bounds + " lies over " + group.Name + " " + group.Bounds;
+            }
         }
 
         [Fact]
@@ -119,7 +129,7 @@ namespace Tests.Desktop
             InstallModules();
             List<string> trialDays = new List<string>();
             string title = null;
-            bool menu = false, tab = false, screen = false;
+            bool menu = false, tab = false, screen = false, licence = false;
             List<string> messages = RunProgram(new[] { "attendance" }, form =>
             {
                 if (form is frmWelcome)
@@ -127,13 +137,26 @@ namespace Tests.Desktop
                     form.Close();
                     return true;
                 }
+                if (form is frmRegistrationHelp)
+                {
+                    // Help > Change Product License: Register and Skip can be clicked, as on the trial dialog.
+                    trialDays.AddRange(CutOff(form, "btnRegister", "btnExit"));
+                    form.Close();
+                    return licence = true;
+                }
                 if (form is frmGradience)
                 {
                     // Load has run to its end once it has made the update checker (the welcome dialog
                     // it shows first is modal).
                     if (Host.Get<object>(form, "checker") == null)
                         return false;
-                    title = form.Text;
+                    if (!licence)
+                    {
+                        if (title == null)
+                            form.BeginInvoke(new Action(() => Host.Call(form, "helpAttendanceChangeProductLicenseToolStripMenuItem_Click")));
+                        title = form.Text;
+                        return false;
+                    }
                     menu = Host.Get<MenuStrip>(form, "mnuTopMenuAttendance").Visible && !Host.Get<MenuStrip>(form, "mnuTopMenuTimeClock").Visible;
                     tab = Host.Get<Control>(form, "AttendenceTab").Visible && Host.Get<Control>(form, "pnlAttendance").Visible;
                     screen = ((frmGradience)form).checkEmployee ? Host.Get<Control>(form, "objAttendanceAttendance").Visible
