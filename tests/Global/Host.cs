@@ -63,7 +63,8 @@ namespace Tests.Global
                 { UseShellExecute = false, RedirectStandardOutput = true });
             string text = pdftotext.StandardOutput.ReadToEnd();
             pdftotext.WaitForExit();
-            return text;
+            // The printed fonts have ligatures (a GUID's "ff" comes back as one letter).
+            return text.Normalize(System.Text.NormalizationForm.FormKC);
         }
 
         /// <summary>

@@ -157,6 +157,9 @@ namespace Tests.RecordsJobs
             }
             finally
             {
+                // The file dialogs it owned first: Mono's finalizer would take a dialog from its disposed owner.
+                foreach (Form owned in form.OwnedForms)
+                    owned.Dispose();
                 form.Dispose();
                 File.Delete(second);
             }
