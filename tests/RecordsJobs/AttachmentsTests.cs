@@ -40,6 +40,17 @@ namespace Tests.RecordsJobs
 
         DataRow Stored() { return BLLRecordAttachment.RetrieveFiles(emp).Tables[0].Rows[0]; }
 
+        /// <summary>The employee found by the search box, the source file attached to Personal and its row current.</summary>
+        void AttachSource()
+        {
+            screen.Get<ComboBox>("cmbSearchEmployee").Text = "Att" + tag;
+            Host.Call(screen.Control, "cmbSearchEmployee_KeyUp", null, new KeyEventArgs(Keys.G));
+            screen.Get<ComboBox>("comboFolder").SelectedValue = 1;
+            Assert.Empty(Tests.Attendance.Screen<uscRecordsAttachments>.ChooseFile(source, 1, () => screen.Call("btnBrowse_Click")));
+            DataGridView grid = screen.Get<DataGridView>("dgvAttachments");
+            grid.CurrentCell = grid[1, 0];
+        }
+
         [Fact]
         public void File_AttachedToAFolder_MovedToAnother_AndDeleted()
         {
@@ -89,12 +100,7 @@ namespace Tests.RecordsJobs
             Environment.SetEnvironmentVariable("PATH", bin + ":" + path);
             try
             {
-                screen.Get<ComboBox>("cmbSearchEmployee").Text = "Att" + tag;
-                Host.Call(screen.Control, "cmbSearchEmployee_KeyUp", null, new KeyEventArgs(Keys.G));
-                screen.Get<ComboBox>("comboFolder").SelectedValue = 1;
-                Assert.Empty(Tests.Attendance.Screen<uscRecordsAttachments>.ChooseFile(source, 1, () => screen.Call("btnBrowse_Click")));
-                DataGridView grid = screen.Get<DataGridView>("dgvAttachments");
-                grid.CurrentCell = grid[1, 0];
+                AttachSource();
                 Assert.Empty(Host.Answer(DialogResult.OK, () => screen.Call("btnOpen_Click")));
                 for (int i = 0; i < 50 && !File.Exists(said); i++)
                     System.Threading.Thread.Sleep(100);
@@ -111,12 +117,7 @@ namespace Tests.RecordsJobs
         [Fact]
         public void File_Printed_OnTheDefaultPrinter_AndRefusedOnceGoneFromDisk()
         {
-            screen.Get<ComboBox>("cmbSearchEmployee").Text = "Att" + tag;
-            Host.Call(screen.Control, "cmbSearchEmployee_KeyUp", null, new KeyEventArgs(Keys.G));
-            screen.Get<ComboBox>("comboFolder").SelectedValue = 1;
-            Assert.Empty(Tests.Attendance.Screen<uscRecordsAttachments>.ChooseFile(source, 1, () => screen.Call("btnBrowse_Click")));
-            DataGridView grid = screen.Get<DataGridView>("dgvAttachments");
-            grid.CurrentCell = grid[1, 0];
+            AttachSource();
             // The cups-pdf printer names its PDF after the printed file.
             Assert.True(new FileInfo(Host.Printed("resume" + tag, () => screen.Call("btnPrint_Click"))).Length > 0);
 
