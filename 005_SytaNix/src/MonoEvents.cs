@@ -143,6 +143,7 @@ namespace SytaNix
         static readonly FieldInfo minDate = typeof(DateTimePicker).GetField("min_date", inside);
         static readonly FieldInfo maxDate = typeof(DateTimePicker).GetField("max_date", inside);
         static readonly FieldInfo dateValue = typeof(DateTimePicker).GetField("date_value", inside);
+        static readonly FieldInfo valueChangedKey = typeof(DateTimePicker).GetField("ValueChangedEvent", BindingFlags.NonPublic | BindingFlags.Static);
 
         /// <summary>
         /// Mono's picker sets a typed or stepped value as it stands and throws when it lies outside
@@ -153,7 +154,7 @@ namespace SytaNix
         /// </summary>
         static void KeepInRange(DateTimePicker picker)
         {
-            if (minDate == null || maxDate == null || dateValue == null) return;
+            if (minDate == null || maxDate == null || dateValue == null || valueChangedKey == null) return;
             EventHandlerList events = (EventHandlerList)eventsOf.GetValue(picker, null);
             foreach (string name in new[] { "KeyPressEvent", "KeyDownEvent", "LostFocusEvent", "MouseDownEvent" })
             {
@@ -187,7 +188,7 @@ namespace SytaNix
         {
             DateTime min = picker.MinDate, max = picker.MaxDate, before = picker.Value;
             EventHandlerList events = (EventHandlerList)eventsOf.GetValue(picker, null);
-            object key = typeof(DateTimePicker).GetField("ValueChangedEvent", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+            object key = valueChangedKey.GetValue(null);
             Delegate changed = events[key];
             events[key] = null;
             minDate.SetValue(picker, DateTimePicker.MinimumDateTime);

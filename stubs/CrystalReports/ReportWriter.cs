@@ -315,11 +315,13 @@ namespace CrystalDecisions
                 document.PrintPage += (s, e) =>
                 {
                     float lineHeight = font.GetHeight(e.Graphics);
-                    // A character's width, without the padding that MeasureString adds to a text.
-                    float charWidth = (e.Graphics.MeasureString(new string('M', 200), font).Width
-                        - e.Graphics.MeasureString(new string('M', 100), font).Width) / 100f;
                     if (page == 0 && next == 0)
+                    {
+                        // A character's width, without the padding that MeasureString adds to a text.
+                        float charWidth = (e.Graphics.MeasureString(new string('M', 200), font).Width
+                            - e.Graphics.MeasureString(new string('M', 100), font).Width) / 100f;
                         printed = Wrapped(lines, Math.Max(10, (int)(e.MarginBounds.Width * unit / charWidth)));
+                    }
                     int perPage = Math.Max(1, (int)(e.MarginBounds.Height * unit / lineHeight));
                     // Pages before startPage are laid out but not printed.
                     while (startPage > 1 && page + 1 < startPage && next + perPage < printed.Count)
