@@ -63,8 +63,12 @@ namespace Tests.Global
                 { UseShellExecute = false, RedirectStandardOutput = true });
             string text = pdftotext.StandardOutput.ReadToEnd();
             pdftotext.WaitForExit();
-            // The printed fonts have ligatures (a GUID's "ff" comes back as one letter).
-            return text.Normalize(System.Text.NormalizationForm.FormKC);
+            // The printed fonts have ligatures (a GUID's "ff" comes back as one letter, U+FB00), which Mono's
+            // Normalize keeps: they are unfolded here.
+            string[] ligatures = { "ff", "fi", "fl", "ffi", "ffl" };
+            for (int i = 0; i < ligatures.Length; i++)
+                text = text.Replace(((char)(0xFB00 + i)).ToString(), ligatures[i]);
+            return text;
         }
 
         /// <summary>
