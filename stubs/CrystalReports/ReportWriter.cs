@@ -303,9 +303,15 @@ namespace CrystalDecisions
             using (Font font = new Font(FontFamily.GenericMonospace, 8f))
             {
                 document.DocumentName = report.Title;
-                document.DefaultPageSettings.Landscape = true;
                 if (!string.IsNullOrEmpty(printerName))
                     document.PrinterSettings.PrinterName = printerName;
+                // Mono hands a landscape document to CUPS with its landscape option, which turns every page after
+                // the first: there the paper is turned instead.
+                PageSettings settings = document.DefaultPageSettings;
+                if (unit == 1f)
+                    settings.Landscape = true;
+                else
+                    settings.PaperSize = new PaperSize(settings.PaperSize.PaperName, settings.PaperSize.Height, settings.PaperSize.Width);
                 document.PrinterSettings.Copies = (short)Math.Max(1, copies);
                 document.PrinterSettings.Collate = collated;
                 int page = 0;

@@ -28,6 +28,7 @@ namespace Tests.Attendance
             if (BLLTimeStationUpdatePassword.GetCompanyInfo() != 1)
                 DALTimeStationUpdatePassword.SaveCompanyInformation(new byte[] { 1 }, "Company " + tag, "admin", BLLGBEUtilities.Encrypt("admin"));
             employee = Tests.Database.Part1EmployeesTests.NewEmployee("Rep" + tag, "Reports", "");
+            employee.Department = "Dept" + tag;
             BLLAttendanceEmployee.SaveEmployeeDetails(employee);
             second = Tests.Database.Part1EmployeesTests.NewEmployee("Two" + tag, "Reports", "");
             BLLAttendanceEmployee.SaveEmployeeDetails(second);
@@ -130,9 +131,18 @@ namespace Tests.Attendance
             Field<RadioButton>("rbSingleEmployee").Checked = true;
             Field<ComboBox>("comboEmployee").SelectedValue = employee.EmployeeId;
             Range(day.AddDays(-3), day.AddDays(3));
+            // A day off late in the year, so that the cells printed after the first page are not all empty.
+            DateTime late = new DateTime(2025, 11, 20);
+            new BLLAttendanceAttendance().Insert(new WELVITRAAttendanceAttendance
+            {
+                EmployeeId = employee.EmployeeId, ReasonName = "Sick", DeductFrom = "Sick", Hours = 8, ActualHours = 8, Date = late,
+                CreatedDate = DateTime.Now, FromTime = late.AddHours(9), ToTime = late.AddHours(17), Notes = "flu", LeaveStatus = "True"
+            });
             Field<RadioButton>("rbCalenderReport").Checked = true;
-            Field<ComboBox>("cmbYear").Text = day.Year.ToString();
+            Field<ComboBox>("cmbYear").Text = late.Year.ToString();
             string html = Export(4);
+            // Its department, and its sick day as the calendar's "I".
+            Assert.Contains("<td>Dept" + tag + "</td><td>I</td>", html);
             Assert.Equal(365, Regex.Matches(html, @"<tr><td>\d\d/\d\d/\d{4} ").Count);
             HoldsEveryRow(html, Printed());
         }
