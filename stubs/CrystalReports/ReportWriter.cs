@@ -298,7 +298,8 @@ namespace CrystalDecisions
             List<string> lines = TextLines(report);
             // The page's bounds are in hundredths of an inch, and so is the drawing on .NET; Mono's printing
             // draws (and measures text) in points whatever the page unit, so there they are 0.72 units each.
-            float unit = Type.GetType("Mono.Runtime") != null ? 0.72f : 1f;
+            bool onMono = Type.GetType("Mono.Runtime") != null;
+            float unit = onMono ? 0.72f : 1f;
             using (PrintDocument document = new PrintDocument())
             using (Font font = new Font(FontFamily.GenericMonospace, 8f))
             {
@@ -308,10 +309,10 @@ namespace CrystalDecisions
                 // Mono hands a landscape document to CUPS with its landscape option, which turns every page after
                 // the first: there the paper is turned instead.
                 PageSettings settings = document.DefaultPageSettings;
-                if (unit == 1f)
-                    settings.Landscape = true;
-                else
+                if (onMono)
                     settings.PaperSize = new PaperSize(settings.PaperSize.PaperName, settings.PaperSize.Height, settings.PaperSize.Width);
+                else
+                    settings.Landscape = true;
                 document.PrinterSettings.Copies = (short)Math.Max(1, copies);
                 document.PrinterSettings.Collate = collated;
                 int page = 0;
