@@ -88,15 +88,11 @@ namespace SytaNix
                         // picker. That is the reverse of the order used in added rows.
                         if (undoval == "in" && customPanelInOut.Controls[0].Controls[1].Text == time)
                         {
-                            // When either stored side is "null", that picker shows the placeholder
-                            // and neither check value is restored.
+                            // When the stored in side is "null", the in picker shows the placeholder
+                            // and check_in is not restored.
                             if (intime[0] == "null")
                             {
                                 ((DateTimePicker)(customPanelInOut.Controls[0].Controls[1])).CustomFormat = "__:__:__";
-                            }
-                            else if (outtime[0] == "null")
-                            {
-                                ((DateTimePicker)(customPanelInOut.Controls[0].Controls[0])).CustomFormat = "__:__:__";
                             }
                             else
                             {
@@ -535,11 +531,11 @@ namespace SytaNix
                     for (j = 0; j < 10; j++)
                     {
                         // The earlier day of [0,1] is [7,0] and the earlier day of [1,0] is [0,0].
-                        // These two cases also require that the earlier day's first out time in
-                        // that hour is empty.
+                        // As for any other day, the punch taken must have an empty out time in
+                        // that hour.
                         if (value == 1 && col == 0)
                         {
-                            if (obj.timecard.empInTime[7, 0, i, j] != null && obj.timecard.empInTime[7, 0, i, j] != "" && obj.timecard.empOutTime[7, 0, i, 0] == "")
+                            if (obj.timecard.empInTime[7, 0, i, j] != null && obj.timecard.empInTime[7, 0, i, j] != "" && obj.timecard.empOutTime[7, 0, i, j] == "")
                             {
                                 intime[0] = obj.timecard.empInTime[7, 0, i, j];
                                 indate[0] = celldate.AddDays(-1).ToShortDateString();
@@ -549,7 +545,7 @@ namespace SytaNix
                         }
                         else if (value == 0 && col == 1)
                         {
-                            if (obj.timecard.empInTime[0, 0, i, j] != null && obj.timecard.empInTime[0, 0, i, j] != "" && obj.timecard.empOutTime[0, 0, i, 0] == "")
+                            if (obj.timecard.empInTime[0, 0, i, j] != null && obj.timecard.empInTime[0, 0, i, j] != "" && obj.timecard.empOutTime[0, 0, i, j] == "")
                             {
                                 intime[0] = obj.timecard.empInTime[0, 0, i, j];
                                 indate[0] = celldate.AddDays(-1).ToShortDateString();
@@ -559,9 +555,9 @@ namespace SytaNix
                         }
                         else
                         {
-                            // For any other day, the earlier day is taken as col − 1 and no empty
-                            // out time is required. This stays in range only while col >= 1.
-                            if (obj.timecard.empInTime[col - 1, value, i, j] != null && obj.timecard.empInTime[col - 1, value, i, j] != "")
+                            // For any other day, the earlier day is taken as col − 1. This stays in
+                            // range only while col >= 1.
+                            if (obj.timecard.empInTime[col - 1, value, i, j] != null && obj.timecard.empInTime[col - 1, value, i, j] != "" && obj.timecard.empOutTime[col - 1, value, i, j] == "")
                             {
                                 intime[0] = obj.timecard.empInTime[col - 1, value, i, j];
                                 indate[0] = celldate.AddDays(-1).ToShortDateString();
@@ -749,7 +745,7 @@ namespace SytaNix
                 dtpoutime.Location = new System.Drawing.Point(41, 25);
                 dtpoutime.Format = DateTimePickerFormat.Custom;
                 // Unlike the in picker, the out picker is not given an explicit Text.
-                if (outtime[index] == "null")
+                if (outtime[index] == "null" || outtime[index] == null)
                 {
                     dtpoutime.CustomFormat = "__:__:__";
                 }
