@@ -351,7 +351,7 @@ namespace SytaNix
                             Result = MessageBox.Show(BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "InTimeCantLessOtherOutTime"), "Gradience", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                             if (Result == DialogResult.OK)
                             {
-                                ((DateTimePicker)customPanelInOut.Controls[i].Controls[2]).Text = ((DateTimePicker)customPanelInOut.Controls[i].Controls[3]).Value.AddMinutes(-1).ToLongTimeString();
+                                ((DateTimePicker)customPanelInOut.Controls[i].Controls[2]).Text = ((DateTimePicker)customPanelInOut.Controls[i].Controls[3]).Value.AddMinutes(-1).ToShortDateString() + " " + ((DateTimePicker)customPanelInOut.Controls[i].Controls[3]).Value.AddMinutes(-1).ToLongTimeString();
                             }
                         }
                         else
@@ -394,15 +394,15 @@ namespace SytaNix
                         }
 
                     }
-                    else if (((DateTimePicker)customPanelInOut.Controls[i].Controls[3]).CustomFormat != "__:__:__")
+                    else if (((DateTimePicker)customPanelInOut.Controls[i].Controls[2]).CustomFormat != "__:__:__")
                     {
 
                         celldate.ToShortDateString();
-                        check_in[0] = System.Convert.ToDateTime(dateTimePickerIntime.Text) ;
+                        check_in[i - 2] = System.Convert.ToDateTime(customPanelInOut.Controls[i].Controls[2].Text) ;
                         // 01/01/1900 midnight is stored as the out time while this pair has no out
                         // time.
-                        check_out[0] = System.Convert.ToDateTime("01/01/1900 12:00:00 AM");
-                        id[0] = punchid[0];
+                        check_out[i - 2] = System.Convert.ToDateTime("01/01/1900 12:00:00 AM");
+                        id[i - 2] = punchid[i - 2];
                         if (saveon == 0)
                             saveon = 5;
                         else
@@ -440,9 +440,9 @@ namespace SytaNix
                     }
                     // Also checks the in time against the out time of the slot before; an out time
                     // parsed as 01/01/0001 is treated as not set and skipped.
-                    if (i != customPanelInOut.Controls.Count && outtime[i - 1] != null && intime[i - 1] != null)
+                    if (i != customPanelInOut.Controls.Count && outtime[i - 3] != null && outtime[i - 3] != "null" && intime[i - 3] != null)
                     {
-                        DateTime previousOut = System.Convert.ToDateTime(outdate[i - 1] + " " + outtime[i - 1]);
+                        DateTime previousOut = System.Convert.ToDateTime(outdate[i - 3] + " " + outtime[i - 3]);
 
                         if (previousOut != System.Convert.ToDateTime("01/01/0001 12:00:00 AM"))
                         {
@@ -570,11 +570,11 @@ namespace SytaNix
                         }
                     }
 
-                    // Compares the out time with slot i - 3. When the in picker was blank, dt
+                    // Compares the out time with slot i - 1. When the in picker was blank, dt
                     // still holds the time this handler started.
-                    if (intime[i - 3] != "null" && intime[i - 3] != null)
+                    if (intime[i - 1] != "null" && intime[i - 1] != null)
                     {
-                        DateTime i2 = System.Convert.ToDateTime(indate[i - 3] + " " + intime[i - 3]);
+                        DateTime i2 = System.Convert.ToDateTime(indate[i - 1] + " " + intime[i - 1]);
                         temp = dt.CompareTo(i2);
                         // An out time at or after that in time would overlap the pairs, so on OK
                         // it goes back to the stored out time of this slot.
