@@ -420,9 +420,8 @@ namespace SytaNix
 						}
 						else if (outtime[1]=="null" && intime[1]!="null")
 						{
-							// intime[1] is parsed without a date, so Convert.ToDateTime gives it
-							// today's date.
-							DateTime iresult=Convert.ToDateTime(intime[1]);
+							// intime[1] is parsed together with its stored date indate[1].
+							DateTime iresult=Convert.ToDateTime(indate[1]+" "+intime[1]);
 							inresult=Convert.ToDateTime(dateTimePickerIntime.Text);
 							result=DateTime.Compare(inresult,iresult);
 							if(result<0)
@@ -430,7 +429,7 @@ namespace SytaNix
 								DialogResult dr=MessageBox.Show(BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath,"InTimeCantGrtrthanotherInTime"),"Lorvirel",MessageBoxButtons.OK,MessageBoxIcon.Warning);
 								if(dr==DialogResult.OK)
 								{
-									dateTimePickerIntime.Text=intime[0];
+									dateTimePickerIntime.Text=indate[0]+" "+intime[0];
 								}
 							}
 							celldate.ToShortDateString();				
@@ -643,7 +642,7 @@ namespace SytaNix
 				
 					if(result==1)
 					{
-						dateTimePickerOuttime.Text=intime.AddMinutes(-1).ToLongTimeString();
+						dateTimePickerOuttime.Text=intime.AddMinutes(-1).ToShortDateString()+" "+intime.AddMinutes(-1).ToLongTimeString();
 					}
 					else
 					{
@@ -713,7 +712,7 @@ namespace SytaNix
 			if(((DateTimePicker)sender).CustomFormat=="__:__:__")
 			{
 				((DateTimePicker)sender).CustomFormat="MM/dd/yyyy hh:mm ttt";
-				((DateTimePicker)sender).Text="11:59:59 PM";
+				((DateTimePicker)sender).Text=celldate.ToShortDateString()+" "+"11:59:59 PM";
 				
 				
 			}
