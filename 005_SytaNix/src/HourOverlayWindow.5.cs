@@ -682,11 +682,12 @@ namespace SytaNix
             text1 = dateTimePickerOuttime.Value.ToLongTimeString();
             text1 = text1.Remove((text1.Length - 3), 3);
             outtime[0] = text1.ToString();
-            // White or light-grey labels allow 3 extra in/out rows, others 4. Only the latter
-            // derive count1 from count, so white labels always take case 0.
+            // White or light-grey labels allow 3 extra in/out rows, others 4. Both derive
+            // count1 from count; the latter offset it by one.
             if (hoverlabel.BackColor == Color.White || hoverlabel.BackColor.Name == "ffefefef")
             {
                 query = 3;
+                count1 = count;
             }
             else
             {
