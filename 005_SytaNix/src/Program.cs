@@ -498,10 +498,17 @@ namespace SytaNix
                 {
                     // Forward slashes are replaced so the path matches the backslash form that
                     // MainModule.FileName returns.
-                    if (Assembly.GetExecutingAssembly().Location.
-                    Replace("/", @"\") == process.MainModule.FileName)
+                    try
                     {
-                        return process;
+                        if (Assembly.GetExecutingAssembly().Location.
+                        Replace("/", @"\") == process.MainModule.FileName)
+                        {
+                            return process;
+                        }
+                    }
+                    catch (System.ComponentModel.Win32Exception)
+                    {
+                        // A process in another user's session cannot be inspected; it is not this instance.
                     }
                 }
             }
