@@ -194,7 +194,7 @@ namespace SytaNix
 						oBackUp.Devices.Add(new Microsoft.SqlServer.Management.Smo.BackupDeviceItem(argstrBackupFile,Microsoft.SqlServer.Management.Smo.DeviceType.File));
 						oBackUp.Initialize=true;
 						oBackUp.Checksum=true;
-						oBackUp.ContinueAfterError=true;
+						oBackUp.ContinueAfterError=false;
 						oBackUp.Incremental=false;
 						oBackUp.LogTruncation= Microsoft.SqlServer.Management.Smo.BackupTruncateLogType.TruncateOnly;
 						
