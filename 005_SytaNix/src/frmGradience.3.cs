@@ -35,7 +35,7 @@ namespace SytaNix
                 this.Text = "Gradience Basics Attendance";
                 // The previous module's tips are cleared and the row count is reset to 0. This way
                 // no stale tips remain if the new screen has none.
-                tblSmartTipsMain.Controls.Clear();
+                DisposeSmartTipLabels();
                 tblSmartTipsMain.RowCount = 0;
                 // Only one top menu and one panel are visible at a time. Each module click sets
                 // all three pairs, so no earlier state can leak through.
@@ -93,7 +93,7 @@ namespace SytaNix
             HideRecordsUserControls();
             this.Icon = AlriRix.Properties.Resources.records_icon;
             this.Text = "Gradience Basics Records";
-            tblSmartTipsMain.Controls.Clear();
+            DisposeSmartTipLabels();
             tblSmartTipsMain.RowCount = 0;
             this.mnuTopMenuAttendance.Visible = false;
             this.mnuTopMenuTimeClock.Visible = false;
@@ -142,7 +142,7 @@ namespace SytaNix
             HideTimeClockUserControls();
             this.Icon = global::AlriRix.Properties.Resources.time_clock_icon;
             this.Text = "Gradience Basics TimeClock";
-            tblSmartTipsMain.Controls.Clear();
+            DisposeSmartTipLabels();
             tblSmartTipsMain.RowCount = 0;
             this.mnuTopMenuAttendance.Visible = false;
             this.mnuTopMenuRecords.Visible = false;
@@ -528,6 +528,14 @@ namespace SytaNix
 
         #endregion TabChanging
 
+        private void DisposeSmartTipLabels()
+        {
+            while (tblSmartTipsMain.Controls.Count > 0)
+            {
+                tblSmartTipsMain.Controls[0].Dispose();
+            }
+        }
+
         /// <summary>
         /// show smart tips message in smart tip user control.
         /// </summary>
@@ -643,7 +651,7 @@ namespace SytaNix
                 // screen.
                 if (dtSmartTips.Rows.Count > 0)
                 {
-                    tblSmartTipsMain.Controls.Clear();
+                    DisposeSmartTipLabels();
                     tblSmartTipsMain.RowCount = 0;
                     tblSmartTipsMain.ColumnStyles.Add(new ColumnStyle(SizeType.AutoSize));
                     tblSmartTipsMain.RowStyles.Add(new RowStyle(SizeType.AutoSize));
