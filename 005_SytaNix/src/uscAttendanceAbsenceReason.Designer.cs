@@ -823,23 +823,41 @@ namespace SytaNix
         private void chkHideCustomReason5_CheckedChanged(object sender, EventArgs e) {}
 
         private void txtCustomReason1_KeyPress(object sender, KeyPressEventArgs e) {
-            this.txtCustomReason1.ReadOnly = false;
+            if (IsCustomReasonEditable(0)) {
+                this.txtCustomReason1.ReadOnly = false;
+            }
         }
 
         private void txtCustomReason2_KeyPress(object sender, KeyPressEventArgs e) {
-            this.txtCustomReason2.ReadOnly = false;
+            if (IsCustomReasonEditable(1)) {
+                this.txtCustomReason2.ReadOnly = false;
+            }
         }
 
         private void txtCustomReason3_KeyPress(object sender, KeyPressEventArgs e) {
-            this.txtCustomReason3.ReadOnly = false;
+            if (IsCustomReasonEditable(2)) {
+                this.txtCustomReason3.ReadOnly = false;
+            }
         }
 
         private void txtCustomReason4_KeyPress(object sender, KeyPressEventArgs e) {
-            this.txtCustomReason4.ReadOnly = false;
+            if (IsCustomReasonEditable(3)) {
+                this.txtCustomReason4.ReadOnly = false;
+            }
         }
 
         private void txtCustomReason5_KeyPress(object sender, KeyPressEventArgs e) {
-            this.txtCustomReason5.ReadOnly = false;
+            if (IsCustomReasonEditable(4)) {
+                this.txtCustomReason5.ReadOnly = false;
+            }
+        }
+
+        // A custom reason may be edited only when it is not associated with any record.
+        private bool IsCustomReasonEditable(int row) {
+            int count;
+            return dsCustomAbsenceReason.Tables.Count > 0 && dsCustomAbsenceReason.Tables[0].Rows.Count > row
+                && int.TryParse(dsCustomAbsenceReason.Tables[0].Rows[row]["Custom_Reason_Association_Count"].ToString(), out count)
+                && count == 0;
         }
 
         private void btnSaveCustomReason_Click(object sender, EventArgs e) {
