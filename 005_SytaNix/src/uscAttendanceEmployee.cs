@@ -2307,6 +2307,7 @@ namespace SytaNix
                     }
                 }
             }
+            pbEmployeePicture.ImageLocation = "..//Resources/empl-pic.gif";
             pbEmployeePicture.Image = AlriRix.Properties.Resources.empl_pic;
             pbEmployeePicture.ContextMenuStrip = null;
         }
@@ -2481,7 +2482,7 @@ namespace SytaNix
                 OpenFileDialog Op = new OpenFileDialog();
                 bool imgPresent = false;
 
-                Op.Filter = "Image Files(*.bmp;*.jpeg;*.jpg;*.gif;*.png)|*.bmp;*.jpeg;*.jpg;*.gif;*.png)";
+                Op.Filter = "Image Files(*.bmp;*.jpeg;*.jpg;*.gif;*.png)|*.bmp;*.jpeg;*.jpg;*.gif;*.png";
 
                 if (Op.ShowDialog() == DialogResult.OK)
                 {
