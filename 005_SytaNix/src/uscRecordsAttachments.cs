@@ -628,9 +628,10 @@ namespace SytaNix
             try
             {
                 int rowindex = dgvAttachments.CurrentCell.RowIndex;
-                // attid holds the record ids in the order of the rows bound in databind. The grid
-                // row index is used directly as the array index.
-                int id = attid[rowindex];
+                // attid holds the record ids in the order of the rows bound in databind. The bound
+                // row's position in its table is used as the array index, so sorting does not matter.
+                DataRowView drv = (DataRowView)dgvAttachments.Rows[rowindex].DataBoundItem;
+                int id = attid[drv.Row.Table.Rows.IndexOf(drv.Row)];
                 string files = dgvAttachments[3, rowindex].Value.ToString();
                 DialogResult dres = MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg( GradienceGlobal.AppPath,"ConfirmDelete"), "Warning", MessageBoxButtons.YesNo, MessageBoxIcon.Warning);
                 if (dres == DialogResult.Yes)
@@ -812,6 +813,7 @@ namespace SytaNix
                     ms = new MemoryStream(bytBLOBDataPhoto);
                     // Picks the size mode for the photo before it is assigned.
                     PictureSize(Image.FromStream(ms), ref pbEmployeePicture, pbEmployeePicture.Size);
+                    ms.Position = 0;
                     pbEmployeePicture.Image = Image.FromStream(ms);
                 }
                 else
@@ -1200,7 +1202,8 @@ namespace SytaNix
                 // items are filled in that same order by databind.
                 int folderid = Convert.ToInt32(gridcombo.SelectedIndex) + 1;
                 int rowindex = dgvAttachments.CurrentCell.RowIndex;
-                int id = attid[rowindex];
+                DataRowView drv = (DataRowView)dgvAttachments.Rows[rowindex].DataBoundItem;
+                int id = attid[drv.Row.Table.Rows.IndexOf(drv.Row)];
                 // This local filepath is the attachment's stored path and hides the field of the
                 // same name.
                 string filepath = dgvAttachments[3, rowindex].Value.ToString();
