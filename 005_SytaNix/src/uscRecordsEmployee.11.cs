@@ -283,6 +283,7 @@ namespace SytaNix
                 // A panel with no controls has nothing to clear.
                 if (tlpnl.Controls.Count == 0)
                 {
+                    tlpnl.ResumeLayout(false);
                     return;
                 }
                 for (int row = 3; row <= rowCount; row++)
