@@ -690,6 +690,7 @@ namespace SytaNix
                         // The stream is decoded twice: once to size the box and once for the image
                         // that stays displayed.
                         PictureSize(Image.FromStream(ms), ref pbEmployeePicture, pbEmployeePicture.Size);
+                        ms.Position = 0;
                         pbEmployeePicture.Image = Image.FromStream(ms);
                         pbEmployeePicture.ContextMenuStrip = this.contextMenuStrip1;
                     }
