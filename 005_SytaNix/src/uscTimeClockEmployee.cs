@@ -1699,7 +1699,7 @@ namespace SytaNix
             {
                 OpenFileDialog openFile = new OpenFileDialog();
                 bool imgCheck = false;
-                openFile.Filter = "Image Files(*.bmp;*.jpeg;*.jpg;*.gif;*.png)|*.bmp;*.jpeg;*.jpg;*.gif;*.png)";
+                openFile.Filter = "Image Files(*.bmp;*.jpeg;*.jpg;*.gif;*.png)|*.bmp;*.jpeg;*.jpg;*.gif;*.png";
                 openFile.ShowDialog();
                 if (openFile.FileName != "")//for cancel button
                 {
