@@ -24,6 +24,8 @@ namespace SytaNix
         /// DuplicateNameException.
         /// </summary>
         bool check = true;
+        // Set while a tick runs, so a tick raised behind its message box does not open another.
+        bool ticking;
         DataColumn ColOutBoard;
         DataTable dtOutBoard = new DataTable();
         DataTable dtInBoard = new DataTable();
@@ -383,9 +385,29 @@ namespace SytaNix
                 activeTab = false;
                 BindGrid("inBoard");
             }
-            catch
+            catch (SqlTypeException ex)
             {
-                throw;
+                ExceptionPolicy.HandleException(ex, "SQL_Exception");
+                MessageBox.Show(BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "SQLException", ex.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Information);
+            }
+            catch (InvalidCastException ex)
+            {
+                ExceptionPolicy.HandleException(ex, "InvalidCast");
+                MessageBox.Show(BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "InvalidCastException", ex.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Information);
+            }
+            catch (IndexOutOfRangeException ex)
+            {
+                ExceptionPolicy.HandleException(ex, "IndexOutOfRangeException");
+                MessageBox.Show(BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "IndexOutOfRange", ex.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Information);
+            }
+            catch (DivideByZeroException ex)
+            {
+                ExceptionPolicy.HandleException(ex, "DivideByZeroException");
+                MessageBox.Show(BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "DivideByZeroException", ex.Message), msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Information);
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
         }
 
@@ -468,6 +490,11 @@ namespace SytaNix
         /// </summary>
         private void timer1_Tick(object sender, EventArgs e)
         {
+            if (ticking)
+            {
+                return;
+            }
+            ticking = true;
             try
             {
                 // The two checks are mutually exclusive, so exactly one board is rebound per tick.
@@ -503,6 +530,10 @@ namespace SytaNix
             catch (Exception ex)
             {
                 MessageBox.Show(ex.Message, msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Information);
+            }
+            finally
+            {
+                ticking = false;
             }
         }
 
