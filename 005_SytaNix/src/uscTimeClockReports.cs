@@ -305,7 +305,7 @@ namespace SytaNix
             // When neither report type is checked, the button state is left unchanged.
             if (rbHoursWorked.Checked || rbTimeCard.Checked)
             {
-                if (dtpStartDate.Text != " " && dtpEndDate.Text != "")
+                if (dtpStartDate.Text != " " && dtpEndDate.Text != " ")
                 {
                     btnExport.Enabled = true;
                     btnPreview.Enabled = true;
