@@ -247,7 +247,7 @@ namespace SytaNix
                         // for the same column as the previous call (colval) and no out has matched
                         // since the last in. The held initialcheckin is consumed; checkintime is
                         // not. With neither held, the span is measured from 00:00.
-                        if (colval == colnumb && inc <= 2)
+                        if (colval == colnumb && inc < 2)
                         {
                             int a1 = 0, b1 = 0, c1 = 0, len, x, y;
                             if (initialcheckin != "null")
