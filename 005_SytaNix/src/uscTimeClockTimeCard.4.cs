@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Windows.Forms;
 using System.Data.SqlClient;
 using System.Data.SqlTypes;
@@ -91,10 +92,9 @@ namespace SytaNix
                 // FormatException. Text shorter than four characters throws
                 // ArgumentOutOfRangeException, and only the final catch handles it.
                 int year = Convert.ToInt32(lblYear.Text.Substring(0, 4));
-                // Convert.ToDateTime parses with the current thread culture. "02/01/2024" is 1
-                // February only where that culture puts month before day; where day comes first it
-                // is 2 January.
-                fromDate = Convert.ToDateTime("02/01/" + year.ToString());
+                // The string is parsed with the invariant culture, so "02/01/2024" is 1 February
+                // whatever field order the current culture uses.
+                fromDate = Convert.ToDateTime("02/01/" + year.ToString(), CultureInfo.InvariantCulture);
                 // GetDates must run before LoadTimeCardDetails, or the reload uses the range from
                 // the previous click.
                 GetDates(fromDate);
@@ -136,8 +136,8 @@ namespace SytaNix
             {
                 DateTime fromDate;
                 int year = Convert.ToInt32(lblYear.Text.Substring(0, 4));
-                // Under a day-first culture "03/01/2024" parses as 3 January, not 1 March.
-                fromDate = Convert.ToDateTime("03/01/" + year.ToString());
+                // Parsed with the invariant culture, so "03/01/2024" is 1 March in any culture.
+                fromDate = Convert.ToDateTime("03/01/" + year.ToString(), CultureInfo.InvariantCulture);
                 GetDates(fromDate);
                 LoadTimeCardDetails();
             }
@@ -176,8 +176,8 @@ namespace SytaNix
             {
                 DateTime fromDate;
                 int year = Convert.ToInt32(lblYear.Text.Substring(0, 4));
-                // Under a day-first culture "04/01/2024" parses as 4 January.
-                fromDate = Convert.ToDateTime("04/01/" + year.ToString());
+                // Parsed with the invariant culture, so "04/01/2024" is 1 April in any culture.
+                fromDate = Convert.ToDateTime("04/01/" + year.ToString(), CultureInfo.InvariantCulture);
                 GetDates(fromDate);
                 LoadTimeCardDetails();
             }
@@ -216,7 +216,7 @@ namespace SytaNix
             {
                 DateTime fromDate;
                 int year = Convert.ToInt32(lblYear.Text.Substring(0, 4));
-                fromDate = Convert.ToDateTime("05/01/" + year.ToString());
+                fromDate = Convert.ToDateTime("05/01/" + year.ToString(), CultureInfo.InvariantCulture);
                 GetDates(fromDate);
                 LoadTimeCardDetails();
             }
@@ -255,7 +255,7 @@ namespace SytaNix
             {
                 DateTime fromDate;
                 int year = Convert.ToInt32(lblYear.Text.Substring(0, 4));
-                fromDate = Convert.ToDateTime("06/01/" + year.ToString());
+                fromDate = Convert.ToDateTime("06/01/" + year.ToString(), CultureInfo.InvariantCulture);
                 GetDates(fromDate);
                 LoadTimeCardDetails();
             }
@@ -294,7 +294,7 @@ namespace SytaNix
             {
                 DateTime fromDate;
                 int year = Convert.ToInt32(lblYear.Text.Substring(0, 4));
-                fromDate = Convert.ToDateTime("07/01/" + year.ToString());
+                fromDate = Convert.ToDateTime("07/01/" + year.ToString(), CultureInfo.InvariantCulture);
                 GetDates(fromDate);
                 LoadTimeCardDetails();
             }
@@ -333,7 +333,7 @@ namespace SytaNix
             {
                 DateTime fromDate;
                 int year = Convert.ToInt32(lblYear.Text.Substring(0, 4));
-                fromDate = Convert.ToDateTime("08/01/" + year.ToString());
+                fromDate = Convert.ToDateTime("08/01/" + year.ToString(), CultureInfo.InvariantCulture);
                 GetDates(fromDate);
                 LoadTimeCardDetails();
             }
@@ -372,7 +372,7 @@ namespace SytaNix
             {
                 DateTime fromDate;
                 int year = Convert.ToInt32(lblYear.Text.Substring(0, 4));
-                fromDate = Convert.ToDateTime("09/01/" + year.ToString());
+                fromDate = Convert.ToDateTime("09/01/" + year.ToString(), CultureInfo.InvariantCulture);
                 GetDates(fromDate);
                 LoadTimeCardDetails();
             }
@@ -411,10 +411,10 @@ namespace SytaNix
             {
                 DateTime fromDate;
                 int year = Convert.ToInt32(lblYear.Text.Substring(0, 4));
-                // Under a day-first culture "10/01/2024" parses as 10 January. Every month string
-                // here has a day field of 01, so none of them fails to parse in either field
-                // order.
-                fromDate = Convert.ToDateTime("10/01/" + year.ToString());
+                // Parsed with the invariant culture, so "10/01/2024" is 1 October in any culture.
+                // Every month string here has a day field of 01, so none of them fails to parse
+                // in either field order.
+                fromDate = Convert.ToDateTime("10/01/" + year.ToString(), CultureInfo.InvariantCulture);
                 GetDates(fromDate);
                 LoadTimeCardDetails();
             }
@@ -457,7 +457,7 @@ namespace SytaNix
                 // label such as "2024" gives 2024, and fewer than four characters reach the
                 // general catch.
                 int year = Convert.ToInt32(lblYear.Text.Substring(0, 4));
-                fromDate = Convert.ToDateTime("11/01/" + year.ToString());
+                fromDate = Convert.ToDateTime("11/01/" + year.ToString(), CultureInfo.InvariantCulture);
                 GetDates(fromDate);
                 LoadTimeCardDetails();
             }
