@@ -19,9 +19,8 @@ namespace SytaNix
                 DateTime dt;
                 // Expects lblYear to begin with a four-digit year.
                 int year = Convert.ToInt32(lblYear.Text.Substring(0, 4));
-                // Parsed with the current culture, so "12/01/2024" means December 1 only where the
-                // culture puts the month first.
-                dt = Convert.ToDateTime("12/01/" + year.ToString());
+                // Built from numbers, so the date is December 1 in any culture.
+                dt = new DateTime(year, 12, 1);
                 GetDates(dt);
                 LoadTimeCardDetails();
             }
@@ -554,14 +553,13 @@ namespace SytaNix
                 int intYear = Convert.ToInt32(lblYear.Text.Substring(lblylength - 4, 4));
 
                 intYear = intYear + 1;
-                // The label is updated before the date is parsed, so if parsing fails it already
+                // The label is updated before the date is built, so if that fails it already
                 // shows the new year. For example, "2024" becomes "2025", and month 3 then gives
-                // "3/01/2025".
+                // 1 March 2025.
                 lblYear.Text = intYear.ToString();
 
-                // Parsed with the current culture, so "3/01/2025" means March 1 only where the
-                // culture puts the month first.
-                DateTime dt = Convert.ToDateTime(month + "/01/" + Convert.ToInt32(lblYear.Text));
+                // Built from numbers, so month 3 means March 1 in any culture.
+                DateTime dt = new DateTime(Convert.ToInt32(lblYear.Text), month, 1);
                 GetDates(dt);
                 LoadTimeCardDetails();
             }
@@ -605,7 +603,7 @@ namespace SytaNix
                 intYear = intYear - 1;
                 lblYear.Text = intYear.ToString();
 
-                DateTime dt = Convert.ToDateTime(month + "/01/" + Convert.ToInt32(lblYear.Text));
+                DateTime dt = new DateTime(Convert.ToInt32(lblYear.Text), month, 1);
                 GetDates(dt);
                 LoadTimeCardDetails();
             }
