@@ -26,8 +26,8 @@ namespace BrireNex {
         }
 
         /// <summary>
-        /// Builds the server from every host address and the WebService folder beside the install
-        /// directory; the virtual path and port are fixed here.
+        /// Builds the server from the host's address (its first IPv4 one) and the WebService folder
+        /// beside the install directory; the virtual path and port are fixed here.
         /// </summary>
         protected override void OnStart(string[] args)
         {
