@@ -533,6 +533,7 @@ namespace SytaNix
                         // photo.
                         pbEmployeePicture.ImageLocation = "";
                         PictureSize(Image.FromStream(ms), ref pbEmployeePicture, pbEmployeePicture.Size);
+                        ms.Position = 0;
                         pbEmployeePicture.Image = Image.FromStream(ms);
                         pbEmployeePicture.ContextMenuStrip = contextMenuStrip1;
                     }

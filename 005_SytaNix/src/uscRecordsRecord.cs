@@ -581,6 +581,7 @@ namespace SytaNix
                     bytBLOBDataPhoto = objAttEmployee.Photo;
                     System.IO.MemoryStream ms = new System.IO.MemoryStream(bytBLOBDataPhoto);
                     PictureSize(Image.FromStream(ms), ref pbEmployeePicture, pbEmployeePicture.Size);
+                    ms.Position = 0;
                     pbEmployeePicture.Image = Image.FromStream(ms);
                 }
                 else

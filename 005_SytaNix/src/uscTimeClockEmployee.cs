@@ -551,6 +551,7 @@ namespace SytaNix
                     {
                         this.pbEmployeePicture.ImageLocation = string.Empty;
                         PictureSize(Image.FromStream(str), ref this.pbEmployeePicture, pbEmployeePicture.Size);
+                        str.Position = 0;
                         this.pbEmployeePicture.Image = System.Drawing.Image.FromStream(str);
                         this.pbEmployeePicture.ContextMenuStrip = this.contextMenuStrip1;
                     }

@@ -286,6 +286,7 @@ namespace SytaNix
                     // stream for as long as the image is in use.
                     MemoryStream ms = new MemoryStream(bytBLOBDataPhoto);
                     PictureSize(Image.FromStream(ms), ref pbEmployeePicture, pbEmployeePicture.Size);
+                    ms.Position = 0;
                     pbEmployeePicture.Image = Image.FromStream(ms);
                 }
                 else
