@@ -661,6 +661,7 @@ namespace SytaNix
             }
             // This runs whatever checkEdit is, so the displayed image can change even when nothing
             // was uploaded.
+            this.pbEmployeePicture.ImageLocation = "..//Resources/empl-pic.gif";
             this.pbEmployeePicture.Image = AlriRix.Properties.Resources.empl_pic;
             this.pbEmployeePicture.ContextMenuStrip = null;
         }

@@ -2241,6 +2241,7 @@ namespace SytaNix
                     }
                 }
             }
+            pbEmployeePicture.ImageLocation = "..//Resources/empl-pic.gif";
             pbEmployeePicture.Image = AlriRix.Properties.Resources.empl_pic;
             pbEmployeePicture.ContextMenuStrip = null;
         }
