@@ -1,4 +1,5 @@
 using System;
+using System.ComponentModel;
 using System.Data;
 using System.IO;
 using System.Linq;
@@ -144,8 +145,11 @@ namespace Tests.RecordsJobs
                     Assert.Empty(Tests.Attendance.Screen<uscRecordsAttachments>.ChooseFile(file, 1, () => Host.Call(attachments, "btnBrowse_Click")));
 
                 DataGridView grid = Host.Get<DataGridView>(attachments, "dgvAttachments");
+                // Sorted by a column, the grid's rows stand in another order than the stored ones.
+                grid.Sort(grid.Columns[1], ListSortDirection.Ascending);
                 grid.CurrentCell = grid[1, 1];
                 string selected = grid[3, 1].Value.ToString();
+                Assert.Contains("resume", selected);
                 Assert.Equal(new[] { Msg("ConfirmDelete") }, Host.Answer(DialogResult.Yes, () => Host.Call(form, "attachmentsRecordsDeleteToolStripMenuItem_Click")));
                 Assert.NotEqual(selected, Stored()["Location"].ToString());
                 Assert.False(File.Exists(selected));

@@ -215,6 +215,38 @@ namespace Tests.TimeCard
         }
 
         [Fact]
+        public void SecondPunchOfAnHour_OutTimeCorrected()
+        {
+            card.timecard.InsertPunchTimeCard(Guid.NewGuid().ToString(), At(2, 9, 0), At(2, 9, 20), emp);
+            card.timecard.InsertPunchTimeCard(Guid.NewGuid().ToString(), At(2, 9, 30), At(2, 9, 50), emp);
+            Call(card, "timerRefresh_Tick");
+
+            HourOverlayWindow win = Open(2, 9);
+            // The second punch's row, added below the first: labels, then its in and out pickers.
+            var outPicker = (DateTimePicker)Host.Get<Control>(win, "customPanelInOut").Controls[3].Controls[3];
+            Host.Call(win, "dtpoutime_Enter", outPicker, EventArgs.Empty);
+            outPicker.Value = At(2, 9, 45);
+            Call(win, "btnSave_Click");
+
+            Assert.Empty(messages);
+            Assert.Equal(0.58m, Convert.ToDecimal(StoredHours(2)["Regular_Hours"]));
+        }
+
+        [Fact]
+        public void PunchOverMidnight_OpensWithItsOwnInTime_NotAnEarlierPunchOfItsHour()
+        {
+            card.timecard.InsertPunchTimeCard(Guid.NewGuid().ToString(), At(2, 23, 0), At(2, 23, 10), emp);
+            card.timecard.InsertPunchTimeCard(Guid.NewGuid().ToString(), At(2, 23, 30), At(3, 1, 0), emp);
+            Call(card, "timerRefresh_Tick");
+
+            HourOverlayWindow win = Open(3, 0);
+            Assert.Empty(messages);
+            Assert.Equal(At(2, 23, 30), Picker(win, "dateTimePickerIntime").Value);
+            Assert.Equal(At(3, 1, 0), Picker(win, "dateTimePickerOuttime").Value);
+            win.Close();
+        }
+
+        [Fact]
         public void OutTimeBeforeInTime_RefusedAndPutBackAfterTheInTime()
         {
             card.timecard.InsertPunchTimeCard(Guid.NewGuid().ToString(), At(3, 13, 0), At(3, 17, 0), emp);
