@@ -6,7 +6,7 @@
 # the SQL Server replacement, and runs the program from install/bin under mono (under Xvfb when no display is set).
 set -u
 ROOT=$(cd "$(dirname "$0")/.." && pwd)
-OUT=$ROOT/005_SytaNix/bin/Release/net48
+OUT=$ROOT/SytaNix/bin/Release/net48
 INSTALL=$ROOT/install
 newer=""
 [ -f "$OUT/SytaNix.exe" ] && newer=$(find "$ROOT"/00[1-6]_* "$ROOT/stubs" -newer "$OUT/SytaNix.exe" -not -path '*/bin/*' \
@@ -17,7 +17,7 @@ if [ ! -f "$OUT/SytaNix.exe" ] || [ ! -f "$ROOT/stubs/SqlServer/bin/Release/net1
 fi
 mkdir -p "$INSTALL/bin"
 cp -a "$OUT/." "$INSTALL/bin/"
-cp -a "$ROOT/005_SytaNix/app/." "$INSTALL/"
+cp -a "$ROOT/SytaNix/app/." "$INSTALL/"
 # The module keys as the installer leaves them: an empty Serial (Help > Change Product License reads it) and
 # the install date (DOI), which the Time Clock's time card reads whenever its key is there.
 bash "$ROOT/scripts/install-keys.sh" "$INSTALL/bin" || exit 1

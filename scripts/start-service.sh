@@ -1,9 +1,9 @@
 #!/usr/bin/env bash
-# Runs the hosting service (006_BrireNex) under mono-service: it serves the TimeStation web service at
+# Runs the hosting service (BrireNex) under mono-service: it serves the TimeStation web service at
 # http://127.0.0.1:8080/LorvirelTimeStation/GradienceTimeStation.asmx. `scripts/start-service.sh stop` stops it.
 set -u
 ROOT=$(cd "$(dirname "$0")/.." && pwd)
-BIN=$ROOT/006_BrireNex/bin/Release/net48
+BIN=$ROOT/BrireNex/bin/Release/net48
 LOCK=$ROOT/.services/run/brirenex.lock
 if [ "${1:-}" = "stop" ]; then
   [ -f "$LOCK" ] && kill -TERM "$(cat "$LOCK")"
