@@ -1,9 +1,9 @@
 namespace SytaNix
 {
     /// <summary>
-    /// Callbacks frmGradience hands to its screens (frmGradience.2.cs, loadControls). The screens
-    /// keep them as Delegate and call them through DynamicInvoke, so the signatures are the ones
-    /// those calls pass.
+    /// Callbacks frmGradience hands to its screens (frmGradience.ScreensAndReminders.cs,
+    /// loadControls). The screens keep them as Delegate and call them through DynamicInvoke, so the
+    /// signatures are the ones those calls pass.
     /// </summary>
     public delegate void AttendanceEmployeeSaveCancelMenuEnableDelegate(bool value);
 

@@ -2,7 +2,8 @@ namespace SytaNix
 {
     /// <summary>
     /// Designer code of the Records employee editor: InitializeComponent runs the six parts in
-    /// order (Part3 is in uscRecordsEmployee.2.cs, Part5 in .3.cs, Part6 in .4.cs).
+    /// order (Part3 is in uscRecordsEmployee.InsuranceBenefitsLayout.cs, Part5 in
+    /// .TrainingSafetyLayout.cs, Part6 in .WorkspaceLayout.cs).
     /// </summary>
     public partial class uscRecordsEmployee
     {

@@ -45,7 +45,7 @@ namespace Tests.TimeCard
                 }
             };
             answer.Start();
-            // As frmGradience.2 makes it.
+            // As frmGradience.ScreensAndReminders makes it.
             card = new uscTimeClockTimeCard { Dock = DockStyle.Fill };
             host.Controls.Add(card);
             host.Show();
