@@ -327,7 +327,6 @@ namespace SytaNix
 							}
 						}
 
-						celldate.ToShortDateString();				
 						string cin=dateTimePickerIntime.Text	;
 						check_in[0]=Convert.ToDateTime(cin);
 						string cout=dateTimePickerOuttime.Text;
@@ -349,7 +348,6 @@ namespace SytaNix
 					else if(dateTimePickerOuttime.CustomFormat=="__:__:__")// for a new record in cell
 					{
 						inresult=Convert.ToDateTime(dateTimePickerIntime.Text);
-						celldate.ToShortDateString();	
 						string cin=dateTimePickerIntime.Text	;
 						check_in[0]=Convert.ToDateTime(cin);
 						// 1/1/1900 midnight is stored as the out time whenever the out picker is
@@ -396,7 +394,6 @@ namespace SytaNix
 								}
 							}
 
-							celldate.ToShortDateString();				
 							string cin=dateTimePickerIntime.Text	;
 							check_in[0]=Convert.ToDateTime(cin);
 							if(dateTimePickerOuttime.CustomFormat=="__:__:__")
@@ -432,7 +429,6 @@ namespace SytaNix
 									dateTimePickerIntime.Text=indate[0]+" "+intime[0];
 								}
 							}
-							celldate.ToShortDateString();				
 							string cin=dateTimePickerIntime.Text	;
 							check_in[0]=Convert.ToDateTime(cin);
 							check_out[0]=Convert.ToDateTime("01/01/1900 12:00:00 AM"	);
@@ -539,7 +535,6 @@ namespace SytaNix
 					cin=dateTimePickerIntime.Text;
 					time=dateTimePickerIntime.Text;
 				}
-				celldate.ToShortDateString();				
 				check_in[0]=Convert.ToDateTime(cin);
 				if(dateTimePickerOuttime.Text=="__:__:__")
 				{

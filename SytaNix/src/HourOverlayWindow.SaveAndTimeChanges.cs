@@ -136,7 +136,6 @@ namespace SytaNix
             try
             {
                 // The result of this call is discarded, so the line changes no state.
-                celldate.ToShortDateString();
                 //Here need to compare from time, so that user will not input wrong time as always
                 int intflag = 0;
                 time = dateTimePickerOuttime.Text;
@@ -379,7 +378,6 @@ namespace SytaNix
                                 }
                             }
 
-                            celldate.ToShortDateString();
 
                             check_in[i - 2] = System.Convert.ToDateTime(customPanelInOut.Controls[i].Controls[2].Text);
                             check_out[i - 2] = System.Convert.ToDateTime(customPanelInOut.Controls[i].Controls[3].Text);
@@ -397,7 +395,6 @@ namespace SytaNix
                     else if (((DateTimePicker)customPanelInOut.Controls[i].Controls[2]).CustomFormat != "__:__:__")
                     {
 
-                        celldate.ToShortDateString();
                         check_in[i - 2] = System.Convert.ToDateTime(customPanelInOut.Controls[i].Controls[2].Text) ;
                         // 01/01/1900 midnight is stored as the out time while this pair has no out
                         // time.
@@ -425,7 +422,6 @@ namespace SytaNix
                             }
                         }
 
-                        celldate.ToShortDateString();
                         check_in[0] = System.Convert.ToDateTime(dateTimePickerIntime.Text) ;
                         check_out[0] = System.Convert.ToDateTime("01/01/1900 12:00:00 AM");
                         id[0] = punchid[0];
@@ -459,7 +455,6 @@ namespace SytaNix
                                 }
                             }
 
-                            celldate.ToShortDateString();
                             check_in[i - 2] = System.Convert.ToDateTime(customPanelInOut.Controls[i].Controls[2].Text) ;
                             check_out[i - 2] = System.Convert.ToDateTime(customPanelInOut.Controls[i].Controls[3].Text);
                             id[i - 2] = punchid[i - 2];
@@ -550,7 +545,6 @@ namespace SytaNix
                             MessageBox.Show(BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "OutTimeCantLessInTime"), "Gradience", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                         }
 
-                        celldate.ToShortDateString();
 
                         check_in[i - 2] = System.Convert.ToDateTime(customPanelInOut.Controls[i].Controls[2].Text);
                         check_out[i - 2] = System.Convert.ToDateTime(customPanelInOut.Controls[i].Controls[3].Text);
@@ -588,7 +582,6 @@ namespace SytaNix
                             }
                         }
 
-                        celldate.ToShortDateString();
                         check_in[i - 2] = System.Convert.ToDateTime(customPanelInOut.Controls[i].Controls[2].Text);
                         check_out[i - 2] = System.Convert.ToDateTime(customPanelInOut.Controls[i].Controls[3].Text);
                         id[i - 2] = punchid[i - 2];
