@@ -659,7 +659,7 @@ namespace SytaNix
         // On valid item in the txt box the user can edit and the border style of the text box get enabled.
         private void txtCustomReason1_MouseClick(object sender, MouseEventArgs e) {
             try {
-                if (Convert.ToInt32(dsCustomAbsenceReason.Tables[0].Rows[0]["Custom_Reason_Association_Count"].ToString()) == 0) {
+                if (IsCustomReasonEditable(0)) {
                     this.txtCustomReason1.ReadOnly = false;
                     this.txtCustomReason1.BorderStyle = BorderStyle.FixedSingle;
                 } else {
@@ -691,7 +691,7 @@ namespace SytaNix
         // On valid item in the txt box the user can edit and the border style of the text box get enabled.
         private void txtCustomReason2_MouseClick(object sender, MouseEventArgs e) {
             try {
-                if (Convert.ToInt32(dsCustomAbsenceReason.Tables[0].Rows[1]["Custom_Reason_Association_Count"].ToString()) == 0) {
+                if (IsCustomReasonEditable(1)) {
                     this.txtCustomReason2.ReadOnly = false;
                     this.txtCustomReason2.BorderStyle = BorderStyle.FixedSingle;
                 } else {
@@ -723,7 +723,7 @@ namespace SytaNix
         // On valid item in the txt box the user can edit and the border style of the text box get enabled.
         private void txtCustomReason3_MouseClick(object sender, MouseEventArgs e) {
             try {
-                if (Convert.ToInt32(dsCustomAbsenceReason.Tables[0].Rows[2]["Custom_Reason_Association_Count"].ToString()) == 0) {
+                if (IsCustomReasonEditable(2)) {
                     this.txtCustomReason3.ReadOnly = false;
                     this.txtCustomReason3.BorderStyle = BorderStyle.FixedSingle;
                 } else {
@@ -755,7 +755,7 @@ namespace SytaNix
         // On valid item in the txt box the user can edit and the border style of the text box get enabled.
         private void txtCustomReason4_MouseClick(object sender, MouseEventArgs e) {
             try {
-                if (Convert.ToInt32(dsCustomAbsenceReason.Tables[0].Rows[3]["Custom_Reason_Association_Count"].ToString()) == 0) {
+                if (IsCustomReasonEditable(3)) {
                     this.txtCustomReason4.ReadOnly = false;
                     this.txtCustomReason4.BorderStyle = BorderStyle.FixedSingle;
                 } else {
@@ -787,7 +787,7 @@ namespace SytaNix
         // On valid item in the txt box the user can edit and the border style of the text box get enabled.
         private void txtCustomReason5_MouseClick(object sender, MouseEventArgs e) {
             try {
-                if (Convert.ToInt32(dsCustomAbsenceReason.Tables[0].Rows[4]["Custom_Reason_Association_Count"].ToString()) == 0) {
+                if (IsCustomReasonEditable(4)) {
                     this.txtCustomReason5.ReadOnly = false;
                     this.txtCustomReason5.BorderStyle = BorderStyle.FixedSingle;
                 } else {
@@ -854,10 +854,7 @@ namespace SytaNix
 
         // A custom reason may be edited only when it is not associated with any record.
         private bool IsCustomReasonEditable(int row) {
-            int count;
-            return dsCustomAbsenceReason.Tables.Count > 0 && dsCustomAbsenceReason.Tables[0].Rows.Count > row
-                && int.TryParse(dsCustomAbsenceReason.Tables[0].Rows[row]["Custom_Reason_Association_Count"].ToString(), out count)
-                && count == 0;
+            return Convert.ToInt32(dsCustomAbsenceReason.Tables[0].Rows[row]["Custom_Reason_Association_Count"].ToString()) == 0;
         }
 
         private void btnSaveCustomReason_Click(object sender, EventArgs e) {
