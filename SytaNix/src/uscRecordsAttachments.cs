@@ -623,15 +623,22 @@ namespace SytaNix
                 MessageBox.Show(ex.Message, msgBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
         }
+        /// <summary>
+        /// attid holds the record ids in the order of the rows bound in databind. The grid row's
+        /// bound row, at its position in its table, gives the index, so sorting does not matter.
+        /// </summary>
+        private int AttachmentId(int rowindex)
+        {
+            DataRowView drv = (DataRowView)dgvAttachments.Rows[rowindex].DataBoundItem;
+            return attid[drv.Row.Table.Rows.IndexOf(drv.Row)];
+        }
+
         public void btnDeleteClick()
         {
             try
             {
                 int rowindex = dgvAttachments.CurrentCell.RowIndex;
-                // attid holds the record ids in the order of the rows bound in databind. The bound
-                // row's position in its table is used as the array index, so sorting does not matter.
-                DataRowView drv = (DataRowView)dgvAttachments.Rows[rowindex].DataBoundItem;
-                int id = attid[drv.Row.Table.Rows.IndexOf(drv.Row)];
+                int id = AttachmentId(rowindex);
                 string files = dgvAttachments[3, rowindex].Value.ToString();
                 DialogResult dres = MessageBox.Show(BLLSytaNix.BLLGBEUtilities.ErrorMsg( GradienceGlobal.AppPath,"ConfirmDelete"), "Warning", MessageBoxButtons.YesNo, MessageBoxIcon.Warning);
                 if (dres == DialogResult.Yes)
@@ -1202,8 +1209,7 @@ namespace SytaNix
                 // items are filled in that same order by databind.
                 int folderid = Convert.ToInt32(gridcombo.SelectedIndex) + 1;
                 int rowindex = dgvAttachments.CurrentCell.RowIndex;
-                DataRowView drv = (DataRowView)dgvAttachments.Rows[rowindex].DataBoundItem;
-                int id = attid[drv.Row.Table.Rows.IndexOf(drv.Row)];
+                int id = AttachmentId(rowindex);
                 // This local filepath is the attachment's stored path and hides the field of the
                 // same name.
                 string filepath = dgvAttachments[3, rowindex].Value.ToString();
