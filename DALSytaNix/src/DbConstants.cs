@@ -86,11 +86,7 @@ namespace DALSytaNix
 
         public const string usp_GReminders_UpdateReminder = "USP_CALLETIX_GlobalReminder_UpdateReminder";
 
-        /// <summary>
-        /// The constant name says save, but the value names the GetPreference procedure. Callers
-        /// get whatever that procedure does.
-        /// </summary>
-        public const string usp_GReminderPreferences_SaveReminderPreferences = "USP_CALLETIX_GlobalReminderPreferences_GetPreference";
+        public const string usp_GReminderPreferences_SaveReminderPreferences = "USP_CALLETIX_GlobalReminderPreferences_SavePreference";
 
 
         #endregion
