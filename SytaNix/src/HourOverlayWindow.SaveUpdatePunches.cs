@@ -532,16 +532,9 @@ namespace SytaNix
 						else if ((((customPanelInOut).Controls[loopvariable]).Controls[2] as DateTimePicker).CustomFormat == "__:__:__" &&
 							(((customPanelInOut).Controls[loopvariable]).Controls[3] as DateTimePicker).CustomFormat == "__:__:__")
 						{
+							// Queued only: the rows are removed with the update below, once every
+							// check has passed.
 							rowid[loopvariable-2] = punchid[loopvariable-2];
-							int Checkdates = this.CheckDate(this.check_in, this.check_out);
-							if(Checkdates == 0)
-							{
-								//Method to update the in time and out
-								timecardfunction.UpdatePunchTimeCard(this.check_in, this.check_out, this.id);
-
-							}
-							timecardfunction.RemovePunchTimeEntries(rowid);
-							objUscTimeClockTimeCard.LoadTimeCardDetails();
 							saveon=2;
 						}
 						else if ((((customPanelInOut).Controls[loopvariable]).Controls[3] as DateTimePicker).CustomFormat == "__:__:__")
@@ -567,6 +560,7 @@ namespace SytaNix
 									if(resCompareNext==0)
 									{
 										timecardfunction.UpdatePunchTimeCard(this.check_in, this.check_out, this.id);
+										timecardfunction.RemovePunchTimeEntries(rowid);
 										objUscTimeClockTimeCard.LoadTimeCardDetails();
 									}
 									else

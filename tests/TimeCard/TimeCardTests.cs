@@ -233,6 +233,34 @@ namespace Tests.TimeCard
         }
 
         [Fact]
+        public void SecondPunchCleared_WhileTheFirstFailsItsChecks_NothingIsWritten()
+        {
+            card.timecard.InsertPunchTimeCard(Guid.NewGuid().ToString(), At(2, 9, 0), At(2, 9, 20), emp);
+            card.timecard.InsertPunchTimeCard(Guid.NewGuid().ToString(), At(2, 9, 30), At(2, 9, 50), emp);
+            card.timecard.InsertPunchTimeCard(Guid.NewGuid().ToString(), At(3, 8, 0), At(3, 12, 0), emp);
+            Call(card, "timerRefresh_Tick");
+
+            HourOverlayWindow win = Open(2, 9);
+            // Both times of the second punch's row cleared, and the first punch's out time moved
+            // past the next day's in time.
+            Control row = Host.Get<Control>(win, "customPanelInOut").Controls[3];
+            Host.Call(win, "dtpintime_Enter", row.Controls[2], EventArgs.Empty);
+            Call(win, "linkClear_Click");
+            Host.Call(win, "dtpoutime_Enter", row.Controls[3], EventArgs.Empty);
+            Call(win, "linkClear_Click");
+            Call(win, "dateTimePickerOuttime_Enter");
+            Picker(win, "dateTimePickerOuttime").Value = At(3, 10, 0);
+            Call(win, "btnSave_Click");
+
+            Assert.Contains(BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, "OutTimeCantLessInTime"), messages);
+            Assert.Equal(0.67m, Convert.ToDecimal(StoredHours(2)["Regular_Hours"]));
+
+            // The out time put back by the refusal saves, and the cleared punch goes with it.
+            Call(win, "btnSave_Click");
+            Assert.Equal(0.33m, Convert.ToDecimal(StoredHours(2)["Regular_Hours"]));
+        }
+
+        [Fact]
         public void PunchOverMidnight_OpensWithItsOwnInTime_NotAnEarlierPunchOfItsHour()
         {
             card.timecard.InsertPunchTimeCard(Guid.NewGuid().ToString(), At(2, 23, 0), At(2, 23, 10), emp);
