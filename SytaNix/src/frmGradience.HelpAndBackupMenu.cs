@@ -460,22 +460,29 @@ namespace SytaNix
                         // The window is hidden before the splash appears and shown again only
                         // after the splash closes. This keeps the user out of the main window
                         // while the chosen module reloads from the restored database.
+                        // A failed reload still closes the splash and shows the window again.
                         this.Hide();
                         frmSplash.ShowSplash(CallingModule);
-                        if (CallingModule.ToUpper().Trim() == "ATTENDANCE")
+                        try
                         {
-                            AttendanceClick();
+                            if (CallingModule.ToUpper().Trim() == "ATTENDANCE")
+                            {
+                                AttendanceClick();
+                            }
+                            else if (CallingModule.ToUpper().Trim() == "RECORDS")
+                            {
+                                RecordsClick();
+                            }
+                            else if (CallingModule.ToUpper().Trim() == "TIMECLOCK")
+                            {
+                                TimeclockClick();
+                            }
                         }
-                        else if (CallingModule.ToUpper().Trim() == "RECORDS")
+                        finally
                         {
-                            RecordsClick();
+                            frmSplash.CloseSplash();
+                            this.Show();
                         }
-                        else if (CallingModule.ToUpper().Trim() == "TIMECLOCK")
-                        {
-                            TimeclockClick();
-                        }
-                        frmSplash.CloseSplash();
-                        this.Show();
                     }
 
                 }
