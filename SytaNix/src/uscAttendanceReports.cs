@@ -443,6 +443,9 @@ namespace SytaNix
         {
             try
             {
+                // The pickers are read again here: the keyboard changes them without a CloseUp.
+                start_date = dtpStartDate.Value;
+                end_date = dtpEndDate.Value;
                 // GetCalendarDetails appends to this DataSet, while the transaction and absence
                 // builders replace it with the query result.
                 dsGeneral = new DataSet();

@@ -1384,6 +1384,9 @@ namespace SytaNix
         {
             try
             {
+                // The pickers are read again here: the keyboard changes them without a CloseUp.
+                start_date = dtpStartDate.Value;
+                end_date = dtpEndDate.Value;
                 // Each Get* method replaces this anyway. The empty set matters only when no case
                 // runs (an unknown type or blank dates), which skips the reload below.
                 oDs = new DataSet();
@@ -1541,8 +1544,8 @@ namespace SytaNix
             try
             {
                 // Switching to the real format makes Text non-blank, and that is what lets
-                // EnableButtons turn on the date-bound reports. start_date is taken here, so a
-                // date counts as chosen only once the drop-down closes.
+                // EnableButtons turn on the date-bound reports, so a date counts as chosen only
+                // once the drop-down closes.
                 dtpStartDate.CustomFormat = GradienceGlobal.GlobalDateFormat;
                 start_date = dtpStartDate.Value;
                 if (dtpStartDate.Text != " " && dtpEndDate.Text != " ")

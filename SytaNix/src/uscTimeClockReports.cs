@@ -415,6 +415,9 @@ namespace SytaNix
         {
             try
             {
+                // The pickers are read again here: the keyboard changes them without a CloseUp.
+                start_date = dtpStartDate.Value;
+                end_date = dtpEndDate.Value;
                 // Cleared first so that a run with no dates leaves no tables from the previous
                 // run.
                 oDs = new DataSet();
@@ -1272,8 +1275,7 @@ namespace SytaNix
                 // Switching to the real format turns Text from " " into a date, which is what the
                 // unset checks test.
                 dtpStartDate.CustomFormat = GradienceGlobal.GlobalDateFormat;
-                // start_date takes Value, including the time of day. It changes only here or on
-                // Delete.
+                // start_date takes Value, including the time of day, as LoadDataSet does.
                 start_date = dtpStartDate.Value;
                 if (dtpStartDate.Text != " " && dtpEndDate.Text != " ")
                 {
@@ -1329,8 +1331,7 @@ namespace SytaNix
             try
             {
                 
-                // end_date takes Value, including the time of day. It changes only here or on
-                // Delete.
+                // end_date takes Value, including the time of day, as LoadDataSet does.
                 dtpEndDate.CustomFormat = GradienceGlobal.GlobalDateFormat;
                 end_date = dtpEndDate.Value;
                 if (dtpStartDate.Text != " " && dtpEndDate.Text != " ")

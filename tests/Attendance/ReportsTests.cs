@@ -105,6 +105,23 @@ namespace Tests.Attendance
             Assert.Contains("Two" + tag + " Reports", rtf);
         }
 
+        [Fact]
+        public void EndDateMovedWithTheKeyboard_AfterTheDropDown_IsThePeriodReported()
+        {
+            Field<RadioButton>("rbSingleEmployee").Checked = true;
+            Field<ComboBox>("comboEmployee").SelectedValue = employee.EmployeeId;
+            Range(day.AddDays(-3), day.AddDays(-1));
+            Assert.DoesNotContain("Time Used", Export(4));
+
+            // The end date's month field reached with the arrow key and moved up a month.
+            DateTimePicker end = Field<DateTimePicker>("dtpEndDate");
+            Host.Call(end, "OnGotFocus", EventArgs.Empty);
+            Host.Call(end, "OnKeyDown", new KeyEventArgs(Keys.Right));
+            Host.Call(end, "OnKeyDown", new KeyEventArgs(Keys.Up));
+            Assert.Equal(day.AddDays(-1).AddMonths(1), end.Value.Date);
+            Assert.Contains("Time Used", Export(4));
+        }
+
         string Printed()
         {
             return Host.PdfText(Host.Printed("", () => screen.Raise("btnPrint_Click")));

@@ -111,6 +111,27 @@ namespace Tests.RecordsJobs
         }
 
         [Fact]
+        public void StartDateMovedWithTheKeyboard_AfterTheDropDown_IsThePeriodReported()
+        {
+            Field<RadioButton>("rbSingleEmployee").Checked = true;
+            Field<ComboBox>("comboEmployee").SelectedValue = emp;
+            Field<RadioButton>("rbAccidentReport").Checked = true;
+            Field<DateTimePicker>("dtpStartDate").Value = day.AddDays(1);
+            screen.Call("dtpStartDate_CloseUp");
+            Field<DateTimePicker>("dtpEndDate").Value = day.AddDays(3);
+            screen.Call("dtpEndDate_CloseUp");
+            Assert.DoesNotContain("Slipped on ice", ExportHtml());
+
+            // The start date's month field reached with the arrow key and moved back a month.
+            DateTimePicker start = Field<DateTimePicker>("dtpStartDate");
+            Tests.Global.Host.Call(start, "OnGotFocus", EventArgs.Empty);
+            Tests.Global.Host.Call(start, "OnKeyDown", new KeyEventArgs(Keys.Right));
+            Tests.Global.Host.Call(start, "OnKeyDown", new KeyEventArgs(Keys.Down));
+            Assert.Equal(day.AddDays(1).AddMonths(-1), start.Value.Date);
+            Assert.Contains("Slipped on ice", ExportHtml());
+        }
+
+        [Fact]
         public void EmployeeDetails_ShowTheSsnMasked_WhileThePreferenceIsOn_AndInFullWhileOff()
         {
             bool saved = (bool)BLLRecordPreferences.GetRecordsPreferences().Tables[0].Rows[0]["Reports_Mask_SSN"];

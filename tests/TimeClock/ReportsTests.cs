@@ -54,6 +54,27 @@ namespace Tests.TimeClock
         }
 
         [Fact]
+        public void StartDateMovedWithTheKeyboard_AfterTheDropDown_IsThePeriodReported()
+        {
+            Field<RadioButton>("rbSingleEmployee").Checked = true;
+            Field<ComboBox>("comboEmployee").SelectedValue = emp;
+            Field<RadioButton>("rbTimeCard").Checked = true;
+            Field<DateTimePicker>("dtpStartDate").Value = Day.AddDays(1);
+            screen.Raise("dtpStartDate_CloseUp");
+            Field<DateTimePicker>("dtpEndDate").Value = Day.AddDays(3);
+            screen.Raise("dtpEndDate_CloseUp");
+            Assert.DoesNotContain("05:30PM", Export(4));
+
+            // The start date's month field reached with the arrow key and moved back a month.
+            DateTimePicker start = Field<DateTimePicker>("dtpStartDate");
+            Host.Call(start, "OnGotFocus", EventArgs.Empty);
+            Host.Call(start, "OnKeyDown", new KeyEventArgs(Keys.Right));
+            Host.Call(start, "OnKeyDown", new KeyEventArgs(Keys.Down));
+            Assert.Equal(Day.AddDays(1).AddMonths(-1), start.Value.Date);
+            Assert.Contains("05:30PM", Export(4));
+        }
+
+        [Fact]
         public void HoursWorkedAndTimeCard_OfOneEmployeeOrAll_PreviewedAndExported()
         {
             string name = BLLTimeClockPreferences.GetTimeClockPreferences().Tables[0].Rows[0]["Reports_Name_Sequence"].ToString() == "True"
