@@ -9,7 +9,7 @@ ROOT=$(cd "$(dirname "$0")/.." && pwd)
 OUT=$ROOT/SytaNix/bin/Release/net48
 INSTALL=$ROOT/install
 newer=""
-[ -f "$OUT/SytaNix.exe" ] && newer=$(find "$ROOT"/00[1-6]_* "$ROOT/stubs" -newer "$OUT/SytaNix.exe" -not -path '*/bin/*' \
+[ -f "$OUT/SytaNix.exe" ] && newer=$(find "$ROOT"/{GradienceTimeStation,DALSytaNix,QuaviVik,BLLSytaNix,SytaNix,BrireNex} "$ROOT/stubs" -newer "$OUT/SytaNix.exe" -not -path '*/bin/*' \
   -not -path '*/obj/*' \( -name '*.cs' -o -name '*.resx' -o -name '*.csproj' -o -name '*.config' \) -print -quit)
 if [ ! -f "$OUT/SytaNix.exe" ] || [ ! -f "$ROOT/stubs/SqlServer/bin/Release/net10.0/SqlServer.dll" ] || [ -n "$newer" ] \
   || [ ! -f "$ROOT/stubs/MSInfo32/bin/Release/net48/MSInfo32.exe" ]; then
