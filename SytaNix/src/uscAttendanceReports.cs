@@ -1278,8 +1278,9 @@ namespace SytaNix
                     row[1] = ds.Tables[0].Rows[0][1];
 
                     dt.Rows.Add(row);
-                    dsGeneral.Tables.Add(dt);
                 }
+                // Added without a row while no company is set up, so that the reports still bind it.
+                dsGeneral.Tables.Add(dt);
             }
             catch { throw; }
         }

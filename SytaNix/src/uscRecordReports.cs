@@ -1760,10 +1760,11 @@ namespace SytaNix
                     r[0] = oDs.Tables[0].Rows[0][0];
                     r[1] = oDs.Tables[0].Rows[0][1];
                     dtResult.Rows.Add(r);
-                    // This is the field oDs; the local oDs above shadows it. The table name
-                    // "Company" is what LoadReport looks up.
-                    this.oDs.Tables.Add(dtResult);
                 }
+                // This is the field oDs; the local oDs above shadows it. The table name
+                // "Company" is what LoadReport looks up; it is added without a row while no
+                // company is set up.
+                this.oDs.Tables.Add(dtResult);
             }
             catch { throw; }
         }

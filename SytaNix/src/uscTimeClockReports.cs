@@ -1421,9 +1421,10 @@ namespace SytaNix
                     drCompany[0] = dsCompany.Tables[0].Rows[0][0];
                     drCompany[1] = dsCompany.Tables[0].Rows[0][1];
                     dtCompany.Rows.Add(drCompany);
-                    // Company is added only when the data layer returns a table.
-                    oDs.Tables.Add(dtCompany);
                 }
+                // Company is added without a row when the data layer returns no table (no
+                // company set up).
+                oDs.Tables.Add(dtCompany);
             }
             catch
             {

@@ -106,6 +106,15 @@ namespace Tests.Attendance
         }
 
         [Fact]
+        public void Reports_WhileNoCompanyIsSetUp_AreStillMade()
+        {
+            Field<RadioButton>("rbSingleEmployee").Checked = true;
+            Field<ComboBox>("comboEmployee").SelectedValue = employee.EmployeeId;
+            Range(day.AddDays(-3), day.AddDays(3));
+            Host.WithoutCompany(() => Assert.Contains("Time Used", Export(4)));
+        }
+
+        [Fact]
         public void EndDateMovedWithTheKeyboard_AfterTheDropDown_IsThePeriodReported()
         {
             Field<RadioButton>("rbSingleEmployee").Checked = true;

@@ -56,6 +56,25 @@ namespace Tests.Global
                 MakeHandles(child);
         }
 
+        /// <summary>Runs action while no company is set up (the Company table emptied), then puts the company back.</summary>
+        public static void WithoutCompany(Action action)
+        {
+            System.Data.DataTable before = DALSytaNix.DALTimeStationUpdatePassword.GetCompanyInformation().Tables[0];
+            string root = System.IO.Path.GetFullPath(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "..", ".."));
+            System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("mariadb", "--socket=" + System.IO.Path.Combine(root, ".services", "run", "mysqld.sock")
+                + " -u root SytaNix -e \"DELETE FROM Company\"") { UseShellExecute = false }).WaitForExit();
+            try
+            {
+                action();
+            }
+            finally
+            {
+                foreach (System.Data.DataRow row in before.Rows)
+                    BLLSytaNix.BLLTimeStationUpdatePassword.SaveCompanyInformation(row["Company_Logo"] as byte[], row["Company_Name"].ToString(),
+                        row["Company_AdminUserName"].ToString(), row["Company_AdminPassword"].ToString());
+            }
+        }
+
         /// <summary>The text of a PDF file, as pdftotext lays it out.</summary>
         public static string PdfText(string file)
         {

@@ -111,6 +111,19 @@ namespace Tests.RecordsJobs
         }
 
         [Fact]
+        public void Reports_WhileNoCompanyIsSetUp_AreStillMade()
+        {
+            Field<RadioButton>("rbSingleEmployee").Checked = true;
+            Field<ComboBox>("comboEmployee").SelectedValue = emp;
+            Field<RadioButton>("rbAccidentReport").Checked = true;
+            Field<DateTimePicker>("dtpStartDate").Value = day.AddDays(-1);
+            screen.Call("dtpStartDate_CloseUp");
+            Field<DateTimePicker>("dtpEndDate").Value = day.AddDays(1);
+            screen.Call("dtpEndDate_CloseUp");
+            Tests.Global.Host.WithoutCompany(() => Assert.Contains("Slipped on ice", ExportHtml()));
+        }
+
+        [Fact]
         public void StartDateMovedWithTheKeyboard_AfterTheDropDown_IsThePeriodReported()
         {
             Field<RadioButton>("rbSingleEmployee").Checked = true;

@@ -54,6 +54,19 @@ namespace Tests.TimeClock
         }
 
         [Fact]
+        public void Reports_WhileNoCompanyIsSetUp_AreStillMade()
+        {
+            Field<RadioButton>("rbSingleEmployee").Checked = true;
+            Field<ComboBox>("comboEmployee").SelectedValue = emp;
+            Field<RadioButton>("rbTimeCard").Checked = true;
+            Field<DateTimePicker>("dtpStartDate").Value = Day.AddDays(-2);
+            screen.Raise("dtpStartDate_CloseUp");
+            Field<DateTimePicker>("dtpEndDate").Value = Day.AddDays(3);
+            screen.Raise("dtpEndDate_CloseUp");
+            Host.WithoutCompany(() => Assert.Contains("05:30PM", Export(4)));
+        }
+
+        [Fact]
         public void StartDateMovedWithTheKeyboard_AfterTheDropDown_IsThePeriodReported()
         {
             Field<RadioButton>("rbSingleEmployee").Checked = true;
