@@ -1,5 +1,7 @@
 using System;
 using System.Data;
+using System.Data.SqlClient;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -49,6 +51,45 @@ namespace Tests.Global
                 BLLGlobalReminders.DeleteReminder(later.Reminder_Id);
                 if (backup != null)
                     File.Delete(backup);
+            }
+        }
+
+        [Fact]
+        public void RestoreFromTheMainWindow_WhenTheReloadFails_ClosesTheSplashAndShowsTheWindowAgain()
+        {
+            frmGradience form = new frmGradience("1", false, "ATTENDANCE");
+            string root = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "..", ".."));
+            try
+            {
+                using (Timer timer = new Timer { Interval = 100 })
+                {
+                    timer.Tick += (s, e) =>
+                    {
+                        foreach (frmWelcome welcome in Application.OpenForms.OfType<frmWelcome>().Where(f => f.Visible).ToArray())
+                            welcome.Close();
+                        // The database server goes out of reach as the restore dialog closes with OK.
+                        foreach (frmDataRestore restore in Application.OpenForms.OfType<frmDataRestore>().Where(f => f.Visible).ToArray())
+                        {
+                            Process server = Process.GetProcessById(int.Parse(File.ReadAllText(Path.Combine(root, ".services", "run", "sqlserver.pid")).Trim()));
+                            server.Kill();
+                            server.WaitForExit();
+                            restore.DialogResult = DialogResult.OK;
+                        }
+                    };
+                    timer.Start();
+                    Host.Answer(DialogResult.OK, form.Show);
+                    Host.Answer(DialogResult.OK, () => Assert.ThrowsAny<Exception>(() => Host.Call(form, "restoreData", "Attendance")));
+                }
+                Assert.True(form.Visible);
+                Assert.Empty(Application.OpenForms.OfType<frmSplash>());
+            }
+            finally
+            {
+                Process.Start(new ProcessStartInfo("bash", "\"" + Path.Combine(root, "scripts", "services.sh") + "\" start") { UseShellExecute = false }).WaitForExit();
+                SqlConnection.ClearAllPools();
+                foreach (Form owned in form.OwnedForms)
+                    owned.Dispose();
+                form.Dispose();
             }
         }
     }
