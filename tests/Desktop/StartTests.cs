@@ -190,12 +190,7 @@ namespace Tests.Desktop
         public void TimeClock_OpensOnlyOnceTheCompanyIsSetUp()
         {
             InstallModules();
-            DataTable before = DALTimeStationUpdatePassword.GetCompanyInformation().Tables[0];
-            string root = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "..", ".."));
-            Process clear = Process.Start(new ProcessStartInfo("mariadb", "--socket=" + Path.Combine(root, ".services", "run", "mysqld.sock")
-                + " -u root SytaNix -e \"DELETE FROM Company\"") { UseShellExecute = false });
-            clear.WaitForExit();
-            try
+            Host.WithoutCompany(() =>
             {
                 // Cancel on the company setup ends the program without the main window.
                 List<string> shown = new List<string>();
@@ -247,16 +242,7 @@ namespace Tests.Desktop
                 DataRow company = DALTimeStationUpdatePassword.GetCompanyInformation().Tables[0].Rows.Cast<DataRow>().Single();
                 Assert.Equal("Start Company", company["Company_Name"]);
                 Assert.Equal("secret", BLLGBEUtilities.Decrypt(company["Company_AdminPassword"].ToString()));
-            }
-            finally
-            {
-                if (before.Rows.Count == 1)
-                {
-                    DataRow row = before.Rows[0];
-                    BLLTimeStationUpdatePassword.SaveCompanyInformation(row["Company_Logo"] as byte[], row["Company_Name"].ToString(),
-                        row["Company_AdminUserName"].ToString(), row["Company_AdminPassword"].ToString());
-                }
-            }
+            });
         }
     }
 }

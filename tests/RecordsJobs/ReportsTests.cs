@@ -55,6 +55,15 @@ namespace Tests.RecordsJobs
 
         T Field<T>(string name) { return screen.Get<T>(name); }
 
+        // The period picked in the date pickers' drop-downs.
+        void Range(DateTime start, DateTime end)
+        {
+            Field<DateTimePicker>("dtpStartDate").Value = start;
+            screen.Call("dtpStartDate_CloseUp");
+            Field<DateTimePicker>("dtpEndDate").Value = end;
+            screen.Call("dtpEndDate_CloseUp");
+        }
+
         static string Msg(string key) { return BLLGBEUtilities.ErrorMsg(GradienceGlobal.AppPath, key); }
 
         string ExportHtml()
@@ -72,10 +81,7 @@ namespace Tests.RecordsJobs
         {
             Field<RadioButton>("rbSingleEmployee").Checked = true;
             Field<ComboBox>("comboEmployee").SelectedValue = emp;
-            Field<DateTimePicker>("dtpStartDate").Value = day.AddDays(-1);
-            screen.Call("dtpStartDate_CloseUp");
-            Field<DateTimePicker>("dtpEndDate").Value = day.AddDays(1);
-            screen.Call("dtpEndDate_CloseUp");
+            Range(day.AddDays(-1), day.AddDays(1));
 
             var reports = new[]
             {
@@ -116,10 +122,7 @@ namespace Tests.RecordsJobs
             Field<RadioButton>("rbSingleEmployee").Checked = true;
             Field<ComboBox>("comboEmployee").SelectedValue = emp;
             Field<RadioButton>("rbAccidentReport").Checked = true;
-            Field<DateTimePicker>("dtpStartDate").Value = day.AddDays(-1);
-            screen.Call("dtpStartDate_CloseUp");
-            Field<DateTimePicker>("dtpEndDate").Value = day.AddDays(1);
-            screen.Call("dtpEndDate_CloseUp");
+            Range(day.AddDays(-1), day.AddDays(1));
             Tests.Global.Host.WithoutCompany(() => Assert.Contains("Slipped on ice", ExportHtml()));
         }
 
@@ -129,10 +132,7 @@ namespace Tests.RecordsJobs
             Field<RadioButton>("rbSingleEmployee").Checked = true;
             Field<ComboBox>("comboEmployee").SelectedValue = emp;
             Field<RadioButton>("rbAccidentReport").Checked = true;
-            Field<DateTimePicker>("dtpStartDate").Value = day.AddDays(1);
-            screen.Call("dtpStartDate_CloseUp");
-            Field<DateTimePicker>("dtpEndDate").Value = day.AddDays(3);
-            screen.Call("dtpEndDate_CloseUp");
+            Range(day.AddDays(1), day.AddDays(3));
             Assert.DoesNotContain("Slipped on ice", ExportHtml());
 
             // The start date's month field reached with the arrow key and moved back a month.

@@ -43,6 +43,15 @@ namespace Tests.TimeClock
 
         T Field<T>(string name) { return screen.Get<T>(name); }
 
+        // The period picked in the date pickers' drop-downs.
+        void Range(DateTime start, DateTime end)
+        {
+            Field<DateTimePicker>("dtpStartDate").Value = start;
+            screen.Raise("dtpStartDate_CloseUp");
+            Field<DateTimePicker>("dtpEndDate").Value = end;
+            screen.Raise("dtpEndDate_CloseUp");
+        }
+
         string Export(int format)
         {
             string file = Path.Combine(Path.GetTempPath(), "report" + tag + format + new[] { "", ".pdf", ".xls", ".rtf", ".htm" }[format]);
@@ -59,10 +68,7 @@ namespace Tests.TimeClock
             Field<RadioButton>("rbSingleEmployee").Checked = true;
             Field<ComboBox>("comboEmployee").SelectedValue = emp;
             Field<RadioButton>("rbTimeCard").Checked = true;
-            Field<DateTimePicker>("dtpStartDate").Value = Day.AddDays(-2);
-            screen.Raise("dtpStartDate_CloseUp");
-            Field<DateTimePicker>("dtpEndDate").Value = Day.AddDays(3);
-            screen.Raise("dtpEndDate_CloseUp");
+            Range(Day.AddDays(-2), Day.AddDays(3));
             Host.WithoutCompany(() => Assert.Contains("05:30PM", Export(4)));
         }
 
@@ -72,10 +78,7 @@ namespace Tests.TimeClock
             Field<RadioButton>("rbSingleEmployee").Checked = true;
             Field<ComboBox>("comboEmployee").SelectedValue = emp;
             Field<RadioButton>("rbTimeCard").Checked = true;
-            Field<DateTimePicker>("dtpStartDate").Value = Day.AddDays(1);
-            screen.Raise("dtpStartDate_CloseUp");
-            Field<DateTimePicker>("dtpEndDate").Value = Day.AddDays(3);
-            screen.Raise("dtpEndDate_CloseUp");
+            Range(Day.AddDays(1), Day.AddDays(3));
             Assert.DoesNotContain("05:30PM", Export(4));
 
             // The start date's month field reached with the arrow key and moved back a month.
@@ -94,10 +97,7 @@ namespace Tests.TimeClock
                 ? "Rep" + tag + " Clock" : "Clock Rep" + tag;
             Field<RadioButton>("rbSingleEmployee").Checked = true;
             Field<ComboBox>("comboEmployee").SelectedValue = emp;
-            Field<DateTimePicker>("dtpStartDate").Value = Day.AddDays(-2);
-            screen.Raise("dtpStartDate_CloseUp");
-            Field<DateTimePicker>("dtpEndDate").Value = Day.AddDays(3);
-            screen.Raise("dtpEndDate_CloseUp");
+            Range(Day.AddDays(-2), Day.AddDays(3));
             Assert.True(Field<Button>("btnPreview").Enabled);
 
             Assert.Empty(Boxes.Answer(DialogResult.OK, () => screen.Raise("btnPreview_Click")));
